@@ -1,0 +1,18 @@
+using System.IO;
+
+namespace Elements.Core
+{
+    public static class Uint2Extensions
+    {
+        public static void Write(this BinaryWriter bw, in uint2 v)
+        {
+            bw.Write(v.x);bw.Write(v.y);
+        }
+
+        public static uint2 Read2D_UInt32(this BinaryReader br)
+        {
+            // Arguments evaluate left to right, so x is read before y, matching Write's order.
+            return new uint2(br.ReadUInt32(),br.ReadUInt32());
+        }
+    }
+}

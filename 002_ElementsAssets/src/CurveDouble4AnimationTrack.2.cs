@@ -1,0 +1,53 @@
+namespace Elements.Assets;
+
+using Elements.Core;
+using System.IO;
+
+/// <summary>
+/// Four-part double vector track. Time stays single precision even though the values are doubles.
+/// </summary>
+public class CurveDouble4AnimationTrack : CurveAnimationTrack<double4>, IAnimationTrack<double4>, IAnimationTrack
+{
+    /// <summary>
+    /// The value goes through a local because it is passed by ref; the time follows it.
+    /// </summary>
+    protected override void EncodeKeyframes(BinaryWriter bw)
+	{
+		for (int i = 0; i < FrameCount; i++)
+		{
+			InternKeyframe keyframe = keyframes[i];
+			bw.Write(ref keyframe.value);
+			bw.Write(keyframes[i].time);
+		}
+	}
+
+	/// <summary>
+	/// One tangent pair per keyframe, left before right.
+	/// </summary>
+	protected override void EncodeTangents(BinaryWriter bw)
+	{
+		for (int i = 0; i < FrameCount; i++)
+		{
+			InternTangents tangent = tangents[i];
+			bw.Write(ref tangent.left);
+			bw.Write(ref tangent.right);
+		}
+	}
+
+	protected override void DecodeKeyframes(BinaryReader br, int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			// Value first, then a single-precision time, matching the encoder.
+			keyframes.Add(new InternKeyframe(br.Read4D_Double(), br.ReadSingle()));
+		}
+	}
+
+	protected override void DecodeTangents(BinaryReader br, int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			tangents.Add(new InternTangents(br.Read4D_Double(), br.Read4D_Double()));
+		}
+	}
+}

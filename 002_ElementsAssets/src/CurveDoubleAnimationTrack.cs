@@ -1,0 +1,111 @@
+using System.IO;
+
+namespace Elements.Assets;
+
+/// <summary>
+/// Curve track for double values. Modes not listed in the switch fall through to Hold.
+/// </summary>
+public class CurveDoubleAnimationTrack : CurveAnimationTrack<double>, IAnimationTrack<double>
+{
+	public double Sample(float position)
+	{
+		// A negative index falls back to the first keyframe's value.
+		int keyframeIndex = GetKeyframeIndex(position);
+		if (keyframeIndex < 0)
+		{
+			return keyframes[0].value;
+		}
+		// This reads the per-keyframe interpolation list directly and does not consult
+		// sharedInterpolation.
+		switch (interpolations[keyframeIndex])
+		{
+		// Hold, and any unrecognised mode, returns the current keyframe's value.
+		default:
+			return keyframes[keyframeIndex].value;
+		case KeyframeInterpolation.Linear:
+			// The last keyframe has no successor to blend toward.
+			if (keyframeIndex == FrameCount - 1)
+			{
+				return keyframes[keyframeIndex].value;
+			}
+			// With values 10 and 20 at times 0 and 4, position 1 gives 12.5.
+			return Core.MathX.Lerp(keyframes[keyframeIndex].value, keyframes[keyframeIndex + 1].value, (double)Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position));
+		case KeyframeInterpolation.Tangent:
+		{
+			if (keyframeIndex == FrameCount - 1)
+			{
+				return keyframes[keyframeIndex].value;
+			}
+			double value = keyframes[keyframeIndex].value;
+			double value2 = keyframes[keyframeIndex + 1].value;
+			double right = tangents[keyframeIndex].right;
+			double left = tangents[keyframeIndex + 1].left;
+			float num = (float)Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
+			float num2 = 1f - num;
+			// This gives the first value when the fraction is 0 and the second value when it is 1.
+			return (value + right * (double)(position - keyframes[keyframeIndex].time) * (double)num2) * (double)num2 + (value2 + left * (double)(keyframes[keyframeIndex + 1].time - position) * (double)num) * (double)num;
+		}
+		case KeyframeInterpolation.CubicBezier:
+		{
+			if (keyframeIndex == FrameCount - 1)
+			{
+				return keyframes[keyframeIndex].value;
+			}
+			float value3 = (float)Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
+			// Uses the right tangent of this keyframe and the left tangent of the next one as the
+			// control values.
+			return Core.MathX.BezierCurve(keyframes[keyframeIndex].value, keyframes[keyframeIndex + 1].value, tangents[keyframeIndex].right, tangents[keyframeIndex + 1].left, value3);
+		}
+		}
+	}
+
+	/// <summary>
+	/// Each keyframe is written as an 8-byte double value followed by a 4-byte float time.
+	/// </summary>
+	protected override void EncodeKeyframes(BinaryWriter bw)
+	{
+		for (int i = 0; i < FrameCount; i++)
+		{
+			bw.Write(keyframes[i].value);
+			bw.Write(keyframes[i].time);
+		}
+	}
+
+	/// <summary>
+	/// Tangents are written left then right. The reader expects the same order.
+	/// </summary>
+	protected override void EncodeTangents(BinaryWriter bw)
+	{
+		for (int i = 0; i < FrameCount; i++)
+		{
+			bw.Write(tangents[i].left);
+			bw.Write(tangents[i].right);
+		}
+	}
+
+	/// <summary>
+	/// Reads count pairs of a double value and a float time.
+	/// </summary>
+	protected override void DecodeKeyframes(BinaryReader br, int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			double value = br.ReadDouble();
+			float time = br.ReadSingle();
+			keyframes.Add(new CurveAnimationTrack<double>.InternKeyframe(value, time));
+		}
+	}
+
+	/// <summary>
+	/// Reads count left/right double pairs.
+	/// </summary>
+	protected override void DecodeTangents(BinaryReader br, int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			double left = br.ReadDouble();
+			double right = br.ReadDouble();
+			tangents.Add(new CurveAnimationTrack<double>.InternTangents(left, right));
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System.IO;
+using Elements.Core;
+
+namespace Elements.Assets;
+
+/// <summary>
+/// Each keyframe is stored as a time followed by the four components of a bool4.
+/// </summary>
+public class DiscreteBool4AnimationTrack : DiscreteAnimationTrack<bool4>
+{
+    protected override void EncodeElements(BinaryWriter bw)
+    {
+        for (var i = 0; i < FrameCount; i++)
+        {
+            var keyframe = keyframes[i];
+            bw.Write(keyframe.time);
+            bw.Write(ref keyframe.value);
+        }
+    }
+
+    protected override void DecodeElements(BinaryReader br, int count)
+    {
+        for (var i = 0; i < count; i++)
+        {
+            var time = br.ReadSingle();
+            // This reads exactly what the ref Write overload produced. Time comes first, then
+            // value, as in EncodeElements.
+            var value = br.Read4D_Boolean();
+            keyframes.Add(new DiscreteKeyframe<bool4>(value, time));
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.IO;
+using Elements.Core;
+
+namespace Elements.Assets;
+
+/// <summary>
+/// Each keyframe is stored as a time followed by the three 32-bit components of an int3.
+/// </summary>
+public class DiscreteInt3AnimationTrack : DiscreteAnimationTrack<int3>
+{
+    protected override void EncodeElements(BinaryWriter bw)
+    {
+        for (var i = 0; i < FrameCount; i++)
+        {
+            var keyframe = keyframes[i];
+            bw.Write(keyframe.time);
+            bw.Write(ref keyframe.value);
+        }
+    }
+
+    protected override void DecodeElements(BinaryReader br, int count)
+    {
+        for (var i = 0; i < count; i++)
+        {
+            var time = br.ReadSingle();
+            // This must mirror the ref Write overload. Time comes first, then value, as in
+            // EncodeElements.
+            var value = br.Read3D_Int32();
+            keyframes.Add(new DiscreteKeyframe<int3>(value, time));
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.IO;
+using Elements.Core;
+
+namespace Elements.Assets;
+
+/// <summary>
+/// Each keyframe is stored as a time followed by the four 64-bit components of a long4.
+/// </summary>
+public class DiscreteLong4AnimationTrack : DiscreteAnimationTrack<long4>
+{
+    protected override void EncodeElements(BinaryWriter bw)
+    {
+        for (var i = 0; i < FrameCount; i++)
+        {
+            var keyframe = keyframes[i];
+            bw.Write(keyframe.time);
+            bw.Write(ref keyframe.value);
+        }
+    }
+
+    protected override void DecodeElements(BinaryReader br, int count)
+    {
+        for (var i = 0; i < count; i++)
+        {
+            var time = br.ReadSingle();
+            // This must mirror the ref Write overload. Time comes first, then value, as in
+            // EncodeElements.
+            var value = br.Read4D_Int64();
+            keyframes.Add(new DiscreteKeyframe<long4>(value, time));
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using Elements.Core;
+
+namespace Elements.Assets;
+
+/// <summary>
+/// An animation track that contains "raw" float2 values.
+/// </summary>
+public partial class RawFloat2AnimationTrack : RawAnimationTrack<float2>, IAnimationTrack<float2>
+{
+	/// <inheritdoc/>
+	protected override void EncodeElements(BinaryWriter bw)
+	{
+		for (var index = 0; index < FrameCount; index++)
+		{
+			float2 element = frames[index];
+			// The value is copied to a local so it can be passed by ref.
+			bw.Write(ref element);
+		}
+	}
+
+	/// <inheritdoc/>
+	protected override void DecodeElements(BinaryReader br, int count)
+	{
+		for (var index = 0; index < count; index++)
+		{
+			// Must mirror the component order used by the ref Write overload.
+			float2 element = br.Read2D_Single();
+			frames.Add(element);
+		}
+	}
+}
