@@ -1,7 +1,6 @@
 using System;
 using System.Text.Json.Serialization;
 using System.Diagnostics;
-using Elements.Data.ColorSpace;
 
 namespace Elements.Core
 {

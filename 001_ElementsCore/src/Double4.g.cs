@@ -1,4 +1,3 @@
-using BepuUtilities;
 using Elements;
 using Newtonsoft.Json;
 using static System.Math;

@@ -23,5 +23,9 @@ namespace Elements.Core
 		/// </summary>
 		public static bool operator ==(RigidTransform a, RigidTransform b) { return a.Equals(b); }
 		public static bool operator !=(RigidTransform a, RigidTransform b) { return !a.Equals(b); }
+
+		public bool Equals(RigidTransform other) => position.Equals(other.position) && rotation.Equals(other.rotation);
+		public override bool Equals(object obj) => obj is RigidTransform t && Equals(t);
+		public override int GetHashCode() => HashCode.Combine(position, rotation);
 	}
 }

@@ -56,6 +56,10 @@ namespace Elements.Core
 		/// <returns>False if the structures are equal, true otherwise.</returns>
 		public static bool operator !=(Transform a, Transform b) => !a.Equals(b);
 
+		public bool Equals(Transform other) => position.Equals(other.position) && rotation.Equals(other.rotation) && scale.Equals(other.scale);
+		public override bool Equals(object obj) => obj is Transform t && Equals(t);
+		public override int GetHashCode() => HashCode.Combine(position, rotation, scale);
+
 		/// <summary>
 		/// Convert the transform to a <see cref="RenderTransform"/>.
 		/// </summary>

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.IO;
 using System.Numerics;
-using JM.LinqFaster;
 using Elements.Core;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
-using Enums.NET;
-using BepuUtilities;
 
 namespace Elements.Core
 {

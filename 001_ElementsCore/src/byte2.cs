@@ -3,7 +3,6 @@ using System.Globalization;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using JM.LinqFaster;
 using System.Text.Json.Serialization;
 using JsonIgnoreAttribute = System.Text.Json.Serialization.JsonIgnoreAttribute;
 using JsonConstructorAttribute = System.Text.Json.Serialization.JsonConstructorAttribute;
@@ -208,6 +207,12 @@ namespace Elements.Core
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get { return (float)x*(float)x + (float)y*(float)y; }
         }
+
+        /// <summary>
+        /// The vector as float2 scaled to unit length; integer components cannot hold it.
+        /// </summary>
+        [JsonIgnore]
+        public float2 Normalized => ((float2)this).Normalized;
 
         /// <summary>
         /// Gets the magnitude of the vector.

@@ -11,7 +11,7 @@ namespace Elements.Core
 	/// A constructable 3-dimensional byte vector which is also a valid primitive type.
 	/// </summary>
 	[Newtonsoft.Json.JsonObject( Newtonsoft.Json.MemberSerialization.OptIn )]
-	public readonly partial struct byte3 : IVector<byte>, IEquatable<byte3>, IFormattable
+	public readonly partial struct byte3 : IVector<byte>, IEquatable<byte3>, IFormattable, INumericVector
 	{
 		/// <summary>
 		/// Every component read, write and parse assumes exactly these three components. Parse and
@@ -199,6 +199,12 @@ namespace Elements.Core
 			[MethodImpl( MethodImplOptions.AggressiveInlining )]
 			get => ( float )x * ( float )x + ( float )y * ( float )y + ( float )z * ( float )z;
 		}
+		/// <summary>
+		/// The vector as float3 scaled to unit length; integer components cannot hold it.
+		/// </summary>
+		[JsonIgnore]
+		public float3 Normalized => ((float3)this).Normalized;
+
 		[JsonIgnore]
 		public float Magnitude
 		{

@@ -233,6 +233,12 @@ public readonly partial struct byte4 : IVector<byte>, IVector, IEquatable<byte4>
         }
     }
 
+    /// <summary>
+    /// The vector as float4 scaled to unit length; integer components cannot hold it.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    public float4 Normalized => ((float4)this).Normalized;
+
     [System.Text.Json.Serialization.JsonIgnore]
     public float Magnitude
     {

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text.Json.Serialization;
-using SystemHashCode = Elements.Core.InternalUtils.MurmurHash3;
 using static System.FormattableString;
 using IntVector = Elements.Core.int2;
 #pragma warning disable CS0675

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
-using Enums.NET;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonConverter = System.Text.Json.Serialization.JsonConverter;

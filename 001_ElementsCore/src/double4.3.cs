@@ -1,4 +1,3 @@
-using Elements.Quantity;
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;

@@ -195,6 +195,20 @@ namespace Elements.Core
         }
 
         /// <summary>
+        /// This vector divided by its Magnitude. A zero vector has no direction and gives Zero
+        /// instead of NaN components.
+        /// </summary>
+        [System.Text.Json.Serialization.JsonIgnore]
+        public float2 Normalized
+        {
+            get
+            {
+                var m = Magnitude;
+                return m == 0 ? Zero : this / m;
+            }
+        }
+
+        /// <summary>
         /// True when either component is NaN, not only when both are.
         /// </summary>
         [System.Text.Json.Serialization.JsonIgnore]

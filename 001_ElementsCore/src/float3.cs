@@ -1,4 +1,3 @@
-using Enums.NET;
 using System;
 using System.Buffers;
 using System.ComponentModel;
@@ -176,6 +175,11 @@ namespace Elements.Core
 		/// +∞ even when the true length would fit in a float.
 		/// </summary>
 		[JsonIgnore] public float Magnitude { [MethodImpl(MethodImplOptions.AggressiveInlining)] get { return MathX.Sqrt(SqrMagnitude); } }
+		/// <summary>
+		/// This vector divided by its Magnitude. A zero vector has no direction and gives Zero
+		/// instead of NaN components.
+		/// </summary>
+		[JsonIgnore] public float3 Normalized { get { var m = Magnitude; return m == 0 ? Zero : this / m; } }
 
 		/// <summary>
 		/// True when any single component is NaN, not only when all of them are.

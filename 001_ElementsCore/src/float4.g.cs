@@ -1,6 +1,4 @@
 using Elements.Data;
-using Elements.Quantity;
-using JM.LinqFaster;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

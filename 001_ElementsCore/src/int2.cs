@@ -132,6 +132,11 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 			return (MathX.Sqrt(SqrMagnitude));
 		}
 	}
+	/// <summary>
+	/// The vector as float2 scaled to unit length; integer components cannot hold it.
+	/// </summary>
+	[JsonIgnore]
+	public float2 Normalized => ((float2)this).Normalized;
 
 
 

@@ -4,7 +4,6 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 using System.Diagnostics;
-using JM.LinqFaster;
 
 namespace Elements.Core
 {

@@ -1,4 +1,3 @@
-using Elements.Core.Serialization;
 using Newtonsoft.Json;
 using System;
 using System.Diagnostics;

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using System.Runtime.CompilerServices;
-using BepuUtilities;
 
 namespace Elements.Core
 {

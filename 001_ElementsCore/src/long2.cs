@@ -385,6 +385,12 @@ namespace Elements.Core
                 return MathX.Sqrt(this.SqrMagnitude);
             }
         }
+
+        /// <summary>
+        /// The vector as float2 scaled to unit length; integer components cannot hold it.
+        ///</summary>
+        [System.Text.Json.Serialization.JsonIgnore]
+        public float2 Normalized => ((float2)this).Normalized;
         
         /// <summary>
         /// Returns a string containing 2 numbers, formatted for human readability.

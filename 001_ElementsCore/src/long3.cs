@@ -338,6 +338,12 @@ public readonly partial struct long3 : IVector<long>, IVector, System.IEquatable
   }
 
   /// <summary>
+  /// The vector as float3 scaled to unit length; integer components cannot hold it.
+  /// </summary>
+  [JsonIgnore]
+  public float3 Normalized => ((float3)this).Normalized;
+
+  /// <summary>
   /// Convert the vector to a string, using invariant number formatting.
   /// </summary>
   /// <returns>The vector converted to a string.</returns>

@@ -4,7 +4,6 @@ using System.Text.Json.Serialization;
 using System.Runtime;
 using Elements.Core;
 using System.Runtime.CompilerServices;
-using JM.LinqFaster;
 
 namespace Elements.Core
 {

@@ -14,7 +14,6 @@ namespace Elements.Core
 	/// <summary>
 	/// Vector of 4 components (x, y, z, w) of Int64 type.
 	/// </summary>
-	[Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
 	public readonly partial struct long4 : IVector<Int64>, IVector, IEquatable<long4>, IFormattable, INumericVector
 	{
 		#region Swizzle properties

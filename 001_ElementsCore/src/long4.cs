@@ -218,6 +218,12 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
         get => MathX.Sqrt(SqrMagnitude);
     }
 
+    /// <summary>
+    /// The vector converted to float4 and scaled to unit length.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    public float4 Normalized => ((float4)this).Normalized;
+
     #endregion Indirect Properties
 
     #region Methods

@@ -149,6 +149,11 @@ namespace Elements.Core
 
 		/// <summary> computes the squared magnitude, avoids an expensive sqrt </summary>
 		[JsonIgnore]public float SqrMagnitude { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => (float)(x * x + y * y); }
+		/// <summary>
+		/// The vector as float2 scaled to unit length; integer components cannot hold it.
+		/// </summary>
+		[JsonIgnore] public float2 Normalized => ((float2)this).Normalized;
+
 		/// <summary> returns the vector magnitude </summary>
 		[JsonIgnore]public float Magnitude { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => MathX.Sqrt(SqrMagnitude); }
 

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using System.Text.Json.Serialization;
-using Elements.Core.xne;
 
 #if !ELEMENTS_FAST_MATH
 #pragma warning disable CS0618

@@ -189,6 +189,12 @@ namespace Elements.Core
             get { return (float)x * x + (float)y * y + (float)z * z + (float)w * w; }
         }
         /// <summary>
+        /// The vector as float4 scaled to unit length; integer components cannot hold it.
+        /// </summary>
+        [JsonIgnore]
+        public float4 Normalized => ((float4)this).Normalized;
+
+        /// <summary>
         /// Since scaling the vector is useful more often than normalizing it, compute the magnitude.
         /// </summary>
         [JsonIgnore]

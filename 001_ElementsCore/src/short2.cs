@@ -209,6 +209,12 @@ namespace Elements.Core
 			}
 		}
 		/// <summary>
+		/// The vector as float2 scaled to unit length; integer components cannot hold it.
+		/// </summary>
+		[JsonIgnore]
+		public float2 Normalized => ((float2)this).Normalized;
+
+		/// <summary>
 		/// calculates the magnitude of the vector.
 		/// </summary>
 		[JsonIgnore]

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 using System.Diagnostics;
-using JM.LinqFaster;
 using static System.Math;
 using static System.Single;
 using static System.Runtime.CompilerServices.MethodImplOptions;

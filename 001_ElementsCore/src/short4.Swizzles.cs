@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
-using Newtonsoft.Json;
 
 namespace Elements.Core
 {

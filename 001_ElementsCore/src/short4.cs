@@ -230,6 +230,11 @@ namespace Elements.Core
 			get => (float)x * (float)x + (float)y * (float)y + (float)z * (float)z + (float)w * (float)w;
 		}
 
+		/// <summary>
+		/// The vector as float4 scaled to unit length; integer components cannot hold it.
+		/// </summary>
+		[JsonIgnore] public float4 Normalized => ((float4)this).Normalized;
+
 		[JsonIgnore] public float Magnitude
 		{
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]

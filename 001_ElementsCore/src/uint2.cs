@@ -153,6 +153,11 @@ namespace Elements.Core
 			get => MathX.Sqrt(SqrMagnitude);
 		}
 		/// <summary>
+		/// The vector as float2 scaled to unit length; integer components cannot hold it.
+		/// </summary>
+		[JsonIgnore]
+		public float2 Normalized => ((float2)this).Normalized;
+		/// <summary>
 		/// This always uses the invariant culture, so (3,4) prints as "[3; 4]" on every machine.
 		/// </summary>
 		public override string ToString()

@@ -288,6 +288,12 @@ public float Magnitude
     get { return MathX.Sqrt(SqrMagnitude); }
 }
 
+/// <summary>
+/// The vector as float3 scaled to unit length; integer components cannot hold it.
+/// </summary>
+[JsonIgnore]
+public float3 Normalized => ((float3)this).Normalized;
+
 
 	#region Representation Methods
 

@@ -2,11 +2,10 @@ using System;
 using Elements.Core;
 using System.Diagnostics;
 using System.IO;
-using BepuUtilities;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 
-using System.Threading; using Newtonsoft.Json; using System.Text.Json.Serialization;
+using System.Threading; using System.Text.Json.Serialization;
 namespace Elements.Core;
 
 public readonly partial struct uint4 : IVector<uint>, System.IEquatable<uint4>, IFormattable, INumericVector

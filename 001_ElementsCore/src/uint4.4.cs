@@ -2,7 +2,6 @@ namespace Elements.Core
 {
 	using System.Diagnostics.CodeAnalysis;
 	using System.Text.Json.Serialization;
-	using BepuUtilities;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
 	using Renderite.Shared;

@@ -4,7 +4,6 @@ using System.Text.Json.Serialization;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using static System.MathF;
-using C5;
 using System.Buffers;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -17,7 +16,6 @@ namespace Elements.Core
     /// X, Y, Z and W 
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
-    [JsonObject(MemberSerialization.OptIn)]
     public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>, IFormattable, INumericVector
     {
         // Swizzles

@@ -307,6 +307,12 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	}
 
 	/// <summary>
+	/// The vector converted to float4 and scaled to unit length.
+	/// </summary>
+	[System.Text.Json.Serialization.JsonIgnore]
+	public float4 Normalized => ((float4)this).Normalized;
+
+	/// <summary>
 	/// Returns the string-formatted representation of this vector.
 	/// </summary>
 	public override string ToString() => ToString(System.Globalization.CultureInfo.InvariantCulture);

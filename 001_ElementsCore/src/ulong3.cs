@@ -263,6 +263,12 @@ namespace Elements.Core
         public float Magnitude { [MethodImpl(MethodImplOptions.AggressiveInlining)]
             get=> MathX.Sqrt(SqrMagnitude); }
 
+        /// <summary>
+        /// The vector as float3 scaled to unit length; integer components cannot hold it.
+        /// </summary>
+        [JsonIgnore]
+        public float3 Normalized => ((float3)this).Normalized;
+
         public override string ToString()
         {
             // Uses the invariant culture, so the parameterless output does not change with the

@@ -1,4 +1,3 @@
-using Elements.Quantity;
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;

@@ -1,4 +1,3 @@
-using Enums.NET;
 using Newtonsoft.Json;
 using System;
 using System.Diagnostics;
@@ -151,6 +150,10 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
 	/// The magnitude of the vector.
 	/// </summary>
     [System.Text.Json.Serialization.JsonIgnore] public float Magnitude { [MethodImpl(MethodImplOptions.AggressiveInlining)][Pure] get => MathX.Sqrt(this.SqrMagnitude); }
+	/// <summary>
+	/// The vector converted to float4 and scaled to unit length.
+	/// </summary>
+    [System.Text.Json.Serialization.JsonIgnore] public float4 Normalized => ((float4)this).Normalized;
 	#region JsonConstructor
 	/// <summary>
 	/// Constructs a new vector from its component values.

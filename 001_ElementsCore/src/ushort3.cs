@@ -306,6 +306,12 @@ namespace Elements.Core
 		public float SqrMagnitude { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => ((float)this.x * (float)this.x + (float)this.y * (float)this.y + (float)this.z * (float)this.z); }
 
 		/// <summary>
+		/// The vector as float3 scaled to unit length; integer components cannot hold it.
+		/// </summary>
+		[System.Text.Json.Serialization.JsonIgnore]
+		public float3 Normalized => ((float3)this).Normalized;
+
+		/// <summary>
 		/// Geometric magnitude of the primitive.
 		/// </summary>
 		[global::System.Text.Json.Serialization.JsonIgnore]

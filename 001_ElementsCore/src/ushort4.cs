@@ -260,6 +260,12 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	}
 
 	/// <summary>
+	/// The vector as float4 scaled to unit length; integer components cannot hold it.
+	/// </summary>
+	[JsonIgnore]
+	public float4 Normalized => ((float4)this).Normalized;
+
+	/// <summary>
 	/// The length of the vector (magnitude).
 	/// </summary>
 	[JsonIgnore]

@@ -1,0 +1,36 @@
+using System.IO;
+
+namespace Elements.Core
+{
+	public static class Float4x4Extensions
+	{
+		/// <summary>
+		/// Writes the 16 values row by row (64 bytes).
+		/// </summary>
+		public static void Write(this BinaryWriter wr, in float4x4 m)
+		{
+			wr.Write(m.m00);
+			wr.Write(m.m01);
+			wr.Write(m.m02);
+			wr.Write(m.m03);
+			wr.Write(m.m10);
+			wr.Write(m.m11);
+			wr.Write(m.m12);
+			wr.Write(m.m13);
+			wr.Write(m.m20);
+			wr.Write(m.m21);
+			wr.Write(m.m22);
+			wr.Write(m.m23);
+			wr.Write(m.m30);
+			wr.Write(m.m31);
+			wr.Write(m.m32);
+			wr.Write(m.m33);
+		}
+
+		/// <summary>
+		/// Reads the values in the same row-major order Write stores them.
+		/// </summary>
+		public static float4x4 Read4x4MatrixSingle(this BinaryReader rd)
+			=> new float4x4(rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle(), rd.ReadSingle());
+	}
+}

@@ -1,0 +1,7 @@
+namespace Elements.Core
+{
+	public interface IAddable<T>
+	{
+		T Add(T other);
+	}
+}

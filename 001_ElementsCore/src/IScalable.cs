@@ -1,0 +1,7 @@
+namespace Elements.Core
+{
+	public interface IScalable<T>
+	{
+		T Scale(float n);
+	}
+}

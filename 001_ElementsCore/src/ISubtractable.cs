@@ -1,0 +1,7 @@
+namespace Elements.Core
+{
+	public interface ISubtractable<T>
+	{
+		T Sub(T other);
+	}
+}
