@@ -1,0 +1,11 @@
+namespace Elements.Assets;
+
+public enum AssetVariantType
+{
+	Texture,
+	Cubemap,
+	Volume,
+	Mesh,
+	Shader,
+	GaussianSplat,
+}
