@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Elements.Core
 {
-	public static class ArrayExtensions
+	public static partial class ArrayExtensions
 	{
 		/// <summary>
 		/// The array itself when it holds at least size items, else a new array of size items

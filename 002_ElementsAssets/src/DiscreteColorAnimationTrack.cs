@@ -21,7 +21,7 @@ public class DiscreteColorAnimationTrack : DiscreteAnimationTrack<color>, IAnima
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

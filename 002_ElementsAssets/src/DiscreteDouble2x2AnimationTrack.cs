@@ -15,7 +15,7 @@ public class DiscreteDouble2x2AnimationTrack : DiscreteAnimationTrack<double2x2>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

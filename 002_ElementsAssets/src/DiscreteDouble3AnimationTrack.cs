@@ -14,7 +14,7 @@ public class DiscreteDouble3AnimationTrack : DiscreteAnimationTrack<double3>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

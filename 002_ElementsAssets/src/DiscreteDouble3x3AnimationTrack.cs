@@ -15,7 +15,7 @@ public class DiscreteDouble3x3AnimationTrack : DiscreteAnimationTrack<double3x3>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

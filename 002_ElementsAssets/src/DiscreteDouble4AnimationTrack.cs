@@ -14,7 +14,7 @@ public class DiscreteDouble4AnimationTrack : DiscreteAnimationTrack<double4>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

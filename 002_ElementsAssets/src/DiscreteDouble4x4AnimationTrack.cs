@@ -15,7 +15,7 @@ public class DiscreteDouble4x4AnimationTrack : DiscreteAnimationTrack<double4x4>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

@@ -15,7 +15,7 @@ public class DiscreteFloat2x2AnimationTrack : DiscreteAnimationTrack<float2x2>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

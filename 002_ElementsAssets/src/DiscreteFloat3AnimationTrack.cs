@@ -14,7 +14,7 @@ public class DiscreteFloat3AnimationTrack : DiscreteAnimationTrack<float3>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

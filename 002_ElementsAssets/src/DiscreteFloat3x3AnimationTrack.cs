@@ -15,7 +15,7 @@ public class DiscreteFloat3x3AnimationTrack : DiscreteAnimationTrack<float3x3>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

@@ -15,7 +15,7 @@ public class DiscreteFloatQAnimationTrack : DiscreteAnimationTrack<floatQ>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

@@ -14,7 +14,7 @@ public class DiscreteLong2AnimationTrack : DiscreteAnimationTrack<long2>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

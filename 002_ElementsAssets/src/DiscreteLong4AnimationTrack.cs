@@ -14,7 +14,7 @@ public class DiscreteLong4AnimationTrack : DiscreteAnimationTrack<long4>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

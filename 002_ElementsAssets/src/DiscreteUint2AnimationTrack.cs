@@ -14,7 +14,7 @@ public class DiscreteUint2AnimationTrack : DiscreteAnimationTrack<uint2>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

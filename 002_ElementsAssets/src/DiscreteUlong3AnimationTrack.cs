@@ -14,7 +14,7 @@ public class DiscreteUlong3AnimationTrack : DiscreteAnimationTrack<ulong3>
         {
             var keyframe = keyframes[i];
             bw.Write(keyframe.time);
-            bw.Write(ref keyframe.value);
+            bw.Write(in keyframe.value);
         }
     }
 

@@ -6,7 +6,7 @@ namespace Elements.Assets;
 /// <summary>
 /// An animation track type that contains values that are simply sampled at a fixed interval. Linearly interpolated between frames.
 /// </summary>
-public abstract class RawAnimationTrack<T>: AnimationTrack
+public abstract partial class RawAnimationTrack<T>: AnimationTrack
 {
 	/// <summary>
 	/// Frame i sits at time i * Interval. Sampling reads this list directly, so Sample and
