@@ -183,7 +183,7 @@ public partial class AudioX
             // A rate greater than 1 when downsampling; for example 48000 to 24000 reads at rate 2
             // and halves the float count.
             var multiplier = SampleRate / (float)newSampleRate;
-            var newSamples = (int)(samples!.Length / multiplier);
+            var newSamples = (int)(SampleCount * ChannelCount / multiplier);
             // Round up to whole frames so the array casts evenly to the frame type.
             var mod = newSamples % ChannelCount;
             if (mod != 0)

@@ -5,7 +5,7 @@ namespace Elements.Assets;
 /// <summary>
 /// A pool of audio buffers that can be shared between multiple audio clips
 /// </summary>
-public class AudioBufferPool
+public partial class AudioBufferPool
 {
     /// <summary>
     /// Length of every block in floats. Each newly created block allocates 2048 floats.

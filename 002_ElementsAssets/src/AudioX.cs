@@ -456,6 +456,8 @@ public partial class AudioX : IDisposable
 			var translatedLength = ms.Length;
 			ms = new MemoryStream(buffer, 0, (int)translatedLength, false, true);
 			IsWriteable = false;
+			// Pooled blocks of this clip hold audio decoded from the previous source.
+			AudioBufferPool.Instance.InvalidateBlocks(this);
 			LoadFromStream(ms, encodeSettings.Extension);
 			// Set again after LoadFromStream, which replaces the settings with the ones the
 			// decoder reports.
@@ -844,6 +846,8 @@ public partial class AudioX : IDisposable
 				chunkFilter(ref s, true);
 				SampleCount = s.Length;
 			}
+
+			ComputeDuration();
 		}
 		else
 		{

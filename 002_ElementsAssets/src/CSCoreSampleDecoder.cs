@@ -98,7 +98,7 @@ public class CSCoreSampleDecoder : ISampleDecoder
             // detect format from bytes
             // store original position in stream
             long pos = stream.Position;
-            extension = MimeDetective.MimeTypes.GetFileType(stream)?.Extension;
+            extension = MimeDetective.Extensions.StreamExtensions.GetFileType(stream)?.Extension;
             if (extension != null && extension.Contains(","))
             {
                 // The detector can report several comma-separated extensions. Only the first is

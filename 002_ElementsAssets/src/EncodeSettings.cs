@@ -201,7 +201,8 @@ public class VorbisEncodeSettings : AudioEncodeSettings
         int hashCode = -2013432708;
         hashCode = hashCode * -1521134295 + base.GetHashCode();
         hashCode = hashCode * -1521134295 + Quality.GetHashCode();
-        hashCode = hashCode * -1521134295 + EqualityComparer<Dictionary<string, string>>.Default.GetHashCode(Tags);
+        foreach (var tag in Tags)
+            hashCode = hashCode * -1521134295 + HashCode.Combine(tag.Key, tag.Value);
         return hashCode;
     }
 

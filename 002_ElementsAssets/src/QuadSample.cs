@@ -7,7 +7,7 @@ namespace Elements.Assets;
 /// Immutable four-channel frame; every operation returns a new sample, and channel order is left
 /// front, right front, left rear, right rear.
 /// </summary>
-public readonly struct QuadSample : IAudioSample<QuadSample>
+public readonly partial struct QuadSample : IAudioSample<QuadSample>
 {
 	public const int CHANNEL_COUNT = 4;
 

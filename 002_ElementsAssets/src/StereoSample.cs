@@ -6,7 +6,7 @@ namespace Elements.Assets;
 /// <summary>
 /// Immutable two-channel frame with left at index 0 and right at index 1.
 /// </summary>
-public readonly struct StereoSample : IAudioSample<StereoSample>
+public readonly partial struct StereoSample : IAudioSample<StereoSample>
 {
 	public const int CHANNEL_COUNT = 2;
 

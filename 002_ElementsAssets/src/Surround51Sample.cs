@@ -7,7 +7,7 @@ namespace Elements.Assets;
 /// Immutable 5.1 frame; channel order is left front, right front, center, subwoofer, left rear,
 /// right rear, and the indexer and SetChannel depend on that order.
 /// </summary>
-public readonly struct Surround51Sample : IAudioSample<Surround51Sample>
+public readonly partial struct Surround51Sample : IAudioSample<Surround51Sample>
 {
 	public const int CHANNEL_COUNT = 6;
 

@@ -15,7 +15,7 @@ namespace Elements.Assets;
 /// 7. Left Side
 /// 8. Right Side
 /// </summary>
-public readonly struct Surround71Sample : IAudioSample<Surround71Sample>
+public readonly partial struct Surround71Sample : IAudioSample<Surround71Sample>
 {
 	public const int CHANNEL_COUNT = 8;
 
