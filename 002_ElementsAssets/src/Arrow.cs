@@ -9,7 +9,7 @@ namespace Elements.Assets
 	/// </summary>
 	[DataModelType]
 	[OldTypeName("Elements.Core.Arrow", "Elements.Core")]
-	public class Arrow : MeshXShape
+	public partial class Arrow : MeshXShape
 	{
 		/// <summary>
 		/// The submesh being written to.

@@ -52,7 +52,7 @@ public static partial class BepuMeshHelper
         {
             if (safe)
             {
-                ConvexHullHelper.CreateShape(points2, bufferPool, out Vector3 centerv, out convexHull);
+                BepuPhysics.Collidables.ConvexHullHelper.CreateShape(points2, bufferPool, out Vector3 centerv, out convexHull);
                 center = centerv;
             }
             else

@@ -8,7 +8,7 @@ namespace Elements.Assets
 	/// </summary>
 	[DataModelType]
 	[OldTypeName("Elements.Core.BevelBox", "Elements.Core")]
-	public class BevelBox : MeshXShape
+	public partial class BevelBox : MeshXShape
 	{
 		/// <summary>
 		/// The submesh being modified.

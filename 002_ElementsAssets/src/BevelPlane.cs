@@ -9,7 +9,7 @@ namespace Elements.Assets
 	/// </summary>
 	[DataModelType]
 	[OldTypeName("Elements.Core.BevelPlane", "Elements.Core")]
-	public class BevelPlane
+	public partial class BevelPlane
 	{
 		/// <summary>
 		/// The width of the plane. Will not go below zero.

@@ -3,7 +3,7 @@ using Mikktspace.NET;
 
 namespace Elements.Assets;
 
-public class BlendShapeFrame
+public partial class BlendShapeFrame
 {
     /// <summary>
     /// The blendshape this frame below to.
@@ -195,7 +195,7 @@ public class BlendShapeFrame
             var tri = Mesh.GetTriangleByFaceIndex(face);
             var vertIndex = tri.GetVertexIndexUnsafe(vert);
 
-            var pos = positions[vertIndex];
+            var pos = basePositions[vertIndex] + positions[vertIndex];
 
             x = pos.x;
             y = pos.y;
@@ -206,7 +206,7 @@ public class BlendShapeFrame
             var tri = Mesh.GetTriangleByFaceIndex(face);
             var vertIndex = tri.GetVertexIndexUnsafe(vert);
 
-            var n = this.normals[vertIndex];
+            var n = baseNormals[vertIndex] + this.normals[vertIndex];
 
             x = n.x;
             y = n.y;
@@ -237,7 +237,7 @@ public class BlendShapeFrame
             var tri = Mesh.GetTriangleByFaceIndex(face);
             var vertIndex = tri.GetVertexIndexUnsafe(vert);
 
-            this.tangents[vertIndex] = new float3(x, y, z);
+            this.tangents[vertIndex] = new float3(x, y, z) - baseTangents[vertIndex].xyz;
         });
 
         var success = MikkGenerator.GenerateTangentSpace(faceCount, getVerticesPerFace, handlePosition, handleNormal, handleUV, handleTangentRaw, 180f);

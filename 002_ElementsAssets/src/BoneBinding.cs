@@ -6,7 +6,7 @@ using Elements.Assets;
 
 namespace Elements.Assets;
 
-public struct BoneBinding
+public partial struct BoneBinding
 {
     public int boneIndex0;
     public int boneIndex1;

@@ -8,7 +8,7 @@ namespace Elements.Assets
 	/// </summary>
 	[DataModelType]
 	[OldTypeName("Elements.Core.Circle", "Elements.Core")]
-	public class Circle : MeshXShape
+	public partial class Circle : MeshXShape
 	{
 		/// <summary>
 		/// The number of segments in the circle.

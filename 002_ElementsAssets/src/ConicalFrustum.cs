@@ -8,7 +8,7 @@ namespace Elements.Assets
 	/// </summary>
 	[DataModelType]
 	[OldTypeName("Elements.Core.ConicalFrustum", "Elements.Core")]
-	public class ConicalFrustum : MeshXShape
+	public partial class ConicalFrustum : MeshXShape
 	{
 		/// <summary>
 		/// The submesh this shape is being written to.

@@ -9,7 +9,7 @@ namespace Elements.Assets;
 /// indices. Primitive masks stay null until InitializePrimitiveMasks or MaskPrimitivesFromVertices
 /// is called.
 /// </summary>
-public class GeometryMask
+public partial class GeometryMask
 {
 	BitArray? _vertexMask;
 	BitArray[]? _primitiveMasks;

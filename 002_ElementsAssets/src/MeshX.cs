@@ -881,6 +881,7 @@ public partial class MeshX
 	public void ClearBlendShapes()
 	{
 		blendshapes.Clear();
+		blendshapeMap.Clear();
 	}
 
 	public void CopyDataChannelFlags(MeshX source)

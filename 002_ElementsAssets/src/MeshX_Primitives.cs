@@ -281,7 +281,7 @@ namespace Elements.Assets
 	/// Holds a pooled dictionary keyed by int3 cells. multiplier is the reciprocal of cellSize, so
 	/// it is 1000 for the default 1E-3.
 	/// </summary>
-	public class SmoothNormalsContext : IDisposable
+	public partial class SmoothNormalsContext : IDisposable
 	{
 		private readonly double cellSize;
 		private readonly double multiplier;

@@ -47,7 +47,7 @@ public static class
 
 		// Rotates the plane so its normal points up; the triangulation then uses the rotated x and
 		// z, dropping the height above the plane.
-		var planeAdjust = floatQ.FromToRotation(in planeNormal, in float3.Up);
+		var planeAdjust = floatQ.FromToRotation(in planeNormal, float3.Up);
 
 		Shape BuildShapeFromVertices(int vertexCount, Func<int, int> getVertexIndex)
 		{
@@ -102,7 +102,7 @@ public static class
 			}
 		}
 
-		var result = new List<Triangle>();
+		var result = new List<Poly2Tri.Triangle>();
 
 		try
 		{

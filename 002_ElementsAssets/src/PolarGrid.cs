@@ -6,7 +6,7 @@ namespace Elements.Assets;
 /// <summary>
 /// A polar grid of concentric rings and radial lines; the radius defaults run from 0.1 to 4.
 /// </summary>
-public class PolarGrid : MeshXShape
+public partial class PolarGrid : MeshXShape
 {
     public readonly int RingSegments;
     public float RingsRadiusBegin = 0.1f;

@@ -105,7 +105,7 @@ public abstract partial class SegmentedBuilder<S> : SegmentedBuilder where S : S
 		dirtySegments.Clear();
 	}
 
-	public SegmentedBuilder(TriangleSubmesh submesh) : base((TriangleSubmesh)submesh.Mesh) { }
+	public SegmentedBuilder(TriangleSubmesh submesh) : base(submesh) { }
 
 	protected void Initialize()
 	{
@@ -163,11 +163,6 @@ public abstract partial class SegmentedBuilder<S> : SegmentedBuilder where S : S
 		if (segment.ConnectAtVertices != null) verticesToRemove.AddRange(segment.ConnectAtVertices);
 		if (segment.ConnectToVertices != null && segment.ConnectToVertices != segment.ConnectAtVertices) verticesToRemove.AddRange(segment.ConnectToVertices);
 
-		// The last segment's vertices are taken to be the last ones in AllVertices, so this trims
-		// from the tail.
-		AllVertices.RemoveRange(AllVertices.Count - verticesToRemove.Count, verticesToRemove.Count);
-		Mesh.RemoveVertices(verticesToRemove);
-
 		// The previous segment's triangles joined it to the removed segment. They are dropped and
 		// nulled so it has none until rebuilt.
 		if (segments.Count > 0)
@@ -177,6 +172,11 @@ public abstract partial class SegmentedBuilder<S> : SegmentedBuilder where S : S
 			Submesh.Remove(prevSegment.Triangles);
 			prevSegment.Triangles = null;
 		}
+
+		// The last segment's vertices are taken to be the last ones in AllVertices, so this trims
+		// from the tail.
+		AllVertices.RemoveRange(AllVertices.Count - verticesToRemove.Count, verticesToRemove.Count);
+		Mesh.RemoveVertices(verticesToRemove);
 	}
 	private Segment _lastFirstSegment;
 	private Segment _lastLastSegment;

@@ -6,7 +6,7 @@ using static Elements.Assets.SegmentedBuilder;
 
 namespace Elements.Assets;
 
-public class StripSegment : Segment
+public partial class StripSegment : Segment
 {
 	StripBuilder _stripBuilder;
 

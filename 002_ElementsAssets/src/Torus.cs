@@ -8,7 +8,7 @@ namespace Elements.Assets;
 /// </summary>
 [DataModelType]
 [OldTypeName("Elements.Core.Torus", "Elements.Core")]
-public class Torus : MeshXShape
+public partial class Torus : MeshXShape
 {
 	public readonly int MinorSegments;
 	public readonly int MajorSegments;

@@ -7,7 +7,7 @@ using static Elements.Assets.SegmentedBuilder;
 
 namespace Elements.Assets;
 
-public class TubeSegment : Segment
+public partial class TubeSegment : Segment
 {
 	TubeBuilder _stripBuilder;
 

@@ -6,7 +6,7 @@ namespace Elements.Assets;
 
 [DataModelType]
 [OldTypeName("Elements.Core.UVSphereCapsule", "Elements.Core")]
-public class UVSphereCapsule : MeshXShape
+public partial class UVSphereCapsule : MeshXShape
 {
 	[DataModelType]
 	public enum Shading
