@@ -74,7 +74,7 @@ namespace Elements.Assets
 			Buffer = copy;
 		}
 
-		protected void Init(IBackingMemoryBuffer backingBuffer, TextureFormat format, bool mipmaps, string originalFormat, ColorProfile profile, IBackingBufferAllocator allocator)
+		protected void Init(IBackingMemoryBuffer backingBuffer, TextureFormat format, bool mipmaps, string originalFormat, ColorProfile profile, IBackingBufferAllocator allocator = null)
 		{
 			Format = format;
 			OriginalFormat = originalFormat;

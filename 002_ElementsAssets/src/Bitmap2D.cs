@@ -206,7 +206,7 @@ public partial class Bitmap2D : Bitmap2DBase, IBitmap<Bitmap2D>, IBitmap
         });
     }
 
-    public static Bitmap2D Load(string file, bool? generateMipmaps, AlphaHandling alphaHandling = AlphaHandling.KeepOriginal, int maxSize = int.MaxValue, float sizeRatio = 1.0f)
+    public static Bitmap2D Load(string file, bool? generateMipmaps = null, AlphaHandling alphaHandling = AlphaHandling.KeepOriginal, int maxSize = int.MaxValue, float sizeRatio = 1.0f)
     {
         return TextureDecoder.Decode(file, generateMipmaps, alphaHandling, maxSize: maxSize, sizeRatio: sizeRatio);
     }

@@ -13,7 +13,7 @@ using static Compressonator.NET.CMP_FORMAT;
 
 namespace Elements.Assets
 {
-    public abstract class Bitmap2DBase : Bitmap
+    public abstract partial class Bitmap2DBase : Bitmap
     {
         private int2 _size;
 
@@ -22,6 +22,13 @@ namespace Elements.Assets
             get
             {
                 return _size;
+            }
+            protected set
+            {
+                _size = value;
+                // UV 0 and 1 fall on the centres of the first and last pixel.
+                _uvToPixel = new float2(MathX.Max(value.x - 1, 1), MathX.Max(value.y - 1, 1));
+                _pixelToUV = new float2(1f / _uvToPixel.x, 1f / _uvToPixel.y);
             }
         }
 
@@ -51,8 +58,7 @@ namespace Elements.Assets
 
         protected void InitSize(int2 size, bool flipY, TextureFormat format)
         {
-            // Size has no setter here, so this line only compiles if a settable Size is added; the
-            // aligned size below must be derived from it for the same format.
+            // The aligned size below must be derived from Size for the same format.
             Size = size;
             // AlignSize rounds the size up to the format's block size, so block-compressed data at
             // mip 0 is addressed with the padded width rather than the visible one.
@@ -65,7 +71,7 @@ namespace Elements.Assets
         /// mips use their stored size unaligned; callers must pass in-range coordinates, since
         /// nothing is checked.
         /// </summary>
-        public int PixelStart(int x, int y, int mip)
+        public int PixelStart(int x, int y, int mip = 0)
         {
             if (mip == 0)
             {

@@ -18,7 +18,7 @@ namespace Elements.Assets
     /// A volume texture stored as a single buffer, with mip levels placed one after another. The
     /// bitmap does not flip or pad its axes.
     /// </summary>
-    public class Bitmap3D : Bitmap, IBitmap<Bitmap3D>
+    public partial class Bitmap3D : Bitmap, IBitmap<Bitmap3D>
     {
         /// <summary>
         /// Decode rejects anything newer than this. Version 0 stores the format as a legacy binary
@@ -83,7 +83,7 @@ namespace Elements.Assets
             return DecodePixel(blockStart);
         }
 
-        public color GetPixel32(int x, int y, int z, int mip = 0)
+        public color32 GetPixel32(int x, int y, int z, int mip = 0)
         {
             var blockStart = PixelStart(x, y, z, mip);
             return DecodePixel32(blockStart);

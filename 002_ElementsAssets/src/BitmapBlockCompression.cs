@@ -6,6 +6,7 @@ using Renderite.Shared;
 using System;
 using System.Buffers;
 using System.Collections.Generic;
+using Compressonator.NET;
 using static Compressonator.NET.SDK_NativeMethods;
 using System.Collections.Concurrent;
 using Renderite.Shared;

@@ -11,7 +11,7 @@ namespace Elements.Assets;
 /// Representes a cubemap 2D bitmap that can be stored in the GPU, uploaded, optionally, or use in an asset pipeline.
 /// </summary>
 /// <seealso cref="Elements.Assets.Bitmap" />
-public class BitmapCube : Bitmap2DBase
+public partial class BitmapCube : Bitmap2DBase
 {
 	#region Constructors
 

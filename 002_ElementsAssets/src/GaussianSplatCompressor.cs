@@ -65,35 +65,64 @@ public static partial class GaussianSplatCompressor
             // 300 splats, chunk 1 covers 256..299.
             int start = MathX.Min(chunkIndex * 256, cloud.SplatCount);
             int end = MathX.Min(start + 256, cloud.SplatCount);
-            GaussianCloudChunk chunk = chunkData[chunkIndex];
             Span<float3> pos = cloud.Positions;
             Span<float3> scale = cloud.Scales;
             Span<float> alpha = cloud.Alphas;
             Span<SphericalHarmonicsL3<PixelRGB_Float>> color = cloud.ColorData<SphericalHarmonicsL3<PixelRGB_Float>>();
+
+            // Scale and alpha are first put on the curves that ConvertFromChunked undoes, then the
+            // chunk's ranges are gathered from the transformed values.
+            float3 minPos = float3.PositiveInfinity, maxPos = float3.NegativeInfinity;
+            float3 minScale = float3.PositiveInfinity, maxScale = float3.NegativeInfinity;
+            float4 minRGBA = float4.PositiveInfinity, maxRGBA = float4.NegativeInfinity;
+            float3 minSH = float3.PositiveInfinity, maxSH = float3.NegativeInfinity;
             for (int i = start; i < end; i++)
             {
-                ref float3 p = ref pos[i];
-                ref float3 s = ref scale[i];
-                ref float a = ref alpha[i];
                 ref SphericalHarmonicsL3<PixelRGB_Float> c = ref color[i];
+                scale[i] = MathX.Pow(scale[i], InverseGaussianTransform);
+                alpha[i] = MathX.SquareCentered01(alpha[i]);
 
-                // Maps each stored value, normalized to 0..1, into this chunk's min/max range. The
-                // lerp is unclamped, so values outside 0..1 extrapolate past the range.
-                p = MathX.LerpUnclamped(chunk.MinPos, chunk.MaxPos, p);
-                s = MathX.LerpUnclamped(chunk.MinScale, chunk.MaxScale, s);
-                a = MathX.LerpUnclamped(chunk.MinRGBA.w, chunk.MaxRGBA.w, a);
-                c.sh0.RGB = MathX.LerpUnclamped(chunk.MinRGBA.xyz, chunk.MaxRGBA.xyz, c.sh0.RGB);
-                // Starts at 1 because coefficient 0 is rescaled with the color range above. Only
-                // the higher-order coefficients use the shared SH range.
+                minPos = Min(minPos, pos[i]);
+                maxPos = Max(maxPos, pos[i]);
+                minScale = Min(minScale, scale[i]);
+                maxScale = Max(maxScale, scale[i]);
+                minRGBA = Min(minRGBA, new float4(c.sh0.RGB, alpha[i]));
+                maxRGBA = Max(maxRGBA, new float4(c.sh0.RGB, alpha[i]));
+                // Coefficient 0 goes with the color range; the higher-order ones share one range.
                 for (int j = 1; j < c.CoefficientCount; j++)
                 {
-                    float3 coeff = c[j].RGB;
-                    coeff = MathX.LerpUnclamped(chunk.MinSH, chunk.MaxSH, coeff);
-                    c[j] = new PixelRGB_Float(coeff);
+                    minSH = Min(minSH, c[j].RGB);
+                    maxSH = Max(maxSH, c[j].RGB);
                 }
+            }
 
-                s = MathX.Pow(s, InverseGaussianTransform);
-                a = MathX.InvSquareCentered01(a);
+            ref GaussianCloudChunk chunk = ref chunkData[chunkIndex];
+            chunk.MinPos = minPos;
+            chunk.MaxPos = maxPos;
+            SetChunkRange(ref chunk.minScaleX, ref chunk.maxScaleX, minScale.x, maxScale.x);
+            SetChunkRange(ref chunk.minScaleY, ref chunk.maxScaleY, minScale.y, maxScale.y);
+            SetChunkRange(ref chunk.minScaleZ, ref chunk.maxScaleZ, minScale.z, maxScale.z);
+            SetChunkRange(ref chunk.minR, ref chunk.maxR, minRGBA.x, maxRGBA.x);
+            SetChunkRange(ref chunk.minG, ref chunk.maxG, minRGBA.y, maxRGBA.y);
+            SetChunkRange(ref chunk.minB, ref chunk.maxB, minRGBA.z, maxRGBA.z);
+            SetChunkRange(ref chunk.minA, ref chunk.maxA, minRGBA.w, maxRGBA.w);
+            SetChunkRange(ref chunk.minSH_R, ref chunk.maxSH_R, minSH.x, maxSH.x);
+            SetChunkRange(ref chunk.minSH_G, ref chunk.maxSH_G, minSH.y, maxSH.y);
+            SetChunkRange(ref chunk.minSH_B, ref chunk.maxSH_B, minSH.z, maxSH.z);
+
+            // Each value is then mapped to 0..1 within the stored range, the inverse of the lerp in
+            // ConvertFromChunked.
+            for (int i = start; i < end; i++)
+            {
+                ref SphericalHarmonicsL3<PixelRGB_Float> c = ref color[i];
+                pos[i] = InverseLerpChunk(chunk.MinPos, chunk.MaxPos, pos[i]);
+                scale[i] = InverseLerpChunk(chunk.MinScale, chunk.MaxScale, scale[i]);
+                alpha[i] = InverseLerpChunk(chunk.MinRGBA.w, chunk.MaxRGBA.w, alpha[i]);
+                c.sh0.RGB = InverseLerpChunk(chunk.MinRGBA.xyz, chunk.MaxRGBA.xyz, c.sh0.RGB);
+                for (int j = 1; j < c.CoefficientCount; j++)
+                {
+                    c[j] = new PixelRGB_Float(InverseLerpChunk(chunk.MinSH, chunk.MaxSH, c[j].RGB));
+                }
             }
         });
         return chunkData;
@@ -120,8 +149,8 @@ public static partial class GaussianSplatCompressor
                 ref float a = ref alpha[i];
                 ref SphericalHarmonicsL3<PixelRGB_Float> c = ref color[i];
                 
-                // Same per-chunk dequantization as in ConvertToChunked, applied in place to the
-                // cloud's buffers.
+                // The inverse of ConvertToChunked's quantization, applied in place to the cloud's
+                // buffers.
                 p = MathX.LerpUnclamped(chunk.MinPos, chunk.MaxPos, p);
                 s = MathX.LerpUnclamped(chunk.MinScale, chunk.MaxScale, s);
                 a = MathX.LerpUnclamped(chunk.MinRGBA.w, chunk.MaxRGBA.w, a);

@@ -512,6 +512,7 @@ public class GaussianSplatVariantDescriptor : IAssetVariantDescriptor<GaussianSp
 		// which the constructor accepts only with all five formats. For example, two formats
 		// throw.
 		GaussianSplatDataType? dataType = dataTypesCount == 1 ? GaussianSplatDataType.Buffer : null;
+		if (compression == null) throw new ArgumentException("Variant is missing buffer compression");
 		return new GaussianSplatVariantDescriptor(
 				compression.Value, dataType,
 				formatPosition, formatRotation, formatScale, formatColor, formatSphericalHarmonics, version);

@@ -9,7 +9,7 @@ namespace Elements.Assets;
 /// A 2D texture variant at a given size. When it has mipmaps, the chain splits into one entry per
 /// large mip level, followed by a final entry that merges all the small levels.
 /// </summary>
-public class Texture2DVariantDescriptor : TextureVariantDescriptor<Texture2DVariantDescriptor, BitmapMetadata>
+public partial class Texture2DVariantDescriptor : TextureVariantDescriptor<Texture2DVariantDescriptor, BitmapMetadata>
 {
     public const int CURRENT_VERSION = 3;
 

@@ -29,7 +29,7 @@ public static class Texture2DVariantGenerator
             {
                 // Each step rescales the previous result rather than the original, so the chain
                 // must run from largest to smallest.
-                bitmap = bitmap.GetRescaled(new int2(variant.Width, variant.Height), variant.MipMaps, linearColor: false, variant.Filtering!.Value);
+                bitmap = bitmap.GetRescaled(new int2(variant.Width, variant.Height), variant.MipMaps, forceRescale: false, variant.Filtering!.Value);
                 processed.Add(bitmap);
             }
         }

@@ -58,14 +58,14 @@ public partial class TextureDecoder
 
     public static Bitmap2D GenerateErrorTexture(int width, int height, TextureFormat format, IBackingBufferAllocator allocator = null)
     {
-        Bitmap2D bitmap2D = new Bitmap2D(width, height, format, generateMipMaps: false, ColorProfile.sRGB, mutable: true, null, allocator);
+        Bitmap2D bitmap2D = new Bitmap2D(width, height, format, mipmaps: false, ColorProfile.sRGB, flipY: true, null, allocator);
         FillErrorTexture(bitmap2D);
         return bitmap2D;
     }
 
     public static Bitmap3D GenerateErrorTexture(int width, int height, int depth, TextureFormat format, IBackingBufferAllocator allocator = null)
     {
-        Bitmap3D bitmap3D = new Bitmap3D(width, height, depth, format, generateMipMaps: false, ColorProfile.sRGB, null, allocator);
+        Bitmap3D bitmap3D = new Bitmap3D(width, height, depth, format, mipmaps: false, ColorProfile.sRGB, null, allocator);
         FillErrorTexture(bitmap3D);
         return bitmap3D;
     }
@@ -117,7 +117,7 @@ public partial class TextureDecoder
                     byte r = (byte)(((k ^ j ^ i) & 1) != 0 ? 0 : 255);
                     byte g = (byte)(((k ^ j ^ i) & 2) != 0 ? 0 : 255);
                     byte b = (byte)(((k ^ j ^ i) & 1) == 0 ? 0 : 255);
-                    bitmap.SetPixel(k, j, i, new color32(r, g, b, 255));
+                    bitmap.SetPixel(k, j, i, (color)new color32(r, g, b, 255));
                 }
             }
         }
@@ -170,8 +170,8 @@ public partial class TextureDecoder
             TextureFormat format = GetFormat(dds.Format);
             // When generateMipMaps is null, it follows the file: mips are created only if the DDS
             // stores any.
-            Bitmap2D bitmap2D = new Bitmap2D(dds.Width, dds.Height, format, generateMipMaps ?? (dds.MipMaps.Length != 0), ColorProfile.sRGB, mutable: false, null, allocator);
-            for (int i = 0; i < bitmap2D.MipMapLevels; i++)
+            Bitmap2D bitmap2D = new Bitmap2D(dds.Width, dds.Height, format, generateMipMaps ?? (dds.MipMaps.Length != 0), ColorProfile.sRGB, flipY: false, null, allocator);
+            for (int i = 0; i < bitmap2D.MipMapLevels && i <= dds.MipMaps.Length; i++)
             {
                 int offset;
                 int length;
@@ -326,7 +326,7 @@ public partial class TextureDecoder
             // Detection reads the header, so the stream is rewound before and after it; otherwise
             // both detection and every decoder would start mid-file.
             fStream.Seek(0L, SeekOrigin.Begin);
-            MimeDetective.FileType fileType = MimeDetective.MimeTypes.GetFileType(fStream);
+            MimeDetective.FileType fileType = MimeDetective.Extensions.StreamExtensions.GetFileType(fStream);
             fStream.Seek(0L, SeekOrigin.Begin);
             // DDS goes to Pfim first so its stored mip levels are kept. If that throws, the stream
             // is rewound and decoding falls through to FreeImage.

@@ -9,6 +9,10 @@ namespace Renderite.Shared
 		int SizeBytes { get; }
 		Memory<byte> Memory { get; }
 		Span<byte> RawData { get; }
+		/// <summary>
+		/// True once the buffer has been disposed.
+		/// </summary>
+		bool IsDisposed { get; }
 	}
 
 	public interface IBackingBufferAllocator
@@ -34,9 +38,11 @@ namespace Renderite.Shared
 		public int SizeBytes => Array.Length;
 		public Memory<byte> Memory => Array;
 		public Span<byte> RawData => Array;
+		public bool IsDisposed { get; private set; }
 
 		public void Dispose()
 		{
+			IsDisposed = true;
 		}
 	}
 }

@@ -216,8 +216,7 @@ public class HullBufferTests
 		Assert.Equal(new float3(4, 5, 6), Read<float3>(buffer, 0, 0));
 	}
 
-	[Collection(nameof(PreimportCollection))]
-	public class Preimport
+	public static class Preimport
 	{
 		static string StubsFolder([CallerFilePath] string source = "")
 		{
@@ -230,50 +229,50 @@ public class HullBufferTests
 		static void Place(string program, string target)
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(target));
-			File.Copy(program, target);
+			File.Copy(program, target, true);
 			File.SetUnixFileMode(target, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
 		}
 
-		[Fact]
-		public void Preimport_RunsTheToolThatTakesTheFormat()
+		/// <summary>
+		/// The interfaces look for the tools once, from the working directory, at the places they
+		/// name (with Windows separators, which are plain name characters here). Any test may touch
+		/// them first, so the stand-ins are placed before any test runs.
+		/// </summary>
+		[ModuleInitializer]
+		internal static void PlaceStandIns()
 		{
-			// The tools are looked for from the working directory, at the places the interfaces name
-			// (with Windows separators, which are plain name characters here).
-			var root = Directory.CreateTempSubdirectory("preimport").FullName;
+			var root = Environment.CurrentDirectory;
 			Place(Path.Combine(StubsFolder(), "FreeCAD", "FreeCADCmd.py"), Path.Combine(root, @"C:\Program Files", "FreeCAD stand-in", @"bin\FreeCADCmd.exe"));
 			Place(Path.Combine(StubsFolder(), "Blender", "blender.py"), Path.Combine(root, @"Tools\Blender\blender.exe"));
-			var part = Path.Combine(root, "part.STEP");
-			var scene = Path.Combine(root, "scene.blend");
-			File.WriteAllText(part, "ISO-10303-21;");
-			File.WriteAllText(scene, "BLENDER");
-
-			var previous = Environment.CurrentDirectory;
-			Environment.CurrentDirectory = root;
-			try
-			{
-				Assert.True(FreeCADInterface.IsAvailable);
-				Assert.True(BlenderInterface.IsAvailable);
-
-				var obj = ModelPreimporter.Preimport(part, root);
-				Assert.EndsWith(".obj", obj);
-				Assert.Contains("f 1 2 4", File.ReadAllText(obj));
-
-				var glb = ModelPreimporter.Preimport(scene, root);
-				Assert.EndsWith(".glb", glb);
-				Assert.Equal("glTF"u8.ToArray(), File.ReadAllBytes(glb)[..4]);
-
-				Assert.Null(ModelPreimporter.Preimport(Path.Combine(root, "model.fbx"), root));
-			}
-			finally
-			{
-				Environment.CurrentDirectory = previous;
-				Directory.Delete(root, true);
-			}
 		}
 	}
-}
 
-[CollectionDefinition(nameof(PreimportCollection), DisableParallelization = true)]
-public class PreimportCollection
-{
+	[Fact]
+	public void Preimport_RunsTheToolThatTakesTheFormat()
+	{
+		var root = Directory.CreateTempSubdirectory("preimport").FullName;
+		var part = Path.Combine(root, "part.STEP");
+		var scene = Path.Combine(root, "scene.blend");
+		File.WriteAllText(part, "ISO-10303-21;");
+		File.WriteAllText(scene, "BLENDER");
+		try
+		{
+			Assert.True(FreeCADInterface.IsAvailable);
+			Assert.True(BlenderInterface.IsAvailable);
+
+			var obj = ModelPreimporter.Preimport(part, root);
+			Assert.EndsWith(".obj", obj);
+			Assert.Contains("f 1 2 4", File.ReadAllText(obj));
+
+			var glb = ModelPreimporter.Preimport(scene, root);
+			Assert.EndsWith(".glb", glb);
+			Assert.Equal("glTF"u8.ToArray(), File.ReadAllBytes(glb)[..4]);
+
+			Assert.Null(ModelPreimporter.Preimport(Path.Combine(root, "model.fbx"), root));
+		}
+		finally
+		{
+			Directory.Delete(root, true);
+		}
+	}
 }
