@@ -21,7 +21,7 @@ public class DocumentX : System.IDisposable
 
 		try
 		{
-			var mime = MimeDetective.MimeTypes.GetFileType(stream);
+			var mime = MimeDetective.Extensions.StreamExtensions.GetFileType(stream);
 			if (mime is null)
 			{
 				throw new System.IO.InvalidDataException("Could not determine the file type");

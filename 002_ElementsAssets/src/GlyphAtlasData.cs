@@ -6,7 +6,7 @@ namespace Elements.Assets;
 /// Placement of one glyph in an atlas; region is its packed rectangle and rotated marks a glyph
 /// stored turned in that rectangle.
 /// </summary>
-public class GlyphAtlasData
+public partial class GlyphAtlasData
 {
     public readonly uint glyphId;
     public readonly Rect region;

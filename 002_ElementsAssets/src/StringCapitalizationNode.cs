@@ -17,8 +17,8 @@ public class StringCapitalizationNode : StringContainerNode, ICharacterFilter, I
     {
         return Mode switch
         {
-            CapitalizationMode.LowerCase => char.ToLowerInvariant(ch),
-            CapitalizationMode.UpperCase => char.ToUpperInvariant(ch),
+            CapitalizationMode.Lowercase => char.ToLowerInvariant(ch),
+            CapitalizationMode.Uppercase => char.ToUpperInvariant(ch),
             CapitalizationMode.SmallCaps => char.ToUpperInvariant(ch),
             _ => ch
         };

@@ -1,5 +1,6 @@
 using System;
 using Elements.Assets;
+using Elements.Core;
 
 namespace Elements.Assets;
 

@@ -17,7 +17,7 @@ public class StringHorizontalGradientNode : StringContainerNode
         // Example: with 4 colours and position 0.6, index is 2.4, so i0 is 2 and t is 0.4.
         float index = colors.Count * normalizedPosition;
         int i0 = MathX.Clamp((int)index, 0, colors.Count - 1);
-        int i1 = MathX.Min(i0, colors.Count - 1);
+        int i1 = MathX.Min(i0 + 1, colors.Count - 1);
         float t = index - i0;
 
         color c0 = colors[i0];

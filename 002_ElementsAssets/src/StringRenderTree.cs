@@ -325,16 +325,16 @@ namespace Elements.Assets
             // Kept so later tab-stop math can multiply instead of divide.
             _invTabLength = 1f / tabLength;
 
-            // Kerning state and the running offset pass through every segment in order, so pairs
+            // Kerning state and the last font size pass through every segment in order, so pairs
             // that cross segment boundaries still kern.
             uint? previousGlyph = null;
             FontX previousFont = null;
-            var currentOffset = 0.0f;
+            var lastSize = 0.0f;
             var characterFilters = Pool.BorrowList<ICharacterFilter>();
             var glyphFilters = Pool.BorrowList<ISizeFilter>();
             foreach (var renderGlyph in this)
             {
-                renderGlyph.Shape(kerning, ref previousGlyph, ref previousFont, ref currentOffset, characterFilters, glyphFilters);
+                renderGlyph.Shape(kerning, ref previousGlyph, ref previousFont, ref lastSize, characterFilters, glyphFilters);
             }
 
             Pool.Return(ref characterFilters);
