@@ -1,4 +1,4 @@
-// The README's example: a few everyday calls into Elements.Core.
+// The README's example: a few everyday calls into Elements.Core and Elements.Assets.
 using Elements.Core;
 
 var a = new float3(1f, 2f, 3f);
@@ -20,3 +20,12 @@ using (var writer = new BinaryWriter(stream, System.Text.Encoding.UTF8, true))
 stream.Position = 0;
 using var reader = new BinaryReader(stream);
 Console.WriteLine($"written and read back: {reader.Read3D_Single()}");
+
+// Elements.Assets: a procedural box mesh, saved to a file and loaded back.
+var mesh = new Elements.Assets.MeshX();
+new Elements.Assets.BevelBox(mesh) { Size = new float3(2f, 1f, 1f), Bevel = 0.1f }.Update();
+string file = Path.Combine(Path.GetTempPath(), "example-box.meshx");
+mesh.SaveToFile(file, Elements.Assets.MeshX.Encoding.LZMA);
+var loaded = new Elements.Assets.MeshX(file);
+Console.WriteLine($"bevelled box: {loaded.VertexCount} vertices, {loaded.TotalTriangleCount} triangles, read back from {file}");
+File.Delete(file);
