@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Numerics;
 using BepuUtilities;
 using BepuUtilities.Memory;
+using Elements.Core;
 
 namespace BepuPhysics.Collidables
 {

@@ -1,12 +1,12 @@
-// Part of the real replacement for BepuPhysics' ConvexHullHelper: the convex hull computation itself, in double precision.
+// Shared by Elements.Core (ConvexHullHelper) and the BepuPhysics stand-in (stubs/BepuPhysics links this file).
 using System;
 using System.Collections.Generic;
 
-namespace BepuPhysics.Collidables
+namespace Elements.Core
 {
 	/// <summary>
-	/// Incremental convex hull: starts from a tetrahedron of extreme points and adds the remaining points farthest first,
-	/// replacing the faces each point sees by a fan of faces to the point.
+	/// Incremental convex hull in double precision: starts from a tetrahedron of extreme points and adds the
+	/// remaining points farthest first, replacing the faces each point sees by a fan of faces to the point.
 	/// </summary>
 	internal static class HullMath
 	{
