@@ -50,8 +50,9 @@ public class GaussianCloud
 	/// Loads the cloud from a binary PLY file with the usual splat vertex properties: x, y, z,
 	/// f_dc_0..2, f_rest_* (none, 9, 24 or 45 of them, all red coefficients first, then green,
 	/// then blue), opacity (a logit), scale_0..2 (logarithms) and rot_0..3 (w first). Other
-	/// vertex properties and other elements are skipped. Throws InvalidDataException when the file
-	/// is not such a PLY.
+	/// vertex properties and other elements are skipped. The colour data is always SH3_RGB_Float:
+	/// the coefficients the file lacks stay zero. Throws InvalidDataException when the file is not
+	/// such a PLY.
 	/// </summary>
 	public GaussianCloud(string file)
 	{
@@ -279,14 +280,13 @@ public class GaussianCloud
 		int restCount = 0;
 		while (vertex.properties.ContainsKey("f_rest_" + restCount)) restCount++;
 
-		GaussianColorType colorType = restCount switch
+		if (restCount is not (0 or 9 or 24 or 45))
 		{
-			0 => GaussianColorType.SH0_RGB_Float,
-			9 => GaussianColorType.SH1_RGB_Float,
-			24 => GaussianColorType.SH2_RGB_Float,
-			45 => GaussianColorType.SH3_RGB_Float,
-			_ => throw new InvalidDataException("Unsupported number of higher order SH coefficients: " + restCount),
-		};
+			throw new InvalidDataException("Unsupported number of higher order SH coefficients: " + restCount);
+		}
+
+		// Kept as SH3 whatever the file holds, as every consumer reads it so; missing orders stay zero.
+		GaussianColorType colorType = GaussianColorType.SH3_RGB_Float;
 
 		var rest = new (int offset, PlyType type)[restCount];
 		for (int i = 0; i < restCount; i++) rest[i] = vertex.properties["f_rest_" + i];

@@ -52,13 +52,13 @@ public class SplatMeshVariantTests : IDisposable
 
 	/// <summary>
 	/// Writes the cloud as the usual splat PLY (with normals, which the loader skips), storing
-	/// log scales, logit opacities and w-first rotations.
+	/// log scales, logit opacities and w-first rotations; rest is the number of f_rest_* values.
 	/// </summary>
-	string WritePly(GaussianCloud cloud, string name = "cloud.ply")
+	string WritePly(GaussianCloud cloud, string name = "cloud.ply", int rest = 45)
 	{
 		string path = Path.Combine(dir, name);
 		var names = new List<string> { "x", "y", "z", "nx", "ny", "nz", "f_dc_0", "f_dc_1", "f_dc_2" };
-		for (int i = 0; i < 45; i++) names.Add("f_rest_" + i);
+		for (int i = 0; i < rest; i++) names.Add("f_rest_" + i);
 		names.AddRange(new[] { "opacity", "scale_0", "scale_1", "scale_2", "rot_0", "rot_1", "rot_2", "rot_3" });
 		using var writer = new BinaryWriter(File.Create(path));
 		writer.Write(System.Text.Encoding.ASCII.GetBytes(
@@ -71,7 +71,7 @@ public class SplatMeshVariantTests : IDisposable
 			var sh = colors[i];
 			foreach (float v in new[] { p.x, p.y, p.z, 0, 0, 1, sh.sh0.r, sh.sh0.g, sh.sh0.b }) writer.Write(v);
 			for (int c = 0; c < 3; c++)
-				for (int j = 1; j < 16; j++)
+				for (int j = 1; j <= rest / 3; j++)
 					writer.Write(sh[j].RGB[c]);
 			var s = cloud.Scales[i];
 			var q = cloud.Rotations[i];
@@ -293,6 +293,26 @@ public class SplatMeshVariantTests : IDisposable
 		var filtered = AssetVariantHelper.GenerateVariants(file, descriptor, variantFilter: id => id.StartsWith("sh="));
 		generated.AddRange(filtered.Select(r => r.file));
 		Assert.Equal("sh=Float16&compression=LZ4", Assert.Single(filtered).identifier);
+	}
+
+	[Fact]
+	public void GenerateVariants_PlainColorSplatFile_ColorsDecodeToDcValues()
+	{
+		var source = RandomCloud(10);
+		string file = WritePly(source, "sh0.ply", rest: 0);
+
+		var results = AssetVariantHelper.GenerateVariants(file, GaussianSplatVariantDescriptor.FromIdentifier(COMPOSITE));
+		generated.AddRange(results.Select(r => r.file));
+
+		Assert.Equal(6, results.Count);
+		var data = results.ToDictionary(r => r.identifier, r => ReadLZ4(r.file));
+		var chunk = MemoryMarshal.Cast<byte, GaussianCloudChunk>(data["datatype=chunks&compression=LZ4"])[0];
+		var dc = source.ColorData<SphericalHarmonicsL3<PixelRGB_Float>>().ToArray().Select(c => c.sh0.RGB).ToArray();
+		foreach (var c in MemoryMarshal.Cast<byte, PixelRGBA32>(data["colors=Norm8&compression=LZ4"]).ToArray())
+		{
+			var decoded = MathX.LerpUnclamped(chunk.MinRGBA.xyz, chunk.MaxRGBA.xyz, new float3(c.r, c.g, c.b) / 255f);
+			Assert.Contains(dc, s => MathX.Approximately(s, decoded, 0.01f));
+		}
 	}
 
 	[Fact]
