@@ -1,13 +1,15 @@
 // Stands in for the FreeImage .NET wrapper (FreeImageAPI.FreeImage): the functions that the code calls, on bitmaps held
 // in managed memory. Reading, writing and rescaling hand on to SixLabors.ImageSharp, so the formats are the ones it
-// knows (BMP, GIF, JPEG, PNG, PBM/PGM/PPM, TGA, TIFF, WebP); DDS files (BC1-BC7 and 8-bit RGB(A) surfaces) are read
-// through BCnEncoder.Net. Any other format fails as FreeImage fails: loads return FIBITMAP.Zero and saves return false,
-// after a message through FreeImageEngine.Message.
+// knows (BMP, GIF, JPEG, PNG, PBM/PGM/PPM, TGA, TIFF, WebP); DDS files are read, BC1-BC7 surfaces through BCnEncoder.Net
+// and uncompressed 24- and 32-bit RGB(A) ones here; float bitmaps are read and written as EXR by Exr.cs. Any other
+// format (HDR among them) fails as FreeImage fails: loads return FIBITMAP.Zero and saves return false, after a message
+// through FreeImageEngine.Message.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Numerics;
 using System.Threading;
 using BCnEncoder.Decoder;
 using BCnEncoder.Shared.ImageFiles;
@@ -93,8 +95,8 @@ namespace FreeImageAPI
 			new PluginInfo { Format = FREE_IMAGE_FORMAT.FIF_GIF, Name = "GIF", Extensions = "gif", Handled = true },
 			new PluginInfo { Format = FIF_WEBP, Name = "WebP", Extensions = "webp", Handled = true },
 			new PluginInfo { Format = FREE_IMAGE_FORMAT.FIF_DDS, Name = "DDS", Extensions = "dds", Handled = true, ReadOnly = true },
+			new PluginInfo { Format = FREE_IMAGE_FORMAT.FIF_EXR, Name = "EXR", Extensions = "exr", Handled = true },
 			// Known by name, neither read nor written here.
-			new PluginInfo { Format = FREE_IMAGE_FORMAT.FIF_EXR, Name = "EXR", Extensions = "exr" },
 			new PluginInfo { Format = FREE_IMAGE_FORMAT.FIF_HDR, Name = "HDR", Extensions = "hdr" },
 		};
 
@@ -229,6 +231,8 @@ namespace FreeImageAPI
 			{
 				if (format == FREE_IMAGE_FORMAT.FIF_DDS)
 					return LoadDds(bytes);
+				if (format == FREE_IMAGE_FORMAT.FIF_EXR)
+					return Register(Exr.Load(bytes));
 				// Decoded as RGBA, kept at 32 bits only when the file has alpha: a PNG colour type or
 				// transparency chunk that gives it, or (other formats) any pixel that isn't opaque.
 				using var image = Image.Load<Rgba32>(bytes);
@@ -267,15 +271,61 @@ namespace FreeImageAPI
 		/// </summary>
 		static FIBITMAP LoadDds(byte[] bytes)
 		{
+			using var image = LoadUncompressedDds(bytes) ?? DecodeDds(bytes);
+			if (image == null)
+				return FIBITMAP.Zero;
+			if (HasTransparentPixel(image))
+				return Register(FromImage(image));
+			using var rgb = image.CloneAs<Rgb24>();
+			return Register(FromImage(rgb));
+		}
+
+		/// <summary>
+		/// An uncompressed 24 or 32-bit surface (DDPF_RGB without a FourCC), read through its channel masks, with alpha
+		/// only where DDPF_ALPHAPIXELS is set; null for other pixel formats.
+		/// </summary>
+		static Image<Rgba32> LoadUncompressedDds(byte[] bytes)
+		{
+			uint Field(int offset) => BitConverter.ToUInt32(bytes, offset);
+			uint flags = Field(80), bits = Field(88);
+			if ((flags & 0x44) != 0x40 || (bits != 24 && bits != 32))
+				return null;
+			int height = (int)Field(12), width = (int)Field(16), size = (int)bits / 8;
+			uint alphaMask = (flags & 1) != 0 ? Field(104) : 0;
+			var image = new Image<Rgba32>(width, height);
+			image.ProcessPixelRows(acc =>
+			{
+				for (int y = 0; y < height; y++)
+				{
+					var row = acc.GetRowSpan(y);
+					for (int x = 0; x < width; x++)
+					{
+						int p = 128 + (y * width + x) * size;
+						uint v = size == 4 ? Field(p) : (uint)(bytes[p] | bytes[p + 1] << 8 | bytes[p + 2] << 16);
+						// Each channel scaled from its mask's width to 8 bits.
+						byte Channel(uint mask) => mask == 0 ? (byte)0
+							: (byte)(((v & mask) >> BitOperations.TrailingZeroCount(mask)) * 255 / (mask >> BitOperations.TrailingZeroCount(mask)));
+						row[x] = new Rgba32(Channel(Field(92)), Channel(Field(96)), Channel(Field(100)), alphaMask == 0 ? (byte)255 : Channel(alphaMask));
+					}
+				}
+			});
+			return image;
+		}
+
+		/// <summary>
+		/// A block-compressed surface decoded through BCnEncoder.Net; null, after a message, for formats it can't decode.
+		/// </summary>
+		static Image<Rgba32> DecodeDds(byte[] bytes)
+		{
 			var file = DdsFile.Load(new MemoryStream(bytes));
 			var decoder = new BcDecoder();
 			if (!decoder.IsSupportedFormat(file))
 			{
 				FreeImageEngine.RaiseMessage(FREE_IMAGE_FORMAT.FIF_DDS, "Unsupported DDS pixel format");
-				return FIBITMAP.Zero;
+				return null;
 			}
 			var pixels = decoder.Decode2D(file);
-			using var image = new Image<Rgba32>(pixels.Width, pixels.Height);
+			var image = new Image<Rgba32>(pixels.Width, pixels.Height);
 			image.ProcessPixelRows(acc =>
 			{
 				var source = pixels.Span;
@@ -289,10 +339,7 @@ namespace FreeImageAPI
 					}
 				}
 			});
-			if (HasTransparentPixel(image))
-				return Register(FromImage(image));
-			using var rgb = image.CloneAs<Rgb24>();
-			return Register(FromImage(rgb));
+			return image;
 		}
 
 		static bool HasTransparentPixel(Image<Rgba32> image)
@@ -319,6 +366,8 @@ namespace FreeImageAPI
 		{
 			if (bytes.Length >= 128 && bytes[0] == 'D' && bytes[1] == 'D' && bytes[2] == 'S' && bytes[3] == ' ')
 				return FREE_IMAGE_FORMAT.FIF_DDS;
+			if (bytes.Length >= 4 && BitConverter.ToUInt32(bytes, 0) == Exr.MAGIC)
+				return FREE_IMAGE_FORMAT.FIF_EXR;
 			IImageFormat fmt;
 			try
 			{
@@ -374,8 +423,8 @@ namespace FreeImageAPI
 		}
 
 		/// <summary>
-		/// Writes the bitmap in the given format. JPEG takes 8 or 24-bit bitmaps only; float bitmaps can't be written in
-		/// any format handled here. Failures raise a message and return false.
+		/// Writes the bitmap in the given format. JPEG takes 8 or 24-bit bitmaps only; float bitmaps are written as EXR
+		/// only, and EXR takes nothing else. Failures raise a message and return false.
 		/// </summary>
 		public static bool SaveToStream(FIBITMAP dib, Stream stream, FREE_IMAGE_FORMAT format, FREE_IMAGE_SAVE_FLAGS flags = FREE_IMAGE_SAVE_FLAGS.DEFAULT)
 		{
@@ -388,7 +437,7 @@ namespace FreeImageAPI
 				FreeImageEngine.RaiseMessage(format, "No plugin can write this format");
 				return false;
 			}
-			if (d.Type != FREE_IMAGE_TYPE.FIT_BITMAP)
+			if ((d.Type == FREE_IMAGE_TYPE.FIT_BITMAP) == (format == FREE_IMAGE_FORMAT.FIF_EXR))
 			{
 				FreeImageEngine.RaiseMessage(format, $"Cannot save {d.Type} bitmaps as {plugin.Name}");
 				return false;
@@ -439,6 +488,9 @@ namespace FreeImageAPI
 				case FREE_IMAGE_FORMAT.FIF_GIF:
 					encoder = new GifEncoder();
 					break;
+				case FREE_IMAGE_FORMAT.FIF_EXR:
+					encoder = null;
+					break;
 				default:
 					encoder = new PbmEncoder
 					{
@@ -451,6 +503,11 @@ namespace FreeImageAPI
 
 			try
 			{
+				if (encoder == null)
+				{
+					Exr.Save(d, stream, (flags & FREE_IMAGE_SAVE_FLAGS.EXR_ZIP) != 0);
+					return true;
+				}
 				using var image = ToImage(d);
 				ApplyMetadata(d, image);
 				image.Save(stream, encoder);

@@ -162,6 +162,11 @@ public class CodecTests : IDisposable
 		var red = Bitmap2D.Load(PathOf("red.dds"));
 		Assert.Equal(TextureFormat.RGB24, red.Format);
 		Assert.Equal(new color32(255, 0, 0, 255), red.GetPixel32(3, 3));
+
+		// So does an uncompressed 24-bit surface, stored B, G, R.
+		File.WriteAllBytes(PathOf("rgb.dds"), Dds(2, 1, 1, 0x40, 24, 0xFF0000, 0xFF00, 0xFF, 0, new byte[] { 10, 20, 30, 40, 50, 60 }));
+		var rgb24 = Bitmap2D.Load(PathOf("rgb.dds"));
+		Assert.Equal(new color32(60, 50, 40, 255), rgb24.GetPixel32(1, 0));
 	}
 
 	[Fact]

@@ -262,6 +262,26 @@ public class VariantTests : IDisposable
 	}
 
 	[Fact]
+	public void GenerateVariants_RawRGBAHalfTexture_IsAnExrThatLoadsBack()
+	{
+		string png = WritePng("half.png", 16, 8);
+		var half = new Texture2DVariantDescriptor(TextureCompression.RawRGBAHalf, 100, 16, 8, false, Filtering.Box, ColorPreprocess.None, AlphaPreprocess.None);
+
+		var result = Generate(png, half).Single();
+
+		Assert.Equal(".exr", Path.GetExtension(result.file));
+		var source = Bitmap2D.Load(png);
+		var exr = Bitmap2D.Load(result.file);
+		Assert.Equal((TextureFormat.RGBAHalf, source.Size), (exr.Format, exr.Size));
+		for (int y = 0; y < 8; y++)
+			for (int x = 0; x < 16; x++)
+			{
+				color expected = source.GetPixel(x, y), actual = exr.GetPixel(x, y);
+				Assert.True(MathX.Approximately(expected.rgb, actual.rgb, 1e-3f) && expected.a == actual.a, $"{x}, {y}: {actual}");
+			}
+	}
+
+	[Fact]
 	public void GenerateVariants_Cubemap()
 	{
 		string file = WriteCube("sky.bmpcube", 64, new color(0.25f, 0.5f, 1f, 1f));
