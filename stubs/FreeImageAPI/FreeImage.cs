@@ -291,7 +291,8 @@ namespace FreeImageAPI
 			if ((flags & 0x44) != 0x40 || (bits != 24 && bits != 32))
 				return null;
 			int height = (int)Field(12), width = (int)Field(16), size = (int)bits / 8;
-			uint alphaMask = (flags & 1) != 0 ? Field(104) : 0;
+			uint[] masks = { Field(92), Field(96), Field(100), (flags & 1) != 0 ? Field(104) : 0 };
+			int[] shifts = masks.Select(m => BitOperations.TrailingZeroCount(m)).ToArray();
 			var image = new Image<Rgba32>(width, height);
 			image.ProcessPixelRows(acc =>
 			{
@@ -302,10 +303,9 @@ namespace FreeImageAPI
 					{
 						int p = 128 + (y * width + x) * size;
 						uint v = size == 4 ? Field(p) : (uint)(bytes[p] | bytes[p + 1] << 8 | bytes[p + 2] << 16);
-						// Each channel scaled from its mask's width to 8 bits.
-						byte Channel(uint mask) => mask == 0 ? (byte)0
-							: (byte)(((v & mask) >> BitOperations.TrailingZeroCount(mask)) * 255 / (mask >> BitOperations.TrailingZeroCount(mask)));
-						row[x] = new Rgba32(Channel(Field(92)), Channel(Field(96)), Channel(Field(100)), alphaMask == 0 ? (byte)255 : Channel(alphaMask));
+						// Each channel scaled from its mask's width to 8 bits; without an alpha mask the pixel is opaque.
+						byte Channel(int c) => masks[c] == 0 ? (byte)(c == 3 ? 255 : 0) : (byte)(((v & masks[c]) >> shifts[c]) * 255 / (masks[c] >> shifts[c]));
+						row[x] = new Rgba32(Channel(0), Channel(1), Channel(2), Channel(3));
 					}
 				}
 			});
