@@ -396,11 +396,11 @@ namespace Elements.Core
 		/// <param name="tolerance">The tolerance of the uniformity check.</param>
 		public bool IsUniform(double tolerance = 0.00001f)
 		{
-			// The tolerance is relative: it is scaled by the smallest component. With a minimum of
+			// The tolerance is relative: it is scaled by the smallest component's magnitude. With a minimum of
 			// 100 and the default 0.00001, any two neighbours may differ by up to 0.001. The
 			// default literal is a float, so it is widened to a double that is not exactly
 			// 0.00001.
-			var t = MathX.Min(x, y, z, w) * tolerance;
+			var t = MathX.Abs(MathX.Min(x, y, z, w)) * tolerance;
 			// Only neighbouring pairs are compared, so the differences can add up along the chain.
 			// The x-to-w spread may reach three times t and still pass.
 			return (MathX.Abs(x - y) <= t) && (MathX.Abs(y - z) <= t) && (MathX.Abs(z - w) <= t);
