@@ -103,6 +103,7 @@ public partial class AudioX
     public void TrimEndSilence(float threshold = 0.002f)
     {
         FindStartAndEnd(threshold, out var start, out var count);
+        count += start;
         start = 0;
         TrimAndProcess(start, count, null);
     }
@@ -260,13 +261,15 @@ public partial class AudioX
             case ChannelConfiguration.Stereo:
                 {
                     // Scales the side signal so its peak reaches full scale after extraction.
-                    float m = 1f / ComputeMaximumAmplitude<StereoSample>(s => s.ExtractSides());
+                    var sideAmplitude = ComputeMaximumAmplitude<StereoSample>(s => s.ExtractSides());
+                    float m = sideAmplitude == 0 ? 0f : 1f / sideAmplitude;
                     ProcessSamples<StereoSample>((i, s) => s.ExtractSides().Multiply(m));
                 }
                 break;
             case ChannelConfiguration.Quad:
                 {
-                    float m = 1f / ComputeMaximumAmplitude<QuadSample>(s => s.ExtractSides());
+                    var sideAmplitude = ComputeMaximumAmplitude<QuadSample>(s => s.ExtractSides());
+                    float m = sideAmplitude == 0 ? 0f : 1f / sideAmplitude;
                     ProcessSamples<QuadSample>((i, s) => s.ExtractSides().Multiply(m));
                 }
                 break;
