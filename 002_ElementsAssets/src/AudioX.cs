@@ -553,7 +553,7 @@ public partial class AudioX : IDisposable
 	{
 		file = SetExtension(file, settings);
 
-		using var fs = System.IO.File.OpenWrite(file);
+		using var fs = System.IO.File.Create(file);
 		Encode(fs, settings);
 	}
 
@@ -568,10 +568,9 @@ public partial class AudioX : IDisposable
 			// are copied as they are instead of being encoded again.
 			if (sampleDecoder?.InputStream != null && settings.Equals(encodeSettings))
 			{
-				if (sampleDecoder.InputStream is MemoryStream ms)
+				if (sampleDecoder.InputStream is MemoryStream ms && ms.TryGetBuffer(out var buffer))
 				{
-					byte[] buffer = ms.GetBuffer();
-					stream.Write(buffer, 0, (int)ms.Length);
+					stream.Write(buffer.Array!, buffer.Offset, buffer.Count);
 					return;
 				}
 			}
