@@ -477,7 +477,7 @@ namespace Elements.Assets
 		
 		public void InvertColors()
 		{
-			ForEachPixel(c => new color(c.rgb, 1f - c.a));
+			ForEachPixel(c => new color(1f - c.rgb, c.a));
 		}
 
 		public void InvertAlpha()
