@@ -88,10 +88,10 @@ public partial class Bitmap2D : Bitmap2DBase, IBitmap<Bitmap2D>, IBitmap
                 y2 = MathX.Clamp(y2, 0, size.y - 1);
                 break;
             default:
-                x1 = MathX.Repeat(x1, size.x - 1);
-                y1 = MathX.Repeat(y1, size.y - 1);
-                x2 = MathX.Repeat(x2, size.x - 1);
-                y2 = MathX.Repeat(y2, size.y - 1);
+                x1 = MathX.Repeat(x1, size.x);
+                y1 = MathX.Repeat(y1, size.y);
+                x2 = MathX.Repeat(x2, size.x);
+                y2 = MathX.Repeat(y2, size.y);
                 break;
         }
 
