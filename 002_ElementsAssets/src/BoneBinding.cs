@@ -79,13 +79,13 @@ public partial struct BoneBinding
         get
         {
             int bones = 0;
-            if (weight0 >= 0)
+            if (weight0 > 0)
                 bones++;
-            if (weight1 >= 0)
+            if (weight1 > 0)
                 bones++;
-            if (weight2 >= 0)
+            if (weight2 > 0)
                 bones++;
-            if (weight3 >= 0)
+            if (weight3 > 0)
                 bones++;
 
             return bones;
