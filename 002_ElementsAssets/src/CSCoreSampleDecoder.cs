@@ -167,15 +167,14 @@ public class CSCoreSampleDecoder : ISampleDecoder
                 foreach (var comment in vorbis.Comments)
                 {
                     // Comments are split at the first '=', so a value may itself contain '='.
-                    // Entries without '=' are skipped. A repeated key makes Dictionary.Add throw
-                    // and aborts the load.
+                    // Entries without '=' are skipped. A repeated key keeps the last value read.
                     var index = comment.IndexOf('=');
                     if (index >= 0)
                     {
                         var key = comment.Substring(0, index);
                         var value = comment.Substring(index + 1);
 
-                        settings.Tags.Add(key, value);
+                        settings.Tags[key] = value;
                     }
                 }
             }
