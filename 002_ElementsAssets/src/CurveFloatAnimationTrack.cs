@@ -15,9 +15,9 @@ public class CurveFloatAnimationTrack : CurveAnimationTrack<float>, IAnimationTr
 		{
 			return keyframes[0].value;
 		}
-		// This reads the per-keyframe interpolation list directly and does not consult
-		// sharedInterpolation.
-		switch (interpolations[keyframeIndex])
+		// This reads the per-keyframe interpolation list, or sharedInterpolation when there is
+		// no list.
+		switch (interpolations?[keyframeIndex] ?? sharedInterpolation)
 		{
 		// Hold, and any unrecognised mode, returns the current keyframe's value.
 		default:
