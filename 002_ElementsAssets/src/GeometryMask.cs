@@ -48,9 +48,10 @@ public partial class GeometryMask
 			return;
 
 		_vertexMask[vertexIndex] = false;
-		// Clearing does not reset ComputedRemappedIndexes, so a remap built earlier can still give
-		// an index to this vertex.
 		MaskedVertexCount--;
+		// Clearing a vertex shifts the numbering of later marked vertices, so the remap must be
+		// rebuilt.
+		ComputedRemappedIndexes = false;
 	}
 
 	public bool IsVertexMasked(int vertexIndex) => _vertexMask![vertexIndex];
