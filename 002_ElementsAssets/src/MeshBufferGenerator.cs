@@ -16,7 +16,7 @@ namespace Elements.Assets
         {
             // The layout checks run before any buffer is touched. They decide which hint flags are
             // set, and later the allocation and the fill steps read those flags.
-            if (EnsureValidVertexAttributes(mesh, data, hint))
+            if (EnsureValidVertexAttributes(mesh, data, ref hint))
             {
                 hint[MeshUploadHint.Flag.Geometry] = true;
 
@@ -88,7 +88,7 @@ namespace Elements.Assets
         /// <summary>
         /// Verifies that the data buffer has valid vertex attributes for the mesh and returns whether any changes were made.
         /// </summary>
-        public static bool EnsureValidVertexAttributes(MeshX mesh, MeshBuffer data, MeshUploadHint hint)
+        public static bool EnsureValidVertexAttributes(MeshX mesh, MeshBuffer data, ref MeshUploadHint hint)
         {
             bool changed = false;
             if (data.VertexCount != mesh.VertexCount)
