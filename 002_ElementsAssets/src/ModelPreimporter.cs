@@ -27,7 +27,7 @@ namespace Elements.Assets
 			// at most.
 			if (FreeCADInterface.IsAvailable && FreeCADInterface.SupportedFormats.Contains(modelExt))
 			{
-				var convertedOutput = Path.Combine(tempPath, Path.ChangeExtension(Path.GetTempFileName(), "obj"));
+				var convertedOutput = Path.Combine(tempPath, Path.ChangeExtension(Path.GetRandomFileName(), "obj"));
 				FreeCADInterface.Tesselate(model, convertedOutput, DEFAULT_TESSELATION);
 				// Returned as soon as the tool exits; the file exists only if the conversion
 				// succeeded.
@@ -35,7 +35,7 @@ namespace Elements.Assets
 			}
 			else if (modelExt == "blend" && BlenderInterface.IsAvailable)
 			{
-				var convertedOutput = Path.Combine(tempPath, Path.ChangeExtension(Path.GetTempFileName(), "glb"));
+				var convertedOutput = Path.Combine(tempPath, Path.ChangeExtension(Path.GetRandomFileName(), "glb"));
 				BlenderInterface.ExportToGLTF(model, convertedOutput);
 				return convertedOutput;
 			}
