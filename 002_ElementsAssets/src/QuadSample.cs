@@ -83,9 +83,11 @@ public readonly partial struct QuadSample : IAudioSample<QuadSample>
 
 	public QuadSample ExtractSides()
 	{
-		// Differences are taken per row and then fed to the two-value constructor, so the rear
-		// slots repeat the front difference and the rear input is unused.
-		return new QuadSample(leftFront - rightFront, leftRear - rightRear);
+		// Differences are taken per row, so the front slots carry the front difference and the
+		// rear slots carry the rear difference.
+		float front = leftFront - rightFront;
+		float rear = leftRear - rightRear;
+		return new QuadSample(front, front, rear, rear);
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
