@@ -321,6 +321,7 @@ public static class SampleHelper
 		// converted without interpolation.
 		if (MathX.Approximately(rate, 1.0, 1E-06f) && flag && sourcePosition >= 0.0)
 		{
+			lastSample = source[source.Length - 1];
 			if (sourcePosition > 0.0)
 			{
 				source = source.Slice((int)sourcePosition);
@@ -389,10 +390,12 @@ public static class SampleHelper
 		}
 		// Drops whole frames already consumed and keeps only the fractional part. Example: 3.25
 		// slices off 3 frames and leaves 0.25.
+		int num0 = 0;
 		if (sourcePosition >= 1.0)
 		{
-			source = source.Slice((int)sourcePosition);
-			sourcePosition -= (int)sourcePosition;
+			num0 = (int)sourcePosition;
+			source = source.Slice(num0);
+			sourcePosition -= num0;
 		}
 		int num2 = 0;
 		// A negative position lies between the previous block's last frame and source[0]. That
@@ -501,6 +504,7 @@ public static class SampleHelper
 		// sourcePosition is left relative to this block's start. The caller is expected to
 		// subtract the block length before the next call, which may make it negative, so the
 		// crossing goes through lastSample.
+		sourcePosition += num0;
 		lastSample = source[source.Length - 1];
 		// Counts both the crossing frames and the interpolated frames.
 		return target.Length + num2;
