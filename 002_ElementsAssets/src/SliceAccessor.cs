@@ -72,18 +72,19 @@ internal class SliceAccessor
 		// slices stay alive.
 		slice0layer = slice1layer;
 
-		slice1layer = layer;
+		slice1layer = -1;
 		slices[1] = Bitmap2D.Load(paths[layer], false);
 
 		//Image returned by Bitmap2D constructor can be (0,0)
 		//which victimizes opengl rendering with INVALID_SIZE errors
 		if (slices[1].Size.x == 0 || slices[1].Size.y == 0)
 		{
-			// This throws after slot 1 and slice1layer have already been updated to the failed
-			// layer.
+			// This throws after slot 1 has been overwritten, while slice1layer still marks it
+			// empty.
 			throw new System.Exception("Error loading slice file: " + paths[layer]);
 		}
 
+		slice1layer = layer;
 		return slices[1];
 	}
 }
