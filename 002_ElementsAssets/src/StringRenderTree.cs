@@ -675,9 +675,9 @@ namespace Elements.Assets
                     return new StringScriptModeNode(TextScriptMode.Superscript, startIndex, parent);
                 if (IsTag(tag, "lowercase"))
                     return new StringCapitalizationNode(CapitalizationMode.Lowercase, startIndex, parent);
-                if (IsTag(tag, "uppercase"))
+                if (IsTag(tag, "uppercase") || IsTag(tag, "allcaps"))
                     return new StringCapitalizationNode(CapitalizationMode.Uppercase, startIndex, parent);
-                if (IsTag(tag, "smallcaps") || IsTag(tag, "allcaps"))
+                if (IsTag(tag, "smallcaps"))
                     return new StringCapitalizationNode(CapitalizationMode.SmallCaps, startIndex, parent);
             }
 
