@@ -18,9 +18,9 @@ public static class TextureEncoder
 	public static bool Encode(FIBITMAP dib, string file, int quality = 85, bool preserveColorInAlpha = true)
 	{
 		string extension = Path.GetExtension(file).Substring(1).ToLower();
-		// OpenWrite does not truncate, so writing a shorter image over a larger existing file
-		// leaves old bytes at the end.
-		using var fileStream = File.OpenWrite(file);
+		// Create truncates any existing file, so writing a shorter image over a larger existing
+		// file leaves no old bytes at the end.
+		using var fileStream = File.Create(file);
 		return Encode(dib, fileStream, extension, quality, preserveColorInAlpha);
 	}
 
@@ -187,7 +187,7 @@ public static class TextureEncoder
 
 		dib = Rescale(dib, maxSize);
 
-		using (var fileStream = File.OpenWrite(outputFile))
+		using (var fileStream = File.Create(outputFile))
 		{
 			FreeImage.SaveToStream(dib, fileStream, FREE_IMAGE_FORMAT.FIF_PNG, FREE_IMAGE_SAVE_FLAGS.PNG_Z_BEST_COMPRESSION);
 		}
@@ -218,7 +218,7 @@ public static class TextureEncoder
 
 		// Metadata is stripped in place, and the image is saved back in its own decoded format.
 		var result = ClearMetadata(dib);
-		using (var fileStream = File.OpenWrite(outputFile))
+		using (var fileStream = File.Create(outputFile))
 		{
 			FreeImage.SaveToStream(dib, fileStream, imageFormat);
 		}
@@ -256,7 +256,7 @@ public static class TextureEncoder
 
 		dib = Rescale(dib, maxSize);
 
-		using (var fileStream = File.OpenWrite(outputFile))
+		using (var fileStream = File.Create(outputFile))
 		{
 			FreeImage.SaveToStream(dib, fileStream, FREE_IMAGE_FORMAT.FIF_EXR, FREE_IMAGE_SAVE_FLAGS.EXR_ZIP);
 		}
@@ -343,7 +343,7 @@ public static class TextureEncoder
 
 		dib = Rescale(dib, maxSize);
 
-		using (var fileStream = File.OpenWrite(outputFile))
+		using (var fileStream = File.Create(outputFile))
 		{
 			FreeImage.SaveToStream(dib, fileStream, FREE_IMAGE_FORMAT.FIF_JPEG, FREE_IMAGE_SAVE_FLAGS.JPEG_QUALITYSUPERB);
 		}
@@ -369,7 +369,7 @@ public static class TextureEncoder
 
 		dib = Rescale(dib, maxSize);
 
-		using (var fileStream = File.OpenWrite(outputFile))
+		using (var fileStream = File.Create(outputFile))
 		{
 			// WEBP has no named constant in FREE_IMAGE_FORMAT here and is looked up by name.
 			// quality is passed as raw flags and is not clamped.
