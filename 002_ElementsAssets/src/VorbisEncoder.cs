@@ -87,6 +87,8 @@ public class VorbisEncoder : ISampleEncoder
         {
             // slice up the buffer
             int length = MathX.Min(samples.Length / Channels, BUFFER_SIZE);
+            if (length == 0)
+                break;
             
             for(int i=0; i<length; i++)
             {
