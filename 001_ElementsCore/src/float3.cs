@@ -192,13 +192,13 @@ namespace Elements.Core
 
 		/// <summary>
 		/// Uniform means x is within t of y and y is within t of z, where t is the tolerance scaled
-		/// by the smallest component. x and z may therefore differ by up to 2t.
+		/// by the smallest component's magnitude. x and z may therefore differ by up to 2t.
 		/// </summary>
 		public bool IsUniform(float tolerance = 1e-05f)
 		{
 			// Example: (100, 100.0005, 100) with the default 1e-05 gives t = 0.001, so the 0.0005
 			// gap passes. When the smallest component is 0, t is 0 and only exact equality counts.
-			var t = MathX.Min(x, y, z) * tolerance;
+			var t = MathX.Abs(MathX.Min(x, y, z)) * tolerance;
 			return MathX.Abs(x - y) <= t && MathX.Abs(y - z) <= t;
 		}
 
