@@ -312,7 +312,7 @@ public partial class Bitmap2D : Bitmap2DBase, IBitmap<Bitmap2D>, IBitmap
 
     public void SaveRaw(string file, RawBitmapEncoding encoding = RawBitmapEncoding.LZMA)
     {
-        using FileStream fs = File.OpenWrite(file);
+        using FileStream fs = File.Create(file);
         SaveRaw(fs, encoding);
     }
 
@@ -362,7 +362,7 @@ public partial class Bitmap2D : Bitmap2DBase, IBitmap<Bitmap2D>, IBitmap
     public bool Save(string file, int quality = 85, bool preserveColorInAlpha = true)
     {
         string extension = Path.GetExtension(file).Substring(1).ToLower();
-        using FileStream fs = File.OpenWrite(file);
+        using FileStream fs = File.Create(file);
         return Save(fs, extension, quality, preserveColorInAlpha);
     }
 

@@ -256,9 +256,7 @@ namespace Elements.Assets
 
         public void Save(string file)
         {
-            // OpenWrite does not truncate, so writing a smaller file over a larger one leaves its
-            // trailing bytes in place.
-            using var fileStream = File.OpenWrite(file);
+            using var fileStream = File.Create(file);
             Encode(fileStream);
         }
 

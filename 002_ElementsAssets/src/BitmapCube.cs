@@ -285,9 +285,7 @@ public partial class BitmapCube : Bitmap2DBase
 	/// <param name="encoding">Optional encoding method (default is attempted to save with LZMA encoding).</param>
 	public void Save(string file, RawBitmapEncoding encoding = RawBitmapEncoding.LZMA)
 	{
-		using FileStream writer = File.OpenWrite(file);
-		// File.OpenWrite does not truncate an existing file. A shorter output than the existing
-		// file leaves its old trailing bytes in place.
+		using FileStream writer = File.Create(file);
 		Encode(writer, encoding);
 	}
 
