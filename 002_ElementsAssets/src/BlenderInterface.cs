@@ -124,7 +124,7 @@ namespace Elements.Assets
 
 		static void RunScript(string script, string arguments = "-b -P \"{0}\"")
 		{
-			var tempFile = Path.Combine(Path.GetTempPath(), Path.GetTempFileName() + ".py");
+			var tempFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".py");
 			File.WriteAllText(tempFile, script);
 
 			arguments = string.Format(arguments, tempFile);

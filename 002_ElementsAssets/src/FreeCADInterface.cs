@@ -98,7 +98,7 @@ namespace Elements.Assets
 
 		static void RunScript(string script)
 		{
-			var tempFile = Path.Combine(Path.GetTempPath(), Path.GetTempFileName() + ".py");
+			var tempFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".py");
 			File.WriteAllText(tempFile, script);
 
 			// FreeCADCmd runs the script file passed as its argument.
