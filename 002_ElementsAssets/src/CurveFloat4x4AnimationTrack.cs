@@ -16,9 +16,9 @@ public class CurveFloat4x4AnimationTrack : CurveAnimationTrack<float4x4>, IAnima
 		{
 			return keyframes[0].value;
 		}
-		// This reads the per-keyframe interpolation list directly and does not consult
-		// sharedInterpolation.
-		switch (interpolations[keyframeIndex])
+		// This reads the per-keyframe interpolation list, and uses sharedInterpolation
+		// when there is no per-keyframe list.
+		switch (interpolations == null ? sharedInterpolation : interpolations[keyframeIndex])
 		{
 		// Hold, and any unrecognised mode, returns the current keyframe's value.
 		default:
