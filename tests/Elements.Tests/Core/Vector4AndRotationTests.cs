@@ -90,6 +90,14 @@ public class Vector4AndRotationTests
 	}
 
 	[Fact]
+	public void IsUniform_ScalesTheToleranceByTheMagnitudeOfTheSmallest()
+	{
+		Assert.True(new double4(-100, -100.0005, -100, -100).IsUniform());
+		// A smallest component of 0 allows no difference at all.
+		Assert.False(new double4(0, 1e-9, 0, 0).IsUniform());
+	}
+
+	[Fact]
 	public void Normalized_ScalesToUnitLengthAndLeavesZeroAlone()
 	{
 		Assert.Equal(new float4(0, 0.6f, 0, 0.8f), new int4(0, 3, 0, 4).Normalized);

@@ -86,6 +86,12 @@ public class VectorTests
 	}
 
 	[Fact]
+	public void IsUniform_HoldsForEqualNegativeComponents()
+	{
+		Assert.True(new float3(-2, -2, -2).IsUniform());
+	}
+
+	[Fact]
 	public void Normalized_ScalesToUnitLength_AndLeavesZeroAlone()
 	{
 		var v = new double3(3, 4, 12);

@@ -264,6 +264,77 @@ public class AudioCoreTests : IDisposable
 	}
 
 	[Fact]
+	public void Edit_TrimEndSilence_KeepsLeadingSilenceAndTheAudio()
+	{
+		var padded = new float[40];
+		Array.Fill(padded, 0.5f, 10, 20);
+		using var clip = Mono(padded);
+		clip.TrimEndSilence();
+		// The range runs from frame 0 up to the last loud frame, without it.
+		Assert.Equal(29, clip.SampleCount);
+		Assert.Equal(19, clip.RawSamples!.Take(29).Count(s => s == 0.5f));
+	}
+
+	[Fact]
+	public void Edit_ExtractSides_WithoutSidesIsSilent()
+	{
+		using var stereo = new AudioX(new[] { 0.3f, 0.3f, -0.2f, -0.2f }, ChannelConfiguration.Stereo, 100, true);
+		stereo.ExtractSides();
+		Assert.Equal(new float[4], stereo.RawSamples!);
+
+		using var quad = new AudioX(new[] { 0.3f, 0.3f, 0.1f, 0.1f }, ChannelConfiguration.Quad, 100, true);
+		quad.ExtractSides();
+		Assert.Equal(new float[4], quad.RawSamples!);
+	}
+
+	[Fact]
+	public void Edit_ExtractSides_QuadKeepsFrontAndRearApart()
+	{
+		using var quad = new AudioX(new[] { 0.5f, 0.1f, 0.2f, 0.4f }, ChannelConfiguration.Quad, 100, true);
+		quad.ExtractSides();
+		Assert.Equal(new[] { 1f, 1f, -0.5f, -0.5f }, quad.RawSamples!, new ToleranceComparer());
+	}
+
+	[Fact]
+	public void Save_OverALongerFile_FromAByteArrayStream()
+	{
+		var wav = Wav(Tone(100), 2, 8000);
+		var file = Path.Combine(dir, "saved.wav");
+		File.WriteAllBytes(file, new byte[wav.Length * 2]);
+
+		using var clip = new AudioX(new MemoryStream(wav), "wav");
+		clip.Save(file);
+		Assert.Equal(wav, File.ReadAllBytes(file));
+	}
+
+	[Fact]
+	public void LoadOggVorbis_RepeatedCommentKey()
+	{
+		// The fixture's comment header is rewritten in place: a shorter vendor string makes room
+		// for two ARTIST comments, and the page CRC is computed again.
+		var data = File.ReadAllBytes(Fixture("tone.ogg"));
+		var comments = new List<byte>(BitConverter.GetBytes(38));
+		comments.AddRange(data[111..149]);
+		comments.AddRange(BitConverter.GetBytes(2));
+		foreach (var c in new[] { "ARTIST=one", "ARTIST=two" })
+			comments.AddRange(BitConverter.GetBytes(c.Length).Concat(System.Text.Encoding.ASCII.GetBytes(c)));
+		comments.CopyTo(data, 107);
+		int pageStart = 58, pageEnd = 3724;
+		data.AsSpan(pageStart + 22, 4).Clear();
+		uint crc = 0;
+		foreach (byte b in data[pageStart..pageEnd])
+		{
+			crc ^= (uint)b << 24;
+			for (int k = 0; k < 8; k++)
+				crc = (crc & 0x80000000) != 0 ? (crc << 1) ^ 0x04C11DB7 : crc << 1;
+		}
+		BitConverter.GetBytes(crc).CopyTo(data, pageStart + 22);
+
+		using var clip = new AudioX(new MemoryStream(data), "ogg");
+		Assert.Equal("two", Assert.IsType<VorbisEncodeSettings>(clip.EncodeSettings).Tags["ARTIST"]);
+	}
+
+	[Fact]
 	public void Edit_ProcessSamplesWithFilterAndChunkFilter()
 	{
 		using var clip = new AudioX(new[] { 0.1f, 0.2f, 0.3f, 0.4f, 0.5f, 0.6f }, ChannelConfiguration.Stereo, 100, true);
@@ -332,6 +403,31 @@ public class AudioCoreTests : IDisposable
 		down.Put<MonoSample>(source.AsSpan(0, 5), ref state, 2);
 		down.Put<MonoSample>(source.AsSpan(5), ref state, 2);
 		Assert.Equal(new[] { 0f, 0.02f, 0.04f, 0.06f, 0.08f, 0.10f }, down.Select(s => s.amplitude), new ToleranceComparer());
+	}
+
+	[Fact]
+	public void CircularBuffer_ReadAcrossRingEndAfterShortUnitRead()
+	{
+		var buffer = new CircularAudioBuffer<MonoSample>(8);
+		buffer.Put<MonoSample>(Ramp(5).Select(v => new MonoSample(v)).ToArray().AsSpan());
+		buffer.Put<MonoSample>(Ramp(10).Skip(5).Select(v => new MonoSample(v)).ToArray().AsSpan());
+		var state = new CircularBufferReadState<MonoSample> { lastGlobalPosition = 2 };
+		Assert.Equal(5, buffer.Read<MonoSample>(new MonoSample[5], ref state, 1));
+
+		// The next frame sits in the last ring slot, so it comes through lastSample.
+		var target = new MonoSample[3];
+		Assert.Equal(3, buffer.Read<MonoSample>(target, ref state, 1));
+		Assert.Equal(new[] { 0.07f, 0.08f, 0.09f }, target.Select(s => s.amplitude), new ToleranceComparer());
+	}
+
+	[Fact]
+	public void CircularBuffer_PutFromWholeFramePositionAtHalfRate()
+	{
+		var buffer = new CircularAudioBuffer<MonoSample>(16);
+		double position = 2;
+		var last = default(MonoSample);
+		buffer.Put<MonoSample>(Ramp(6).Select(v => new MonoSample(v)).ToArray().AsSpan(), ref position, ref last, 0.5);
+		Assert.Equal(new[] { 0.02f, 0.025f, 0.03f, 0.035f, 0.04f, 0.045f }, buffer.Select(s => s.amplitude), new ToleranceComparer());
 	}
 
 	[Fact]

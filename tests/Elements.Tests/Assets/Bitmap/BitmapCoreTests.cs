@@ -150,6 +150,25 @@ public class BitmapCoreTests : IDisposable
 	}
 
 	[Fact]
+	public void Bitmap2D_InvertColorsInvertsRgbAndKeepsAlpha()
+	{
+		var bmp = new Bitmap2D(1, 1, TextureFormat.RGBAFloat, false, ColorProfile.Linear);
+		bmp.SetPixel(0, 0, new color(0.2f, 0.4f, 0.6f, 0.8f));
+		bmp.InvertColors();
+		Near(new color(0.8f, 0.6f, 0.4f, 0.8f), bmp[0, 0], 1e-5f);
+	}
+
+	[Fact]
+	public void Bitmap2D_BilinearRepeatBlendsTheLastColumnWithTheFirst()
+	{
+		var bmp = new Bitmap2D(3, 1, TextureFormat.RGBAFloat, false, ColorProfile.Linear);
+		bmp.Clear(new color(0f, 0f, 0f, 1f));
+		bmp.SetPixel(0, 0, Red);
+		bmp.SetPixel(2, 0, Green);
+		Near(new color(0.5f, 0.5f, 0f, 1f), bmp.GetPixelBilinear(2.5f, 0f, WrapMode.Repeat));
+	}
+
+	[Fact]
 	public void Bitmap2D_BleedColorToAlphaSpreadsVisibleColourRingByRing()
 	{
 		var bmp = new Bitmap2D(5, 1, TextureFormat.RGBAFloat, false, ColorProfile.Linear);

@@ -245,6 +245,16 @@ public class CodecTests : IDisposable
 	}
 
 	[Fact]
+	public void ConvertToPNG_ReplacesALargerFileWhole()
+	{
+		string png = WriteQuadrants("q.png");
+		TextureEncoder.ConvertToPNG(png, PathOf("fresh.png"));
+		File.WriteAllBytes(PathOf("old.png"), new byte[64 * 1024]);
+		TextureEncoder.ConvertToPNG(png, PathOf("old.png"));
+		Assert.Equal(File.ReadAllBytes(PathOf("fresh.png")), File.ReadAllBytes(PathOf("old.png")));
+	}
+
+	[Fact]
 	public void ClearMetadata_DropsExif()
 	{
 		using (var image = new Image<Rgb24>(4, 4))

@@ -216,6 +216,49 @@ public class HullBufferTests
 		Assert.Equal(new float3(4, 5, 6), Read<float3>(buffer, 0, 0));
 	}
 
+	[Fact]
+	public void MeshBufferGenerator_Reupload_RefillsIndicesOfASkinnedMesh()
+	{
+		var mesh = new MeshX();
+		for (int i = 0; i < 3; i++)
+			mesh.AddVertex(new float3(i, 0, 0));
+		mesh.AddBone("root");
+		mesh.AddTriangle(0, 1, 2);
+		var buffer = new MeshBuffer();
+		var hint = default(MeshUploadHint);
+		hint.SetFromMesh(mesh);
+		MeshBufferGenerator.UpdateMeshBufferData(mesh, buffer, new ArrayAllocator(), ColorProfile.Linear, ref hint);
+
+		var triangle = mesh.GetTriangle(0);
+		triangle.Vertex1Index = 2;
+		triangle.Vertex2Index = 1;
+		hint = default;
+		MeshBufferGenerator.UpdateMeshBufferData(mesh, buffer, new ArrayAllocator(), ColorProfile.Linear, ref hint);
+
+		Assert.True(hint[MeshUploadHint.Flag.Topology]);
+		Assert.Equal(new ushort[] { 0, 2, 1 }, buffer.GetIndexBufferUInt16().ToArray());
+	}
+
+	[Fact]
+	public void MeshBufferGenerator_CountsOnlyTheBoundSlotsOfEachVertex()
+	{
+		var mesh = new MeshX();
+		mesh.AddVertex(float3.Zero);
+		mesh.AddVertex(float3.One);
+		var binding = BoneBinding.Empty;
+		binding.AddBone(mesh.AddBone("root"), 1f);
+		var skinned = mesh.GetVertex(0);
+		skinned.BoneBinding = binding;
+		var buffer = new MeshBuffer();
+		var hint = default(MeshUploadHint);
+		hint.SetFromMesh(mesh);
+		hint[MeshUploadHint.Flag.SkinnedBuffer] = true;
+		MeshBufferGenerator.UpdateMeshBufferData(mesh, buffer, new ArrayAllocator(), ColorProfile.Linear, ref hint);
+
+		Assert.Equal(new byte[] { 1, 0 }, buffer.GetBoneCountsBuffer().ToArray());
+		Assert.Equal(new[] { new BoneWeight(1f, 0) }, buffer.GetBoneWeightsBuffer().ToArray());
+	}
+
 	public static class Preimport
 	{
 		static string StubsFolder([CallerFilePath] string source = "")
@@ -269,6 +312,22 @@ public class HullBufferTests
 			Assert.Equal("glTF"u8.ToArray(), File.ReadAllBytes(glb)[..4]);
 
 			Assert.Null(ModelPreimporter.Preimport(Path.Combine(root, "model.fbx"), root));
+		}
+		finally
+		{
+			Directory.Delete(root, true);
+		}
+	}
+
+	[Fact]
+	public void Preimport_WritesIntoTheGivenFolder()
+	{
+		var root = Directory.CreateTempSubdirectory("preimport").FullName;
+		var scene = Path.Combine(root, "scene.blend");
+		File.WriteAllText(scene, "BLENDER");
+		try
+		{
+			Assert.Equal(root, Path.GetDirectoryName(ModelPreimporter.Preimport(scene, root)));
 		}
 		finally
 		{

@@ -66,6 +66,18 @@ public class MeshCoreTests
 	}
 
 	[Fact]
+	public void GeometryMask_ClearingAVertexRebuildsTheRemap()
+	{
+		GeometryMask mask = new GeometryMask(TwoTriangles());
+		mask.MaskVertex(3);
+		mask.MaskVertex(5);
+		mask.EnsureRemappedVertexIndicies();
+		mask.ClearVertex(3);
+		mask.EnsureRemappedVertexIndicies();
+		Assert.Equal(new[] { -1, 0 }, new[] { mask.GetNewVertexIndex(3), mask.GetNewVertexIndex(5) });
+	}
+
+	[Fact]
 	public void Editing_CopyAppendMergeSplitAndFlatShading()
 	{
 		MeshX mesh = Quad();

@@ -94,6 +94,12 @@ public class RichTextTests
 		Assert.Single(Flatten(tree).OfType<StringLineBreakNode>());
 	}
 
+	[Fact]
+	public void Markup_AllcapsIsUppercase()
+	{
+		Assert.Equal(CapitalizationMode.Uppercase, Only<StringCapitalizationNode>(Tree("<allcaps>a</allcaps>")).Mode);
+	}
+
 	[Theory]
 	[InlineData("<noparse><b>x</noparse>", "<b>x")]
 	[InlineData("<noparse=3><b>x", "<b>x")]
