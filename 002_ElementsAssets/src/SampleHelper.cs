@@ -165,54 +165,54 @@ public static class SampleHelper
 	/// </summary>
 	public static int TransitionSampleBlock<S, T>(Span<T> target, ref double startOffset, S lastSample, S nextSample, double rate = 1.0) where S : unmanaged, IAudioSample<S> where T : unmanaged, IAudioSample<T>
 	{
-		int num = 0;
+		int written = 0;
 		// Example: startOffset -0.5 becomes 0.5 at rate 0.5, which yields lerps 0.5 then stops at
 		// 1.0. One frame is written and the result is 0.0.
 		startOffset += 1.0;
 		if (typeof(T) == typeof(S))
 		{
-			Span<S> span = MemoryMarshal.Cast<T, S>(target);
+			Span<S> sameTypeTarget = MemoryMarshal.Cast<T, S>(target);
 			// Stops once the position reaches nextSample itself, or when target is full. The rest
 			// is produced from the new block.
-			while (startOffset < 1.0 && num < target.Length)
+			while (startOffset < 1.0 && written < target.Length)
 			{
-				span[num++] = lastSample.LerpTo(nextSample, (float)startOffset);
+				sameTypeTarget[written++] = lastSample.LerpTo(nextSample, (float)startOffset);
 				startOffset += rate;
 			}
 		}
 		else if (typeof(T) == typeof(MonoSample))
 		{
-			Span<MonoSample> span2 = MemoryMarshal.Cast<T, MonoSample>(target);
-			while (startOffset < 1.0 && num < target.Length)
+			Span<MonoSample> monoTarget = MemoryMarshal.Cast<T, MonoSample>(target);
+			while (startOffset < 1.0 && written < target.Length)
 			{
-				span2[num++] = lastSample.LerpTo(nextSample, (float)startOffset).ToMono();
+				monoTarget[written++] = lastSample.LerpTo(nextSample, (float)startOffset).ToMono();
 				startOffset += rate;
 			}
 		}
 		else if (typeof(T) == typeof(StereoSample))
 		{
-			Span<StereoSample> span3 = MemoryMarshal.Cast<T, StereoSample>(target);
-			while (startOffset < 1.0 && num < target.Length)
+			Span<StereoSample> stereoTarget = MemoryMarshal.Cast<T, StereoSample>(target);
+			while (startOffset < 1.0 && written < target.Length)
 			{
-				span3[num++] = lastSample.LerpTo(nextSample, (float)startOffset).ToStereo();
+				stereoTarget[written++] = lastSample.LerpTo(nextSample, (float)startOffset).ToStereo();
 				startOffset += rate;
 			}
 		}
 		else if (typeof(T) == typeof(QuadSample))
 		{
-			Span<QuadSample> span4 = MemoryMarshal.Cast<T, QuadSample>(target);
-			while (startOffset < 1.0 && num < target.Length)
+			Span<QuadSample> quadTarget = MemoryMarshal.Cast<T, QuadSample>(target);
+			while (startOffset < 1.0 && written < target.Length)
 			{
-				span4[num++] = lastSample.LerpTo(nextSample, (float)startOffset).ToQuad();
+				quadTarget[written++] = lastSample.LerpTo(nextSample, (float)startOffset).ToQuad();
 				startOffset += rate;
 			}
 		}
 		else if (typeof(T) == typeof(Surround51Sample))
 		{
-			Span<Surround51Sample> span5 = MemoryMarshal.Cast<T, Surround51Sample>(target);
-			while (startOffset < 1.0 && num < target.Length)
+			Span<Surround51Sample> surround51Target = MemoryMarshal.Cast<T, Surround51Sample>(target);
+			while (startOffset < 1.0 && written < target.Length)
 			{
-				span5[num++] = lastSample.LerpTo(nextSample, (float)startOffset).ToSurround51();
+				surround51Target[written++] = lastSample.LerpTo(nextSample, (float)startOffset).ToSurround51();
 				startOffset += rate;
 			}
 		}
@@ -223,15 +223,15 @@ public static class SampleHelper
 			{
 				throw new Exception($"Unsupported sample type: {typeof(T)}");
 			}
-			Span<Surround71Sample> span6 = MemoryMarshal.Cast<T, Surround71Sample>(target);
-			while (startOffset < 1.0 && num < target.Length)
+			Span<Surround71Sample> surround71Target = MemoryMarshal.Cast<T, Surround71Sample>(target);
+			while (startOffset < 1.0 && written < target.Length)
 			{
-				span6[num++] = lastSample.LerpTo(nextSample, (float)startOffset).ToSurround71();
+				surround71Target[written++] = lastSample.LerpTo(nextSample, (float)startOffset).ToSurround71();
 				startOffset += rate;
 			}
 		}
 		startOffset -= 1.0;
-		return num;
+		return written;
 	}
 
 	public static int CopySamples<S, T>(this Span<S> source, Span<T> target)
@@ -276,12 +276,12 @@ public static class SampleHelper
 		}
 		// Positions within 1e-6 of an integer are snapped, so accumulated rounding can still take
 		// the direct copy path.
-		double num1 = MathX.Round(sourcePosition);
-		bool flag = false;
-		if (MathX.Approximately(sourcePosition, num1, 1E-06f))
+		double roundedPosition = MathX.Round(sourcePosition);
+		bool positionSnapped = false;
+		if (MathX.Approximately(sourcePosition, roundedPosition, 1E-06f))
 		{
-			sourcePosition = num1;
-			flag = true;
+			sourcePosition = roundedPosition;
+			positionSnapped = true;
 		}
 	
 		// A single frame cannot be interpolated, so it is written as-is. This requires target to
@@ -290,28 +290,28 @@ public static class SampleHelper
 		{
 			if (typeof(T) == typeof(MonoSample))
 			{
-				Span<MonoSample> span1 = MemoryMarshal.Cast<T, MonoSample>(target);
-				span1[0] = source[0].ToMono();
+				Span<MonoSample> monoTarget = MemoryMarshal.Cast<T, MonoSample>(target);
+				monoTarget[0] = source[0].ToMono();
 			}
 			else if (typeof(T) == typeof(StereoSample))
 			{
-				Span<StereoSample> span2 = MemoryMarshal.Cast<T, StereoSample>(target);
-				span2[0] = source[0].ToStereo();
+				Span<StereoSample> stereoTarget = MemoryMarshal.Cast<T, StereoSample>(target);
+				stereoTarget[0] = source[0].ToStereo();
 			}
 			else if (typeof(T) == typeof(QuadSample))
 			{
-				Span<QuadSample> span3 = MemoryMarshal.Cast<T, QuadSample>(target);
-				span3[0] = source[0].ToQuad();
+				Span<QuadSample> quadTarget = MemoryMarshal.Cast<T, QuadSample>(target);
+				quadTarget[0] = source[0].ToQuad();
 			}
 			else if (typeof(T) == typeof(Surround51Sample))
 			{
-				Span<Surround51Sample> span4 = MemoryMarshal.Cast<T, Surround51Sample>(target);
-				span4[0] = source[0].ToSurround51();
+				Span<Surround51Sample> surround51Target = MemoryMarshal.Cast<T, Surround51Sample>(target);
+				surround51Target[0] = source[0].ToSurround51();
 			}
 			else if (typeof(T) == typeof(Surround71Sample))
 			{
-				Span<Surround71Sample> span5 = MemoryMarshal.Cast<T, Surround71Sample>(target);
-				span5[0] = source[0].ToSurround71();
+				Span<Surround71Sample> surround71Target = MemoryMarshal.Cast<T, Surround71Sample>(target);
+				surround71Target[0] = source[0].ToSurround71();
 			}
 			lastSample = source[0];
 			sourcePosition += 1.0;
@@ -319,7 +319,7 @@ public static class SampleHelper
 		}
 		// With unit rate and an integral, non-negative position, frames map one to one and are
 		// converted without interpolation.
-		if (MathX.Approximately(rate, 1.0, 1E-06f) && flag && sourcePosition >= 0.0)
+		if (MathX.Approximately(rate, 1.0, 1E-06f) && positionSnapped && sourcePosition >= 0.0)
 		{
 			lastSample = source[source.Length - 1];
 			if (sourcePosition > 0.0)
@@ -341,34 +341,34 @@ public static class SampleHelper
 			}
 			else if (typeof(T) == typeof(MonoSample))
 			{
-				Span<MonoSample> span6 = MemoryMarshal.Cast<T, MonoSample>(target);
+				Span<MonoSample> monoTarget = MemoryMarshal.Cast<T, MonoSample>(target);
 				for (int j = 0; j < source.Length; j++)
 				{
-					span6[j] = source[j].ToMono();
+					monoTarget[j] = source[j].ToMono();
 				}
 			}
 			else if (typeof(T) == typeof(StereoSample))
 			{
-				Span<StereoSample> span7 = MemoryMarshal.Cast<T, StereoSample>(target);
+				Span<StereoSample> stereoTarget = MemoryMarshal.Cast<T, StereoSample>(target);
 				for (int k = 0; k < source.Length; k++)
 				{
-					span7[k] = source[k].ToStereo();
+					stereoTarget[k] = source[k].ToStereo();
 				}
 			}
 			else if (typeof(T) == typeof(QuadSample))
 			{
-				Span<QuadSample> span8 = MemoryMarshal.Cast<T, QuadSample>(target);
+				Span<QuadSample> quadTarget = MemoryMarshal.Cast<T, QuadSample>(target);
 				for (int l = 0; l < source.Length; l++)
 				{
-					span8[l] = source[l].ToQuad();
+					quadTarget[l] = source[l].ToQuad();
 				}
 			}
 			else if (typeof(T) == typeof(Surround51Sample))
 			{
-				Span<Surround51Sample> span9 = MemoryMarshal.Cast<T, Surround51Sample>(target);
+				Span<Surround51Sample> surround51Target = MemoryMarshal.Cast<T, Surround51Sample>(target);
 				for (int m = 0; m < source.Length; m++)
 				{
-					span9[m] = source[m].ToSurround51();
+					surround51Target[m] = source[m].ToSurround51();
 				}
 			}
 			else
@@ -377,10 +377,10 @@ public static class SampleHelper
 				{
 					throw new Exception($"Unsupported target type: {typeof(T)}");
 				}
-				Span<Surround71Sample> span10 = MemoryMarshal.Cast<T, Surround71Sample>(target);
+				Span<Surround71Sample> surround71Target = MemoryMarshal.Cast<T, Surround71Sample>(target);
 				for (int n = 0; n < source.Length; n++)
 				{
-					span10[n] = source[n].ToSurround71();
+					surround71Target[n] = source[n].ToSurround71();
 				}
 			}
 			// sourcePosition stays absolute to this block's start, consistent with the
@@ -390,97 +390,98 @@ public static class SampleHelper
 		}
 		// Drops whole frames already consumed and keeps only the fractional part. Example: 3.25
 		// slices off 3 frames and leaves 0.25.
-		int num0 = 0;
+		int skippedFrames = 0;
 		if (sourcePosition >= 1.0)
 		{
-			num0 = (int)sourcePosition;
-			source = source.Slice(num0);
-			sourcePosition -= num0;
+			skippedFrames = (int)sourcePosition;
+			source = source.Slice(skippedFrames);
+			sourcePosition -= skippedFrames;
 		}
-		int num2 = 0;
+		int transitionFrames = 0;
 		// A negative position lies between the previous block's last frame and source[0]. That
 		// stretch is filled from lastSample first.
 		if (sourcePosition < 0.0)
 		{
-			num2 = TransitionSampleBlock(target, ref sourcePosition, lastSample, source[0], rate);
-			target = target.Slice(num2);
+			transitionFrames = TransitionSampleBlock(target, ref sourcePosition, lastSample, source[0], rate);
+			target = target.Slice(transitionFrames);
 		}
-		// num3 is the source position of the last target frame, and num4 is how many source frames
-		// that needs, since each frame reads index and index+1.
-		double num3 = (double)(target.Length - 1) * rate + sourcePosition;
-		int num4 = MathX.CeilToInt(num3 + 1.0);
+		// lastFramePosition is the source position of the last target frame, and
+		// requiredSourceFrames is how many source frames that needs, since each frame reads index
+		// and index+1.
+		double lastFramePosition = (double)(target.Length - 1) * rate + sourcePosition;
+		int requiredSourceFrames = MathX.CeilToInt(lastFramePosition + 1.0);
 		// Trims target so no frame reads past the source end. Example: target 10, rate 1, position
-		// 0.5 gives num3 9.5 and num4 11. With source 8, num5 is ceil(2.5+1e-6)=3, so 7 frames
-		// remain.
-		if (source.Length < num4)
+		// 0.5 gives lastFramePosition 9.5 and requiredSourceFrames 11. With source 8, excessFrames
+		// is ceil(2.5+1e-6)=3, so 7 frames remain.
+		if (source.Length < requiredSourceFrames)
 		{
-			int num5 = MathX.CeilToInt((num3 + 1.0 - (double)source.Length + 1e-6) / rate);
-			target = target.Slice(0, target.Length - num5);
+			int excessFrames = MathX.CeilToInt((lastFramePosition + 1.0 - (double)source.Length + 1e-6) / rate);
+			target = target.Slice(0, target.Length - excessFrames);
 		}
 		if (typeof(T) == typeof(S))
 		{
-			Span<S> span11 = MemoryMarshal.Cast<T, S>(target);
-			for (int num6 = 0; num6 < span11.Length; num6++)
+			Span<S> sameTypeTarget = MemoryMarshal.Cast<T, S>(target);
+			for (int i = 0; i < sameTypeTarget.Length; i++)
 			{
 				// Subtracting 1e-6 makes an exact integer position read as frame k-1 with lerp 1
 				// instead of k with lerp 0. This keeps index+1 in range at the trimmed end.
-				int num7 = (int)(sourcePosition - 1e-6);
-				double lerp = sourcePosition - (double)num7;
-				S a = source[num7];
-				S nextSample = source[num7 + 1];
-				span11[num6] = a.LerpTo(nextSample, (float)lerp);
+				int index = (int)(sourcePosition - 1e-6);
+				double lerp = sourcePosition - (double)index;
+				S a = source[index];
+				S nextSample = source[index + 1];
+				sameTypeTarget[i] = a.LerpTo(nextSample, (float)lerp);
 				sourcePosition += rate;
 			}
 		}
 		else if (typeof(T) == typeof(MonoSample))
 		{
-			Span<MonoSample> span12 = MemoryMarshal.Cast<T, MonoSample>(target);
-			for (int num8 = 0; num8 < span12.Length; num8++)
+			Span<MonoSample> monoTarget = MemoryMarshal.Cast<T, MonoSample>(target);
+			for (int i = 0; i < monoTarget.Length; i++)
 			{
-				int num9 = (int)(sourcePosition - 1e-6);
-				double lerp2 = sourcePosition - (double)num9;
-				S a2 = source[num9];
-				S nextSample2 = source[num9 + 1];
-				span12[num8] = a2.LerpTo(nextSample2, (float)lerp2).ToMono();
+				int index = (int)(sourcePosition - 1e-6);
+				double lerp = sourcePosition - (double)index;
+				S a = source[index];
+				S nextSample = source[index + 1];
+				monoTarget[i] = a.LerpTo(nextSample, (float)lerp).ToMono();
 				sourcePosition += rate;
 			}
 		}
 		else if (typeof(T) == typeof(StereoSample))
 		{
-			Span<StereoSample> span13 = MemoryMarshal.Cast<T, StereoSample>(target);
-			for (int num10 = 0; num10 < span13.Length; num10++)
+			Span<StereoSample> stereoTarget = MemoryMarshal.Cast<T, StereoSample>(target);
+			for (int i = 0; i < stereoTarget.Length; i++)
 			{
-				int num11 = (int)(sourcePosition - 1e-6);
-				double lerp3 = sourcePosition - (double)num11;
-				S a3 = source[num11];
-				S nextSample3 = source[num11 + 1];
-				span13[num10] = a3.LerpTo(nextSample3, (float)lerp3).ToStereo();
+				int index = (int)(sourcePosition - 1e-6);
+				double lerp = sourcePosition - (double)index;
+				S a = source[index];
+				S nextSample = source[index + 1];
+				stereoTarget[i] = a.LerpTo(nextSample, (float)lerp).ToStereo();
 				sourcePosition += rate;
 			}
 		}
 		else if (typeof(T) == typeof(QuadSample))
 		{
-			Span<QuadSample> span14 = MemoryMarshal.Cast<T, QuadSample>(target);
-			for (int num12 = 0; num12 < span14.Length; num12++)
+			Span<QuadSample> quadTarget = MemoryMarshal.Cast<T, QuadSample>(target);
+			for (int i = 0; i < quadTarget.Length; i++)
 			{
-				int num13 = (int)(sourcePosition - 1e-6);
-				double lerp4 = sourcePosition - (double)num13;
-				S a4 = source[num13];
-				S nextSample4 = source[num13 + 1];
-				span14[num12] = a4.LerpTo(nextSample4, (float)lerp4).ToQuad();
+				int index = (int)(sourcePosition - 1e-6);
+				double lerp = sourcePosition - (double)index;
+				S a = source[index];
+				S nextSample = source[index + 1];
+				quadTarget[i] = a.LerpTo(nextSample, (float)lerp).ToQuad();
 				sourcePosition += rate;
 			}
 		}
 		else if (typeof(T) == typeof(Surround51Sample))
 		{
-			Span<Surround51Sample> span15 = MemoryMarshal.Cast<T, Surround51Sample>(target);
-			for (int num14 = 0; num14 < span15.Length; num14++)
+			Span<Surround51Sample> surround51Target = MemoryMarshal.Cast<T, Surround51Sample>(target);
+			for (int i = 0; i < surround51Target.Length; i++)
 			{
-				int num15 = (int)(sourcePosition - 1e-6);
-				double lerp5 = sourcePosition - (double)num15;
-				S a5 = source[num15];
-				S nextSample5 = source[num15 + 1];
-				span15[num14] = a5.LerpTo(nextSample5, (float)lerp5).ToSurround51();
+				int index = (int)(sourcePosition - 1e-6);
+				double lerp = sourcePosition - (double)index;
+				S a = source[index];
+				S nextSample = source[index + 1];
+				surround51Target[i] = a.LerpTo(nextSample, (float)lerp).ToSurround51();
 				sourcePosition += rate;
 			}
 		}
@@ -490,24 +491,24 @@ public static class SampleHelper
 			{
 				throw new Exception($"Unsupported target type: {typeof(T)}");
 			}
-			Span<Surround71Sample> span16 = MemoryMarshal.Cast<T, Surround71Sample>(target);
-			for (int num16 = 0; num16 < span16.Length; num16++)
+			Span<Surround71Sample> surround71Target = MemoryMarshal.Cast<T, Surround71Sample>(target);
+			for (int i = 0; i < surround71Target.Length; i++)
 			{
-				int num17 = (int)(sourcePosition - 1e-6);
-				double lerp6 = sourcePosition - (double)num17;
-				S a6 = source[num17];
-				S nextSample6 = source[num17 + 1];
-				span16[num16] = a6.LerpTo(nextSample6, (float)lerp6).ToSurround71();
+				int index = (int)(sourcePosition - 1e-6);
+				double lerp = sourcePosition - (double)index;
+				S a = source[index];
+				S nextSample = source[index + 1];
+				surround71Target[i] = a.LerpTo(nextSample, (float)lerp).ToSurround71();
 				sourcePosition += rate;
 			}
 		}
 		// sourcePosition is left relative to this block's start. The caller is expected to
 		// subtract the block length before the next call, which may make it negative, so the
 		// crossing goes through lastSample.
-		sourcePosition += num0;
+		sourcePosition += skippedFrames;
 		lastSample = source[source.Length - 1];
 		// Counts both the crossing frames and the interpolated frames.
-		return target.Length + num2;
+		return target.Length + transitionFrames;
 	}
 
 	public static void Multiply<S>(this Span<S> buffer, float gain) where S : unmanaged, IAudioSample<S>
