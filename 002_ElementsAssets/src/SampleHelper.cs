@@ -278,7 +278,7 @@ public static class SampleHelper
 		// the direct copy path.
 		double roundedPosition = MathX.Round(sourcePosition);
 		bool positionSnapped = false;
-		if (MathX.Approximately(sourcePosition, roundedPosition, 1E-06f))
+		if (MathX.Approximately(sourcePosition, roundedPosition, MathX.DEFAULT_EPSILON))
 		{
 			sourcePosition = roundedPosition;
 			positionSnapped = true;
@@ -319,7 +319,7 @@ public static class SampleHelper
 		}
 		// With unit rate and an integral, non-negative position, frames map one to one and are
 		// converted without interpolation.
-		if (MathX.Approximately(rate, 1.0, 1E-06f) && positionSnapped && sourcePosition >= 0.0)
+		if (MathX.Approximately(rate, 1.0, MathX.DEFAULT_EPSILON) && positionSnapped && sourcePosition >= 0.0)
 		{
 			lastSample = source[source.Length - 1];
 			if (sourcePosition > 0.0)
@@ -415,7 +415,7 @@ public static class SampleHelper
 		// is ceil(2.5+1e-6)=3, so 7 frames remain.
 		if (source.Length < requiredSourceFrames)
 		{
-			int excessFrames = MathX.CeilToInt((lastFramePosition + 1.0 - (double)source.Length + 1e-6) / rate);
+			int excessFrames = MathX.CeilToInt((lastFramePosition + 1.0 - (double)source.Length + SAMPLE_POSITION_EPSILON) / rate);
 			target = target.Slice(0, target.Length - excessFrames);
 		}
 		if (typeof(T) == typeof(S))
@@ -425,7 +425,7 @@ public static class SampleHelper
 			{
 				// Subtracting 1e-6 makes an exact integer position read as frame k-1 with lerp 1
 				// instead of k with lerp 0. This keeps index+1 in range at the trimmed end.
-				int index = (int)(sourcePosition - 1e-6);
+				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
 				double lerp = sourcePosition - (double)index;
 				S a = source[index];
 				S nextSample = source[index + 1];
@@ -438,7 +438,7 @@ public static class SampleHelper
 			Span<MonoSample> monoTarget = MemoryMarshal.Cast<T, MonoSample>(target);
 			for (int i = 0; i < monoTarget.Length; i++)
 			{
-				int index = (int)(sourcePosition - 1e-6);
+				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
 				double lerp = sourcePosition - (double)index;
 				S a = source[index];
 				S nextSample = source[index + 1];
@@ -451,7 +451,7 @@ public static class SampleHelper
 			Span<StereoSample> stereoTarget = MemoryMarshal.Cast<T, StereoSample>(target);
 			for (int i = 0; i < stereoTarget.Length; i++)
 			{
-				int index = (int)(sourcePosition - 1e-6);
+				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
 				double lerp = sourcePosition - (double)index;
 				S a = source[index];
 				S nextSample = source[index + 1];
@@ -464,7 +464,7 @@ public static class SampleHelper
 			Span<QuadSample> quadTarget = MemoryMarshal.Cast<T, QuadSample>(target);
 			for (int i = 0; i < quadTarget.Length; i++)
 			{
-				int index = (int)(sourcePosition - 1e-6);
+				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
 				double lerp = sourcePosition - (double)index;
 				S a = source[index];
 				S nextSample = source[index + 1];
@@ -477,7 +477,7 @@ public static class SampleHelper
 			Span<Surround51Sample> surround51Target = MemoryMarshal.Cast<T, Surround51Sample>(target);
 			for (int i = 0; i < surround51Target.Length; i++)
 			{
-				int index = (int)(sourcePosition - 1e-6);
+				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
 				double lerp = sourcePosition - (double)index;
 				S a = source[index];
 				S nextSample = source[index + 1];
@@ -494,7 +494,7 @@ public static class SampleHelper
 			Span<Surround71Sample> surround71Target = MemoryMarshal.Cast<T, Surround71Sample>(target);
 			for (int i = 0; i < surround71Target.Length; i++)
 			{
-				int index = (int)(sourcePosition - 1e-6);
+				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
 				double lerp = sourcePosition - (double)index;
 				S a = source[index];
 				S nextSample = source[index + 1];
