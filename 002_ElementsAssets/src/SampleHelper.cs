@@ -385,7 +385,7 @@ public static class SampleHelper
 			}
 			// sourcePosition stays absolute to this block's start, consistent with the
 			// interpolating path below.
-			sourcePosition += (double)source.Length;
+			sourcePosition += source.Length;
 			return source.Length;
 		}
 		// Drops whole frames already consumed and keeps only the fractional part. Example: 3.25
@@ -408,14 +408,14 @@ public static class SampleHelper
 		// lastFramePosition is the source position of the last target frame, and
 		// requiredSourceFrames is how many source frames that needs, since each frame reads index
 		// and index+1.
-		double lastFramePosition = (double)(target.Length - 1) * rate + sourcePosition;
+		double lastFramePosition = (target.Length - 1) * rate + sourcePosition;
 		int requiredSourceFrames = MathX.CeilToInt(lastFramePosition + 1.0);
 		// Trims target so no frame reads past the source end. Example: target 10, rate 1, position
 		// 0.5 gives lastFramePosition 9.5 and requiredSourceFrames 11. With source 8, excessFrames
 		// is ceil(2.5+1e-6)=3, so 7 frames remain.
 		if (source.Length < requiredSourceFrames)
 		{
-			int excessFrames = MathX.CeilToInt((lastFramePosition + 1.0 - (double)source.Length + SAMPLE_POSITION_EPSILON) / rate);
+			int excessFrames = MathX.CeilToInt((lastFramePosition + 1.0 - source.Length + SAMPLE_POSITION_EPSILON) / rate);
 			target = target.Slice(0, target.Length - excessFrames);
 		}
 		if (typeof(T) == typeof(S))
@@ -426,7 +426,7 @@ public static class SampleHelper
 				// Subtracting 1e-6 makes an exact integer position read as frame k-1 with lerp 1
 				// instead of k with lerp 0. This keeps index+1 in range at the trimmed end.
 				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
-				double lerp = sourcePosition - (double)index;
+				double lerp = sourcePosition - index;
 				S a = source[index];
 				S nextSample = source[index + 1];
 				sameTypeTarget[i] = a.LerpTo(nextSample, (float)lerp);
@@ -439,7 +439,7 @@ public static class SampleHelper
 			for (int i = 0; i < monoTarget.Length; i++)
 			{
 				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
-				double lerp = sourcePosition - (double)index;
+				double lerp = sourcePosition - index;
 				S a = source[index];
 				S nextSample = source[index + 1];
 				monoTarget[i] = a.LerpTo(nextSample, (float)lerp).ToMono();
@@ -452,7 +452,7 @@ public static class SampleHelper
 			for (int i = 0; i < stereoTarget.Length; i++)
 			{
 				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
-				double lerp = sourcePosition - (double)index;
+				double lerp = sourcePosition - index;
 				S a = source[index];
 				S nextSample = source[index + 1];
 				stereoTarget[i] = a.LerpTo(nextSample, (float)lerp).ToStereo();
@@ -465,7 +465,7 @@ public static class SampleHelper
 			for (int i = 0; i < quadTarget.Length; i++)
 			{
 				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
-				double lerp = sourcePosition - (double)index;
+				double lerp = sourcePosition - index;
 				S a = source[index];
 				S nextSample = source[index + 1];
 				quadTarget[i] = a.LerpTo(nextSample, (float)lerp).ToQuad();
@@ -478,7 +478,7 @@ public static class SampleHelper
 			for (int i = 0; i < surround51Target.Length; i++)
 			{
 				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
-				double lerp = sourcePosition - (double)index;
+				double lerp = sourcePosition - index;
 				S a = source[index];
 				S nextSample = source[index + 1];
 				surround51Target[i] = a.LerpTo(nextSample, (float)lerp).ToSurround51();
@@ -495,7 +495,7 @@ public static class SampleHelper
 			for (int i = 0; i < surround71Target.Length; i++)
 			{
 				int index = (int)(sourcePosition - SAMPLE_POSITION_EPSILON);
-				double lerp = sourcePosition - (double)index;
+				double lerp = sourcePosition - index;
 				S a = source[index];
 				S nextSample = source[index + 1];
 				surround71Target[i] = a.LerpTo(nextSample, (float)lerp).ToSurround71();
