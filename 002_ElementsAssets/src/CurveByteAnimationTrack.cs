@@ -34,11 +34,11 @@ public class CurveByteAnimationTrack : CurveAnimationTrack<byte>, IAnimationTrac
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<byte>.InternKeyframe internKeyframe4 = keyframes[keyframeIndex];
-			CurveAnimationTrack<byte>.InternKeyframe internKeyframe5 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<byte>.InternKeyframe iKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<byte>.InternKeyframe iNextKeyframe = keyframes[keyframeIndex + 1];
 			// Blends by the fraction of the way between the two keyframe times. With times 0 and
 			// 2, position 0.5 gives 0.25.
-			return Core.MathX.Lerp(internKeyframe4.value, internKeyframe5.value, Core.MathX.InverseLerp(internKeyframe4.time, internKeyframe5.time, position));
+			return Core.MathX.Lerp(iKeyframe.value, iNextKeyframe.value, Core.MathX.InverseLerp(iKeyframe.time, iNextKeyframe.time, position));
 		}
 		case KeyframeInterpolation.Tangent:
 		{
@@ -46,16 +46,16 @@ public class CurveByteAnimationTrack : CurveAnimationTrack<byte>, IAnimationTrac
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<byte>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<byte>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<byte>.InternKeyframe tKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<byte>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			// Uses the outgoing tangent of this keyframe and the incoming tangent of the next one.
 			byte right = tangents[keyframeIndex].right;
 			byte left = tangents[keyframeIndex + 1].left;
-			float num = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
-			float num2 = 1f - num;
+			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tB = 1f - tA;
 			// When the fraction is 0 this gives the first value, and when it is 1 it gives the
 			// second. The float result is cast back to byte, so 2.9 becomes 2.
-			return (byte)((internKeyframe.value + (float)right * (position - internKeyframe.time) * num2) * num2 + (internKeyframe2.value + (float)left * (internKeyframe2.time - position) * num) * num);
+			return (byte)((tKeyframe.value + (float)right * (position - tKeyframe.time) * tB) * tB + (tNextKeyframe.value + (float)left * (tNextKeyframe.time - position) * tA) * tA);
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{
@@ -63,13 +63,13 @@ public class CurveByteAnimationTrack : CurveAnimationTrack<byte>, IAnimationTrac
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<byte>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<byte>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<byte>.InternKeyframe cbKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<byte>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			byte right = tangents[keyframeIndex].right;
 			byte left = tangents[keyframeIndex + 1].left;
-			float num3 = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
+			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and then cast back to byte.
-			return (byte)Core.MathX.BezierCurve((float)internKeyframe.value, (float)internKeyframe2.value, (float)right, (float)left, num3);
+			return (byte)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}
 		default:
 			throw new Exception("Invalid interpolation type:" + keyframeInterpolation);

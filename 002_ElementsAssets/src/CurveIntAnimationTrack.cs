@@ -33,11 +33,11 @@ public class CurveIntAnimationTrack : CurveAnimationTrack<int>, IAnimationTrack<
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<int>.InternKeyframe internKeyframe4 = keyframes[keyframeIndex];
-			CurveAnimationTrack<int>.InternKeyframe internKeyframe5 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<int>.InternKeyframe iKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<int>.InternKeyframe iNextKeyframe = keyframes[keyframeIndex + 1];
 			// With values 0 and 10 at times 0 and 4, position 1 blends a quarter of the way toward
 			// 10.
-			return Core.MathX.Lerp(internKeyframe4.value, internKeyframe5.value, Core.MathX.InverseLerp(internKeyframe4.time, internKeyframe5.time, position));
+			return Core.MathX.Lerp(iKeyframe.value, iNextKeyframe.value, Core.MathX.InverseLerp(iKeyframe.time, iNextKeyframe.time, position));
 		}
 		case KeyframeInterpolation.Tangent:
 		{
@@ -45,15 +45,15 @@ public class CurveIntAnimationTrack : CurveAnimationTrack<int>, IAnimationTrack<
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<int>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<int>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<int>.InternKeyframe tKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<int>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			int right = tangents[keyframeIndex].right;
 			int left = tangents[keyframeIndex + 1].left;
-			float num = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
-			float num2 = 1f - num;
+			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tB = 1f - tA;
 			// The blend is computed in float, and the cast truncates toward zero, so 7.9 becomes
 			// 7. It gives the first value at fraction 0 and the second value at fraction 1.
-			return (int)((internKeyframe.value + (float)right * (position - internKeyframe.time) * num2) * num2 + (internKeyframe2.value + (float)left * (internKeyframe2.time - position) * num) * num);
+			return (int)((tKeyframe.value + (float)right * (position - tKeyframe.time) * tB) * tB + (tNextKeyframe.value + (float)left * (tNextKeyframe.time - position) * tA) * tA);
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{
@@ -61,14 +61,14 @@ public class CurveIntAnimationTrack : CurveAnimationTrack<int>, IAnimationTrack<
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<int>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<int>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<int>.InternKeyframe cbKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<int>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			int right = tangents[keyframeIndex].right;
 			int left = tangents[keyframeIndex + 1].left;
-			float num3 = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
+			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// Values and tangents are converted to float for the curve, and the result is cast
 			// back to int.
-			return (int)Core.MathX.BezierCurve((float)internKeyframe.value, (float)internKeyframe2.value, (float)right, (float)left, num3);
+			return (int)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}
 		default:
 			throw new System.Exception("Invalid interpolation type:" + keyframeInterpolation);

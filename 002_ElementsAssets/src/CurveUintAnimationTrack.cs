@@ -34,11 +34,11 @@ public class CurveUintAnimationTrack : CurveAnimationTrack<uint>, IAnimationTrac
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<uint>.InternKeyframe internKeyframe4 = keyframes[keyframeIndex];
-			CurveAnimationTrack<uint>.InternKeyframe internKeyframe5 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<uint>.InternKeyframe iKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<uint>.InternKeyframe iNextKeyframe = keyframes[keyframeIndex + 1];
 			// With values 0 and 40 at times 0 and 4, position 1 blends a quarter of the way toward
 			// 40.
-			return Core.MathX.Lerp(internKeyframe4.value, internKeyframe5.value, Core.MathX.InverseLerp(internKeyframe4.time, internKeyframe5.time, position));
+			return Core.MathX.Lerp(iKeyframe.value, iNextKeyframe.value, Core.MathX.InverseLerp(iKeyframe.time, iNextKeyframe.time, position));
 		}
 		case KeyframeInterpolation.Tangent:
 		{
@@ -46,15 +46,15 @@ public class CurveUintAnimationTrack : CurveAnimationTrack<uint>, IAnimationTrac
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<uint>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<uint>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<uint>.InternKeyframe tKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<uint>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			uint right = tangents[keyframeIndex].right;
 			uint left = tangents[keyframeIndex + 1].left;
-			float num = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
-			float num2 = 1f - num;
+			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tB = 1f - tA;
 			// Values are converted to float explicitly, so large uint values lose precision. It
 			// gives the first value at fraction 0 and the second value at fraction 1.
-			return (uint)(((float)internKeyframe.value + (float)right * (position - internKeyframe.time) * num2) * num2 + ((float)internKeyframe2.value + (float)left * (internKeyframe2.time - position) * num) * num);
+			return (uint)(((float)tKeyframe.value + (float)right * (position - tKeyframe.time) * tB) * tB + ((float)tNextKeyframe.value + (float)left * (tNextKeyframe.time - position) * tA) * tA);
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{
@@ -62,13 +62,13 @@ public class CurveUintAnimationTrack : CurveAnimationTrack<uint>, IAnimationTrac
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<uint>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<uint>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<uint>.InternKeyframe cbKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<uint>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			uint right = tangents[keyframeIndex].right;
 			uint left = tangents[keyframeIndex + 1].left;
-			float num3 = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
+			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and cast back to uint, which truncates the fraction.
-			return (uint)Core.MathX.BezierCurve((float)internKeyframe.value, (float)internKeyframe2.value, (float)right, (float)left, num3);
+			return (uint)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}
 		default:
 			throw new Exception("Invalid interpolation type:" + keyframeInterpolation);

@@ -34,10 +34,10 @@ public class CurveUshortAnimationTrack : CurveAnimationTrack<ushort>, IAnimation
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<ushort>.InternKeyframe internKeyframe4 = keyframes[keyframeIndex];
-			CurveAnimationTrack<ushort>.InternKeyframe internKeyframe5 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<ushort>.InternKeyframe iKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<ushort>.InternKeyframe iNextKeyframe = keyframes[keyframeIndex + 1];
 			// With values 0 and 100 at times 0 and 4, position 2 is halfway between them.
-			return Core.MathX.Lerp(internKeyframe4.value, internKeyframe5.value, Core.MathX.InverseLerp(internKeyframe4.time, internKeyframe5.time, position));
+			return Core.MathX.Lerp(iKeyframe.value, iNextKeyframe.value, Core.MathX.InverseLerp(iKeyframe.time, iNextKeyframe.time, position));
 		}
 		case KeyframeInterpolation.Tangent:
 		{
@@ -45,16 +45,16 @@ public class CurveUshortAnimationTrack : CurveAnimationTrack<ushort>, IAnimation
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<ushort>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<ushort>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<ushort>.InternKeyframe tKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<ushort>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			ushort right = tangents[keyframeIndex].right;
 			ushort left = tangents[keyframeIndex + 1].left;
-			float num = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
-			float num2 = 1f - num;
+			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tB = 1f - tA;
 			// The blend is computed in float and then cast to ushort, which truncates toward zero,
 			// so 49.9 becomes 49. It gives the first value at fraction 0 and the second value at
 			// fraction 1.
-			return (ushort)((internKeyframe.value + (float)right * (position - internKeyframe.time) * num2) * num2 + (internKeyframe2.value + (float)left * (internKeyframe2.time - position) * num) * num);
+			return (ushort)((tKeyframe.value + (float)right * (position - tKeyframe.time) * tB) * tB + (tNextKeyframe.value + (float)left * (tNextKeyframe.time - position) * tA) * tA);
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{
@@ -62,13 +62,13 @@ public class CurveUshortAnimationTrack : CurveAnimationTrack<ushort>, IAnimation
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<ushort>.InternKeyframe internKeyframe = keyframes[keyframeIndex];
-			CurveAnimationTrack<ushort>.InternKeyframe internKeyframe2 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<ushort>.InternKeyframe cbKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<ushort>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			ushort right = tangents[keyframeIndex].right;
 			ushort left = tangents[keyframeIndex + 1].left;
-			float num3 = (float)Core.MathX.InverseLerp(internKeyframe.time, internKeyframe2.time, position);
+			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and then cast back to ushort.
-			return (ushort)Core.MathX.BezierCurve((float)internKeyframe.value, (float)internKeyframe2.value, (float)right, (float)left, num3);
+			return (ushort)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}
 		default:
 			throw new Exception("Invalid interpolation type:" + keyframeInterpolation);
