@@ -51,7 +51,7 @@ public class CurveByteAnimationTrack : CurveAnimationTrack<byte>, IAnimationTrac
 			// Uses the outgoing tangent of this keyframe and the incoming tangent of the next one.
 			byte right = tangents[keyframeIndex].right;
 			byte left = tangents[keyframeIndex + 1].left;
-			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tA = Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
 			float tB = 1f - tA;
 			// When the fraction is 0 this gives the first value, and when it is 1 it gives the
 			// second. The float result is cast back to byte, so 2.9 becomes 2.
@@ -67,7 +67,7 @@ public class CurveByteAnimationTrack : CurveAnimationTrack<byte>, IAnimationTrac
 			CurveAnimationTrack<byte>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			byte right = tangents[keyframeIndex].right;
 			byte left = tangents[keyframeIndex + 1].left;
-			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+			float t = Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and then cast back to byte.
 			return (byte)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}

@@ -49,7 +49,7 @@ public class CurveIntAnimationTrack : CurveAnimationTrack<int>, IAnimationTrack<
 			CurveAnimationTrack<int>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			int right = tangents[keyframeIndex].right;
 			int left = tangents[keyframeIndex + 1].left;
-			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tA = Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
 			float tB = 1f - tA;
 			// The blend is computed in float, and the cast truncates toward zero, so 7.9 becomes
 			// 7. It gives the first value at fraction 0 and the second value at fraction 1.
@@ -65,7 +65,7 @@ public class CurveIntAnimationTrack : CurveAnimationTrack<int>, IAnimationTrack<
 			CurveAnimationTrack<int>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			int right = tangents[keyframeIndex].right;
 			int left = tangents[keyframeIndex + 1].left;
-			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+			float t = Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// Values and tangents are converted to float for the curve, and the result is cast
 			// back to int.
 			return (int)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);

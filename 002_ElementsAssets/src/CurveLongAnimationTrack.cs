@@ -49,7 +49,7 @@ public class CurveLongAnimationTrack : CurveAnimationTrack<long>, IAnimationTrac
 			CurveAnimationTrack<long>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			long right = tangents[keyframeIndex].right;
 			long left = tangents[keyframeIndex + 1].left;
-			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tA = Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
 			float tB = 1f - tA;
 			// The blend is computed in float, so large long values lose precision before the cast
 			// back. It gives the first value at fraction 0 and the second value at fraction 1.
@@ -65,7 +65,7 @@ public class CurveLongAnimationTrack : CurveAnimationTrack<long>, IAnimationTrac
 			CurveAnimationTrack<long>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			long right = tangents[keyframeIndex].right;
 			long left = tangents[keyframeIndex + 1].left;
-			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+			float t = Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and cast back to long, so large values lose
 			// precision.
 			return (long)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);

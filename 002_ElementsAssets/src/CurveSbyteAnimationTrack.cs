@@ -49,7 +49,7 @@ public class CurveSbyteAnimationTrack : CurveAnimationTrack<sbyte>, IAnimationTr
 			CurveAnimationTrack<sbyte>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			sbyte right = tangents[keyframeIndex].right;
 			sbyte left = tangents[keyframeIndex + 1].left;
-			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tA = Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
 			float tB = 1f - tA;
 			// The blend is computed in float and then cast to sbyte, which truncates toward zero,
 			// so -2.7 becomes -2. It gives the first value at fraction 0 and the second value at
@@ -66,7 +66,7 @@ public class CurveSbyteAnimationTrack : CurveAnimationTrack<sbyte>, IAnimationTr
 			CurveAnimationTrack<sbyte>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			sbyte right = tangents[keyframeIndex].right;
 			sbyte left = tangents[keyframeIndex + 1].left;
-			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+			float t = Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and then cast back to sbyte.
 			return (sbyte)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}

@@ -50,13 +50,13 @@ public class CurveFloatAnimationTrack : CurveAnimationTrack<float>, IAnimationTr
                 float tLeftTangent = tangents[index + 1].left;
                 // tA is the position's fraction across the span, where 0 is at the start key and 1
                 // is at the end key. tB is its complement.
-                float tA = (float)MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+                float tA = MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
                 float tB = 1.0f - tA;
                 // Tangent blend: each endpoint's value is pushed along its own tangent by the time
                 // elapsed from that key, and the two are mixed with squared weights tB² and tA².
                 // At the two keys this gives exactly their values; at the midpoint each side gets
                 // a weight of 0.25.
-                return (float)((tKeyframe.value + tRightTangent * (position - tKeyframe.time) * tB) * tB + (tNextKeyframe.value + tLeftTangent * (tNextKeyframe.time - position) * tA) * tA);
+                return (tKeyframe.value + tRightTangent * (position - tKeyframe.time) * tB) * tB + (tNextKeyframe.value + tLeftTangent * (tNextKeyframe.time - position) * tA) * tA;
 
             case KeyframeInterpolation.CubicBezier:
                 if (index == (FrameCount - 1)) return keyframes[index].value;
@@ -64,10 +64,10 @@ public class CurveFloatAnimationTrack : CurveAnimationTrack<float>, IAnimationTr
                 var cbNextKeyframe = keyframes[index + 1];
                 float cbRightTangent = tangents[index].right;
                 float cbLeftTangent = tangents[index + 1].left;
-                float t = (float)MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+                float t = MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
                 // The curve runs between the two key values, with the start key's right tangent
                 // and the end key's left tangent as the inner arguments. t is the span fraction.
-                return (float)MathX.BezierCurve(cbKeyframe.value, cbNextKeyframe.value, cbRightTangent, cbLeftTangent, t);
+                return MathX.BezierCurve(cbKeyframe.value, cbNextKeyframe.value, cbRightTangent, cbLeftTangent, t);
 
             default:
                 // Any mode this type does not handle fails loudly rather than falling back to
@@ -159,11 +159,11 @@ public class CurveDoubleAnimationTrack : CurveAnimationTrack<double>, IAnimation
                 var tNextKeyframe = keyframes[index + 1];
                 double tRightTangent = tangents[index].right;
                 double tLeftTangent = tangents[index + 1].left;
-                float tA = (float)MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+                float tA = MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
                 float tB = 1.0f - tA;
                 // Time and fraction are float, but the blend is computed in double because the
                 // values and tangents are double.
-                return (double)((tKeyframe.value + tRightTangent * (position - tKeyframe.time) * tB) * tB + (tNextKeyframe.value + tLeftTangent * (tNextKeyframe.time - position) * tA) * tA);
+                return (tKeyframe.value + tRightTangent * (position - tKeyframe.time) * tB) * tB + (tNextKeyframe.value + tLeftTangent * (tNextKeyframe.time - position) * tA) * tA;
 
             case KeyframeInterpolation.CubicBezier:
                 if (index == (FrameCount - 1)) return keyframes[index].value;
@@ -173,8 +173,8 @@ public class CurveDoubleAnimationTrack : CurveAnimationTrack<double>, IAnimation
                 double cbLeftTangent = tangents[index + 1].left;
                 // The span fraction is narrowed to float before it is handed to the Bézier
                 // routine.
-                float t = (float)MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
-                return (double)MathX.BezierCurve(cbKeyframe.value, cbNextKeyframe.value, cbRightTangent, cbLeftTangent, t);
+                float t = MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+                return MathX.BezierCurve(cbKeyframe.value, cbNextKeyframe.value, cbRightTangent, cbLeftTangent, t);
 
             default:
                 throw new Exception("Invalid interpolation type:" + interp);
@@ -245,7 +245,7 @@ public class CurveDecimalAnimationTrack : CurveAnimationTrack<decimal>, IAnimati
                 if (index == (FrameCount - 1)) return keyframes[index].value;
                 var iKeyframe = keyframes[index];
                 var iNextKeyframe = keyframes[index + 1];
-                return MathX.Lerp(iKeyframe.value, iNextKeyframe.value, MathX.InverseLerp(iKeyframe.time, iNextKeyframe.time, (float)position));
+                return MathX.Lerp(iKeyframe.value, iNextKeyframe.value, MathX.InverseLerp(iKeyframe.time, iNextKeyframe.time, position));
 
             case KeyframeInterpolation.Tangent:
                 if (index == (FrameCount - 1)) return keyframes[index].value;
@@ -253,7 +253,7 @@ public class CurveDecimalAnimationTrack : CurveAnimationTrack<decimal>, IAnimati
                 var tNextKeyframe = keyframes[index + 1];
                 decimal tRightTangent = tangents[index].right;
                 decimal tLeftTangent = tangents[index + 1].left;
-                decimal tA = (decimal)MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, (float)position);
+                decimal tA = (decimal)MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
                 decimal tB = decimal.One - tA;
                 // Same tangent blend as the float track, done in decimal. The time differences are
                 // float, so they are cast to decimal before they are multiplied with the tangents.
@@ -265,7 +265,7 @@ public class CurveDecimalAnimationTrack : CurveAnimationTrack<decimal>, IAnimati
                 var cbNextKeyframe = keyframes[index + 1];
                 decimal cbRightTangent = tangents[index].right;
                 decimal cbLeftTangent = tangents[index + 1].left;
-                float t = (float)MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+                float t = MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
                 // Decimal values and tangents go through the double Bézier routine and are
                 // converted back. Precision beyond double is lost, and a result outside the
                 // decimal range makes the cast throw.
@@ -348,7 +348,7 @@ public class CurveCharAnimationTrack : CurveAnimationTrack<char>, IAnimationTrac
                 var tNextKeyframe = keyframes[index + 1];
                 char tRightTangent = tangents[index].right;
                 char tLeftTangent = tangents[index + 1].left;
-                float tA = (float)MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+                float tA = MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
                 float tB = 1.0f - tA;
                 // The blend is done in float, because char operands are promoted when mixed with
                 // float. The result goes through ushort before char, so the final step is a plain
@@ -361,7 +361,7 @@ public class CurveCharAnimationTrack : CurveAnimationTrack<char>, IAnimationTrac
                 var cbNextKeyframe = keyframes[index + 1];
                 char cbRightTangent = tangents[index].right;
                 char cbLeftTangent = tangents[index + 1].left;
-                float t = (float)MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+                float t = MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
                 // Char values and tangents are widened to float for the Bézier routine. The result
                 // is narrowed back through ushort to char.
                 return (char)(ushort)MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)cbRightTangent, (float)cbLeftTangent, t);

@@ -50,7 +50,7 @@ public class CurveUintAnimationTrack : CurveAnimationTrack<uint>, IAnimationTrac
 			CurveAnimationTrack<uint>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			uint right = tangents[keyframeIndex].right;
 			uint left = tangents[keyframeIndex + 1].left;
-			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tA = Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
 			float tB = 1f - tA;
 			// Values are converted to float explicitly, so large uint values lose precision. It
 			// gives the first value at fraction 0 and the second value at fraction 1.
@@ -66,7 +66,7 @@ public class CurveUintAnimationTrack : CurveAnimationTrack<uint>, IAnimationTrac
 			CurveAnimationTrack<uint>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			uint right = tangents[keyframeIndex].right;
 			uint left = tangents[keyframeIndex + 1].left;
-			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+			float t = Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and cast back to uint, which truncates the fraction.
 			return (uint)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}

@@ -50,7 +50,7 @@ public class CurveUlongAnimationTrack : CurveAnimationTrack<ulong>, IAnimationTr
 			CurveAnimationTrack<ulong>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			ulong right = tangents[keyframeIndex].right;
 			ulong left = tangents[keyframeIndex + 1].left;
-			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tA = Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
 			float tB = 1f - tA;
 			// Values are converted to float, which holds 24 significant bits, so large ulong
 			// values lose precision. It gives the first value at fraction 0 and the second value
@@ -67,7 +67,7 @@ public class CurveUlongAnimationTrack : CurveAnimationTrack<ulong>, IAnimationTr
 			CurveAnimationTrack<ulong>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			ulong right = tangents[keyframeIndex].right;
 			ulong left = tangents[keyframeIndex + 1].left;
-			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+			float t = Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and cast back to ulong, which truncates the
 			// fraction.
 			return (ulong)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);

@@ -49,7 +49,7 @@ public class CurveUshortAnimationTrack : CurveAnimationTrack<ushort>, IAnimation
 			CurveAnimationTrack<ushort>.InternKeyframe tNextKeyframe = keyframes[keyframeIndex + 1];
 			ushort right = tangents[keyframeIndex].right;
 			ushort left = tangents[keyframeIndex + 1].left;
-			float tA = (float)Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
+			float tA = Core.MathX.InverseLerp(tKeyframe.time, tNextKeyframe.time, position);
 			float tB = 1f - tA;
 			// The blend is computed in float and then cast to ushort, which truncates toward zero,
 			// so 49.9 becomes 49. It gives the first value at fraction 0 and the second value at
@@ -66,7 +66,7 @@ public class CurveUshortAnimationTrack : CurveAnimationTrack<ushort>, IAnimation
 			CurveAnimationTrack<ushort>.InternKeyframe cbNextKeyframe = keyframes[keyframeIndex + 1];
 			ushort right = tangents[keyframeIndex].right;
 			ushort left = tangents[keyframeIndex + 1].left;
-			float t = (float)Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
+			float t = Core.MathX.InverseLerp(cbKeyframe.time, cbNextKeyframe.time, position);
 			// The curve is evaluated in float and then cast back to ushort.
 			return (ushort)Core.MathX.BezierCurve((float)cbKeyframe.value, (float)cbNextKeyframe.value, (float)right, (float)left, t);
 		}
