@@ -41,11 +41,11 @@ public class CurveDecimalAnimationTrack : CurveAnimationTrack<decimal>, IAnimati
 			decimal value2 = keyframes[keyframeIndex + 1].value;
 			decimal right = tangents[keyframeIndex].right;
 			decimal left = tangents[keyframeIndex + 1].left;
-			float num = (float)Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
-			float num2 = 1f - num;
+			float tA = (float)Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
+			float tB = 1f - tA;
 			// This gives the first value when the fraction is 0 and the second value when it is 1.
 			// The weights are computed in float and converted to decimal.
-			return (value + right * (decimal)(position - keyframes[keyframeIndex].time) * (decimal)num2) * (decimal)num2 + (value2 + left * (decimal)(keyframes[keyframeIndex + 1].time - position) * (decimal)num) * (decimal)num;
+			return (value + right * (decimal)(position - keyframes[keyframeIndex].time) * (decimal)tB) * (decimal)tB + (value2 + left * (decimal)(keyframes[keyframeIndex + 1].time - position) * (decimal)tA) * (decimal)tA;
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{

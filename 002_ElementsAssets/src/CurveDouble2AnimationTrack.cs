@@ -41,10 +41,10 @@ public class CurveDouble2AnimationTrack : CurveAnimationTrack<double2>, IAnimati
 			double2 value2 = keyframes[keyframeIndex + 1].value;
 			double2 right = tangents[keyframeIndex].right;
 			double2 left = tangents[keyframeIndex + 1].left;
-			float num = (float)Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
-			float num2 = 1f - num;
+			float tA = (float)Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
+			float tB = 1f - tA;
 			// This gives the first value when the fraction is 0 and the second value when it is 1.
-			return (value + right * (double)(position - keyframes[keyframeIndex].time) * (double)num2) * (double)num2 + (value2 + left * (double)(keyframes[keyframeIndex + 1].time - position) * (double)num) * (double)num;
+			return (value + right * (double)(position - keyframes[keyframeIndex].time) * (double)tB) * (double)tB + (value2 + left * (double)(keyframes[keyframeIndex + 1].time - position) * (double)tA) * (double)tA;
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{

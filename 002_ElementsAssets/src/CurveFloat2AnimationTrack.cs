@@ -41,10 +41,10 @@ public class CurveFloat2AnimationTrack : CurveAnimationTrack<float2>, IAnimation
 			float2 value2 = keyframes[keyframeIndex + 1].value;
 			float2 right = tangents[keyframeIndex].right;
 			float2 left = tangents[keyframeIndex + 1].left;
-			float num = Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
-			float num2 = 1f - num;
+			float tA = Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
+			float tB = 1f - tA;
 			// This gives the first value when the fraction is 0 and the second value when it is 1.
-			return (value + right * (position - keyframes[keyframeIndex].time) * num2) * num2 + (value2 + left * (keyframes[keyframeIndex + 1].time - position) * num) * num;
+			return (value + right * (position - keyframes[keyframeIndex].time) * tB) * tB + (value2 + left * (keyframes[keyframeIndex + 1].time - position) * tA) * tA;
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{

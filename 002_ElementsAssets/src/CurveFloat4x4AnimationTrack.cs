@@ -42,11 +42,11 @@ public class CurveFloat4x4AnimationTrack : CurveAnimationTrack<float4x4>, IAnima
 			float4x4 value2 = keyframes[keyframeIndex + 1].value;
 			float4x4 right = tangents[keyframeIndex].right;
 			float4x4 left = tangents[keyframeIndex + 1].left;
-			float num = Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
-			float num2 = 1f - num;
+			float tA = Core.MathX.InverseLerp(keyframes[keyframeIndex].time, keyframes[keyframeIndex + 1].time, position);
+			float tB = 1f - tA;
 			// This gives the first matrix when the fraction is 0 and the second matrix when it is
 			// 1.
-			return (value + right * (position - keyframes[keyframeIndex].time) * num2) * num2 + (value2 + left * (keyframes[keyframeIndex + 1].time - position) * num) * num;
+			return (value + right * (position - keyframes[keyframeIndex].time) * tB) * tB + (value2 + left * (keyframes[keyframeIndex + 1].time - position) * tA) * tA;
 		}
 		case KeyframeInterpolation.CubicBezier:
 		{
