@@ -1052,8 +1052,7 @@ public partial class MeshX
 
 	public Triangle GetTriangleFromAllTriangleSubmeshes(int triangleIndex)
 	{
-		int submeshIndex;
-		return GetTriangleFromAllTriangleSubmeshes(triangleIndex, out submeshIndex);
+		return GetTriangleFromAllTriangleSubmeshes(triangleIndex, out _);
 	}
 
 	public Triangle GetTriangleFromAllTriangleSubmeshes(int triangleIndex, out int submeshIndex)
@@ -1177,20 +1176,20 @@ public partial class MeshX
 			return;
 		}
 		Submesh checkSubmesh = list[0].Submesh;
-		HashSet<Submesh> hashSet = null;
+		HashSet<Submesh> mixedSubmeshes = null;
 		for (int i = 1; i < list.Count; i++)
 		{
 			if (list[i].Submesh != checkSubmesh)
 			{
-				if (hashSet == null)
+				if (mixedSubmeshes == null)
 				{
-					hashSet = new HashSet<Submesh>();
-					hashSet.Add(checkSubmesh);
+					mixedSubmeshes = new HashSet<Submesh>();
+					mixedSubmeshes.Add(checkSubmesh);
 				}
-				hashSet.Add(list[i].Submesh);
+				mixedSubmeshes.Add(list[i].Submesh);
 			}
 		}
-		if (hashSet == null)
+		if (mixedSubmeshes == null)
 		{
 			RemoveElements(list, delegate(int index, int count)
 			{
@@ -1199,7 +1198,7 @@ public partial class MeshX
 			return;
 		}
 		List<T> subList = new List<T>();
-		foreach (Submesh submesh in hashSet)
+		foreach (Submesh submesh in mixedSubmeshes)
 		{
 			foreach (T item in list)
 			{
@@ -1253,15 +1252,15 @@ public partial class MeshX
 				}
 			}
 		}
-		List<int> list = new List<int>();
+		List<int> maskedVertices = new List<int>();
 		for (int j = 0; j < VertexCount; j++)
 		{
 			if (mask.IsVertexMasked(j))
 			{
-				list.Add(j);
+				maskedVertices.Add(j);
 			}
 		}
-		RemoveVertices(list, throwOnRemovedFromSubmeshes);
+		RemoveVertices(maskedVertices, throwOnRemovedFromSubmeshes);
 	}
 
 	internal void RemoveElements<T>(List<T> elements, Action<int, int> remove) where T : IMeshXElement
@@ -1643,12 +1642,12 @@ public partial class MeshX
 		}
 		int index = indexes?[0] ?? 0;
 		BlendShape blendShape = GetBlendShape(index);
-		List<int> list = Pool.BorrowList<int>();
+		List<int> mergedIndexes = Pool.BorrowList<int>();
 		for (int i = 1; i < count; i++)
 		{
 			int sourceIndex = indexes?[i] ?? i;
 			BlendShape sourceBlendShape = GetBlendShape(sourceIndex);
-			list.Add(sourceIndex);
+			mergedIndexes.Add(sourceIndex);
 			foreach (BlendShapeFrame frame in sourceBlendShape.Frames)
 			{
 				BlendShapeFrame blendShapeFrame = blendShape.AddFrame(1f);
@@ -1666,12 +1665,12 @@ public partial class MeshX
 			}
 		}
 		blendShape.NormalizeFrameWeights();
-		list.Sort();
-		for (int j = list.Count - 1; j >= 0; j--)
+		mergedIndexes.Sort();
+		for (int j = mergedIndexes.Count - 1; j >= 0; j--)
 		{
-			RemoveBlendShape(list[j]);
+			RemoveBlendShape(mergedIndexes[j]);
 		}
-		Pool.Return(ref list);
+		Pool.Return(ref mergedIndexes);
 	}
 
 	public void SortBlendshapesByName(List<int> remapedOrder = null)
@@ -1690,15 +1689,15 @@ public partial class MeshX
 
 	public void SortBlendshapes(Comparison<BlendShape> comparison, List<int> remappedOrder = null)
 	{
-		List<BlendShape> list = null;
+		List<BlendShape> originalOrder = null;
 		if (remappedOrder != null)
 		{
-			list = new List<BlendShape>(blendshapes);
+			originalOrder = new List<BlendShape>(blendshapes);
 		}
 		blendshapes.Sort(comparison);
 		if (remappedOrder != null)
 		{
-			foreach (BlendShape item in list)
+			foreach (BlendShape item in originalOrder)
 			{
 				remappedOrder.Add(item.Index);
 			}
@@ -2098,10 +2097,10 @@ public partial class MeshX
 		{
 			for (int submeshIndex = 0; submeshIndex < submeshCount; submeshIndex++)
 			{
-				string text = binaryReader.ReadString();
-				if (!string.IsNullOrEmpty(text))
+				string topologyName = binaryReader.ReadString();
+				if (!string.IsNullOrEmpty(topologyName))
 				{
-					SubmeshTopology topology = (SubmeshTopology)Enum.Parse(typeof(SubmeshTopology), text);
+					SubmeshTopology topology = (SubmeshTopology)Enum.Parse(typeof(SubmeshTopology), topologyName);
 					TryGetSubmesh(topology, submeshIndex).Decode(binaryReader);
 				}
 			}
@@ -2692,12 +2691,12 @@ public partial class MeshX
 
 	public void BakeBlendShapes(Dictionary<int, float> blendshapes)
 	{
-		Dictionary<BlendShape, float> dictionary = new Dictionary<BlendShape, float>();
+		Dictionary<BlendShape, float> weights = new Dictionary<BlendShape, float>();
 		foreach (KeyValuePair<int, float> blendshape in blendshapes)
 		{
-			dictionary.Add(GetBlendShape(blendshape.Key), blendshape.Value);
+			weights.Add(GetBlendShape(blendshape.Key), blendshape.Value);
 		}
-		BakeBlendShapes(dictionary);
+		BakeBlendShapes(weights);
 	}
 
 	private GeometryMask ComputeGeometryAffectedByBlendShapes(IEnumerable<BlendShape> blendshapes)
@@ -2732,21 +2731,21 @@ public partial class MeshX
 			return (Mesh: null, AppendResult: default(AppendResult));
 		}
 		AppendResult appendResult = meshX.Copy(this, null, mask);
-		Dictionary<int, float> dictionary = new Dictionary<int, float>();
+		Dictionary<int, float> remappedWeights = new Dictionary<int, float>();
 		foreach (KeyValuePair<int, float> blendshape in blendshapes)
 		{
-			dictionary.Add(appendResult.blendshapeMapping[blendshape.Key], blendshape.Value);
+			remappedWeights.Add(appendResult.blendshapeMapping[blendshape.Key], blendshape.Value);
 		}
-		meshX.BakeBlendShapes(dictionary);
+		meshX.BakeBlendShapes(remappedWeights);
 		meshX.ClearBlendShapes();
 		meshX.ClearBones();
 		appendResult.blendshapeMapping = null;
 		appendResult.boneMapping = null;
 		mask.ClearVerticesFromUnmarkedPrimitives();
 		RemoveGeometry(mask, throwOnRemovedFromSubmeshes: true);
-		List<int> list = blendshapes.Keys.ToList();
-		list.Sort((int a, int b) => -a.CompareTo(b));
-		foreach (int item in list)
+		List<int> indexes = blendshapes.Keys.ToList();
+		indexes.Sort((int a, int b) => -a.CompareTo(b));
+		foreach (int item in indexes)
 		{
 			RemoveBlendShape(item);
 		}
@@ -2823,17 +2822,17 @@ public partial class MeshX
 
 	public void CalculateTriangleLengths(out float smallest, out float largest, out float average, out float median)
 	{
-		List<float> list = new List<float>();
+		List<float> lengths = new List<float>();
 		foreach (Triangle triangle in Triangles)
 		{
-			list.Add(MathX.FilterInvalid(triangle.AverageLength, 0f));
+			lengths.Add(MathX.FilterInvalid(triangle.AverageLength, 0f));
 		}
-		if (list.Count > 0)
+		if (lengths.Count > 0)
 		{
-			smallest = list.Min();
-			largest = list.Max();
-			average = list.Average();
-			median = MathX.ReoderAndComputeMedian(list);
+			smallest = lengths.Min();
+			largest = lengths.Max();
+			average = lengths.Average();
+			median = MathX.ReoderAndComputeMedian(lengths);
 		}
 		else
 		{
@@ -2846,17 +2845,17 @@ public partial class MeshX
 
 	public void CalculateTriangleAreas(out float smallest, out float largest, out float average, out float median)
 	{
-		List<float> list = new List<float>();
+		List<float> areas = new List<float>();
 		foreach (Triangle triangle in Triangles)
 		{
-			list.Add(MathX.FilterInvalid(triangle.AreaUnsafe, 0f));
+			areas.Add(MathX.FilterInvalid(triangle.AreaUnsafe, 0f));
 		}
-		if (list.Count > 0)
+		if (areas.Count > 0)
 		{
-			smallest = list.Min();
-			largest = list.Max();
-			average = list.Average();
-			median = MathX.ReoderAndComputeMedian(list);
+			smallest = areas.Min();
+			largest = areas.Max();
+			average = areas.Average();
+			median = MathX.ReoderAndComputeMedian(areas);
 		}
 		else
 		{
@@ -2869,12 +2868,12 @@ public partial class MeshX
 
 	public List<SubmeshMetadata> CalculateSubmeshMetadata()
 	{
-		List<SubmeshMetadata> list = new List<SubmeshMetadata>();
+		List<SubmeshMetadata> submeshMetadata = new List<SubmeshMetadata>();
 		foreach (Submesh submesh in Submeshes)
 		{
-			list.Add(submesh.CalculateMetadata());
+			submeshMetadata.Add(submesh.CalculateMetadata());
 		}
-		return list;
+		return submeshMetadata;
 	}
 
 	public List<BoneMetadata> CalculateBoneMetadata()
@@ -2883,10 +2882,10 @@ public partial class MeshX
 		{
 			return null;
 		}
-		List<BoneMetadata> list = new List<BoneMetadata>(BoneCount);
+		List<BoneMetadata> boneMetadata = new List<BoneMetadata>(BoneCount);
 		for (int i = 0; i < BoneCount; i++)
 		{
-			list.Add(BoneMetadata.CreateEmpty());
+			boneMetadata.Add(BoneMetadata.CreateEmpty());
 		}
 		for (int j = 0; j < VertexCount; j++)
 		{
@@ -2896,19 +2895,19 @@ public partial class MeshX
 				boneBinding.GetBinding(k, out var boneIndex, out var weight);
 				if (!(weight <= 0f))
 				{
-					BoneMetadata value = list[boneIndex];
-					value.SetVertexCount(k, value.GetVertexCount(k) + 1);
+					BoneMetadata metadata = boneMetadata[boneIndex];
+					metadata.SetVertexCount(k, metadata.GetVertexCount(k) + 1);
 					float3 point = RawPositions[j];
 					point = GetBone(boneIndex).BindPose.TransformPoint3x4(in point);
 					if (MathX.IsValid(point))
 					{
-						value.bounds.Encapsulate(ref point);
+						metadata.bounds.Encapsulate(ref point);
 					}
-					list[boneIndex] = value;
+					boneMetadata[boneIndex] = metadata;
 				}
 			}
 		}
-		return list;
+		return boneMetadata;
 	}
 
 	public List<ApproximateBoneBounds> CalculateApproximateBoneBounds()
@@ -3027,27 +3026,27 @@ public partial class MeshX
 		{
 			throw new ArgumentException("keys");
 		}
-		List<int> list = new List<int>();
-		Dictionary<object, Submesh> dictionary = new Dictionary<object, Submesh>();
+		List<int> mergedSubmeshIndexes = new List<int>();
+		Dictionary<object, Submesh> submeshByKey = new Dictionary<object, Submesh>();
 		object nullKey = new object();
 		for (int i = 0; i < SubmeshCount; i++)
 		{
 			Submesh submesh = GetSubmesh(i);
 			SubmeshMergeKey key = new SubmeshMergeKey(keys[i] ?? nullKey, submesh.Topology);
-			if (dictionary.TryGetValue(key, out var value))
+			if (submeshByKey.TryGetValue(key, out var targetSubmesh))
 			{
-				value.Append(submesh);
-				list.Add(i);
+				targetSubmesh.Append(submesh);
+				mergedSubmeshIndexes.Add(i);
 			}
 			else
 			{
-				dictionary.Add(key, submesh);
+				submeshByKey.Add(key, submesh);
 				sourceIndexes.Add(submesh.Index);
 			}
 		}
-		for (int index = list.Count - 1; index >= 0; index--)
+		for (int index = mergedSubmeshIndexes.Count - 1; index >= 0; index--)
 		{
-			RemoveSubmesh(list[index]);
+			RemoveSubmesh(mergedSubmeshIndexes[index]);
 		}
 	}
 
@@ -3069,7 +3068,7 @@ public partial class MeshX
 			Bone bone = meshX.AddBone(sourceBone.Name);
 			bone.BindPose = sourceBone.BindPose;
 		}
-		Dictionary<int, int> dictionary = new Dictionary<int, int>();
+		Dictionary<int, int> vertexRemap = new Dictionary<int, int>();
 		for (int i = 0; i < SubmeshCount; i++)
 		{
 			Submesh submesh = GetSubmesh(i);
@@ -3085,17 +3084,17 @@ public partial class MeshX
 				for (int k = 0; k < submesh.IndiciesPerElement; k++)
 				{
 					int sourceVertex = submesh.RawIndicies[j * submesh.IndiciesPerElement + k];
-					if (!dictionary.TryGetValue(sourceVertex, out var value))
+					if (!vertexRemap.TryGetValue(sourceVertex, out var newIndex))
 					{
-						value = meshX.VertexCount;
+						newIndex = meshX.VertexCount;
 						meshX.AddVertex(GetVertex(sourceVertex));
-						dictionary.Add(sourceVertex, value);
+						vertexRemap.Add(sourceVertex, newIndex);
 					}
-					newSubmesh.RawIndicies[indicieCount + k] = value;
+					newSubmesh.RawIndicies[indicieCount + k] = newIndex;
 				}
 			}
 		}
-		dictionary.Clear();
+		vertexRemap.Clear();
 		int keptCount = 0;
 		for (int l = 0; l < VertexCount; l++)
 		{
@@ -3122,7 +3121,7 @@ public partial class MeshX
 					}
 				}
 			}
-			dictionary.Add(l, keptCount++);
+			vertexRemap.Add(l, keptCount++);
 		}
 		VertexCount = keptCount;
 		for (int m = 0; m < SubmeshCount; m++)
@@ -3140,7 +3139,7 @@ public partial class MeshX
 					{
 						int vertexIndex = remainingSubmesh.RawIndicies[sourceOffset + o];
 						mask.IsVertexMasked(vertexIndex);
-						vertexIndex = dictionary[vertexIndex];
+						vertexIndex = vertexRemap[vertexIndex];
 						remainingSubmesh.RawIndicies[targetOffset + o] = vertexIndex;
 					}
 				}
@@ -3152,8 +3151,8 @@ public partial class MeshX
 
 	public List<MeshX> SplitSubmeshes()
 	{
-		List<MeshX> list = new List<MeshX>();
-		Dictionary<int, int> dictionary = new Dictionary<int, int>();
+		List<MeshX> meshes = new List<MeshX>();
+		Dictionary<int, int> vertexRemap = new Dictionary<int, int>();
 		foreach (Submesh submesh in submeshes)
 		{
 			MeshX meshX = new MeshX();
@@ -3168,13 +3167,13 @@ public partial class MeshX
 			for (int i = 0; i < submesh.IndicieCount; i++)
 			{
 				int sourceVertex = submesh.RawIndicies[i];
-				if (!dictionary.TryGetValue(sourceVertex, out var value))
+				if (!vertexRemap.TryGetValue(sourceVertex, out var newIndex))
 				{
 					meshX.AddVertex(GetVertex(sourceVertex));
-					value = dictionary.Count;
-					dictionary.Add(sourceVertex, value);
+					newIndex = vertexRemap.Count;
+					vertexRemap.Add(sourceVertex, newIndex);
 				}
-				newSubmesh.RawIndicies[i] = value;
+				newSubmesh.RawIndicies[i] = newIndex;
 			}
 			foreach (BlendShape blendshape in BlendShapes)
 			{
@@ -3184,7 +3183,7 @@ public partial class MeshX
 				foreach (BlendShapeFrame frame in blendshape.Frames)
 				{
 					BlendShapeFrame blendShapeFrame = blendShape.AddFrame(frame.Weight);
-					foreach (KeyValuePair<int, int> item in dictionary)
+					foreach (KeyValuePair<int, int> item in vertexRemap)
 					{
 						blendShapeFrame.RawPositions[item.Value] = frame.RawPositions[item.Key];
 						if (blendShape.HasNormals)
@@ -3198,10 +3197,10 @@ public partial class MeshX
 					}
 				}
 			}
-			dictionary.Clear();
-			list.Add(meshX);
+			vertexRemap.Clear();
+			meshes.Add(meshX);
 		}
-		return list;
+		return meshes;
 	}
 
 	public WeightedList<int> ComputeWeightedTriangleList()
@@ -3238,18 +3237,18 @@ public partial class MeshX
 		MeshX meshX = new MeshX();
 		TriangleSubmesh triangleSubmesh = meshX.TryGetSubmesh<TriangleSubmesh>();
 		triangleSubmesh.SetCount(indices.Count / 3);
-		Dictionary<int, int> dictionary = Pool.BorrowDictionary<int, int>();
+		Dictionary<int, int> vertexRemap = Pool.BorrowDictionary<int, int>();
 		for (int i = 0; i < indices.Count; i++)
 		{
 			int pointIndex = indices[i];
-			if (!dictionary.TryGetValue(pointIndex, out var value))
+			if (!vertexRemap.TryGetValue(pointIndex, out var newIndex))
 			{
-				value = meshX.VertexCount;
+				newIndex = meshX.VertexCount;
 				float3 position = points[pointIndex];
 				meshX.AddVertex(in position);
-				dictionary.Add(pointIndex, value);
+				vertexRemap.Add(pointIndex, newIndex);
 			}
-			triangleSubmesh.RawIndicies[i] = value;
+			triangleSubmesh.RawIndicies[i] = newIndex;
 		}
 		Pool.Return(ref points);
 		Pool.Return(ref indices);
