@@ -105,9 +105,7 @@ public class ShaderMetadata : IAssetMetadata
 			CopyFrom(shaderMetadata);
 			return;
 		}
-		string text = "Source metadata is not correct type: ";
-		IAssetMetadata assetMetadata = metadata;
-		throw new Exception(text + ((assetMetadata != null) ? assetMetadata.ToString() : null));
+		throw new Exception("Source metadata is not correct type: " + metadata);
 	}
 
 	/// <summary>
@@ -139,12 +137,12 @@ public class ShaderMetadata : IAssetMetadata
 		{
 			foreach (List<string> variantGroup in metadata.VariantGroups)
 			{
-				List<string> list = new List<string>();
+				List<string> groupCopy = new List<string>();
 				foreach (string item in variantGroup)
 				{
-					list.Add(item);
+					groupCopy.Add(item);
 				}
-				VariantGroups.Add(list);
+				VariantGroups.Add(groupCopy);
 			}
 		}
 		if (metadata.UniqueKeywords != null)
@@ -203,8 +201,8 @@ public class ShaderMetadata : IAssetMetadata
 	/// </summary>
 	private IEnumerable<List<string>> EnumerateVariants(List<string> baseVariants, int groupIndex, bool returnCopy = true)
 	{
-		List<string> list = VariantGroups[groupIndex];
-		foreach (string keyword in list)
+		List<string> group = VariantGroups[groupIndex];
+		foreach (string keyword in group)
 		{
 			if (baseVariants.Contains(keyword))
 			{
@@ -245,13 +243,13 @@ public class ShaderMetadata : IAssetMetadata
 	/// </summary>
 	public uint GetVariantIndex(List<string> keywords)
 	{
-		uint num = 0u;
+		uint variantIndex = 0u;
 		foreach (string keyword in keywords)
 		{
 			int keywordIndex = GetKeywordIndex(keyword);
 			if (keywordIndex >= 0)
 			{
-				num |= (uint)(1 << keywordIndex);
+				variantIndex |= (uint)(1 << keywordIndex);
 			}
 		}
 		// A group that does not start with "_" and has no keyword given falls back to its first
@@ -262,12 +260,12 @@ public class ShaderMetadata : IAssetMetadata
 			{
 				if (!variantGroup.Any((string k) => keywords.Contains(k)))
 				{
-					int keywordIndex2 = GetKeywordIndex(variantGroup[0]);
-					num |= (uint)(1 << keywordIndex2);
+					int defaultKeywordIndex = GetKeywordIndex(variantGroup[0]);
+					variantIndex |= (uint)(1 << defaultKeywordIndex);
 				}
 			}
 		}
-		return num;
+		return variantIndex;
 	}
 
 	public int GetKeywordIndex(string keyword)
@@ -278,25 +276,25 @@ public class ShaderMetadata : IAssetMetadata
 	public bool IsValidIndex(uint index)
 	{
 		// Example: 3 keywords allow indices 0 to 7.
-		int num = 1 << UniqueKeywords.Count;
-		return (long)index < (long)num;
+		int variantCount = 1 << UniqueKeywords.Count;
+		return index < variantCount;
 	}
 
 	public void GenerateUniqueKeywords()
 	{
 		// Blank entries and "_" are excluded. Sorting makes each index independent of group order.
-		HashSet<string> hashSet = new HashSet<string>();
+		HashSet<string> keywordSet = new HashSet<string>();
 		foreach (List<string> variantGroup in VariantGroups)
 		{
 			foreach (string item in variantGroup)
 			{
 				if (!string.IsNullOrWhiteSpace(item) && !(item == "_"))
 				{
-					hashSet.Add(item);
+					keywordSet.Add(item);
 				}
 			}
 		}
-		UniqueKeywords = hashSet.ToList();
+		UniqueKeywords = keywordSet.ToList();
 		UniqueKeywords.Sort();
 	}
 

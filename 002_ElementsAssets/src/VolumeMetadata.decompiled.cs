@@ -48,15 +48,13 @@ public class VolumeMetadata : ImageMetadataBase
 			CopyFrom(volumeMetadata);
 			return;
 		}
-		string text = "Source metadata is not correct type: ";
-		IAssetMetadata assetMetadata = metadata;
-		throw new Exception(text + ((assetMetadata != null) ? assetMetadata.ToString() : null));
+		throw new Exception("Source metadata is not correct type: " + metadata);
 	}
 
 	public void CopyFrom(VolumeMetadata metadata)
 	{
 		// Copies the shared image fields first, then the volume-specific ones.
-		base.CopyFrom((ImageMetadataBase)metadata);
+		base.CopyFrom(metadata);
 		Width = metadata.Width;
 		Height = metadata.Height;
 		Depth = metadata.Depth;
