@@ -508,16 +508,16 @@ namespace Elements.Assets
 		{
 			// This copies only as many pixels as both images hold, so a larger source is truncated
 			// and a smaller one leaves the rest of the target untouched.
-			int num = MathX.Min(source.TotalPixels, TotalPixels);
-			CopyPixelsFrom(source, 0, 0, num);
+			int pixelCount = MathX.Min(source.TotalPixels, TotalPixels);
+			CopyPixelsFrom(source, 0, 0, pixelCount);
 		}
 		
 		public void FillFromMipMap(Bitmap2D source, int sourceMip, int targetMip = 0)
 		{
 			int sourceStart = source.MipmapOrigin(sourceMip);
-			int num = MipmapOrigin(targetMip);
-			int num2 = source.MipmapTotalPixels(sourceMip);
-			CopyPixelsFrom(source, sourceStart, num, num2);
+			int targetStart = MipmapOrigin(targetMip);
+			int pixelCount = source.MipmapTotalPixels(sourceMip);
+			CopyPixelsFrom(source, sourceStart, targetStart, pixelCount);
 		}
 		
 		// Copy "count" elements from "source" to "this"
