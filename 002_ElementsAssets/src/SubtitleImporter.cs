@@ -38,32 +38,32 @@ public static class SubtitleImporter
 
 	public static void Import(Stream stream, AnimX anim, string node, string property)
 	{
-		// An empty list makes GetLast and list[0] fail, so at least one subtitle is required.
-		List<SubtitleItem> list = new SubParser().ParseStream(stream);
-		float globalDuration = list.GetLast().EndTime * 0.001f;
+		// An empty subtitle list makes GetLast and subtitles[0] fail, so at least one subtitle is required.
+		List<SubtitleItem> subtitles = new SubParser().ParseStream(stream);
+		float globalDuration = subtitles.GetLast().EndTime * CONVERSION_RATIO;
 		anim.GlobalDuration = globalDuration;
 		DiscreteStringAnimationTrack discreteStringAnimationTrack = anim.AddTrack<DiscreteStringAnimationTrack>();
 		discreteStringAnimationTrack.Node = node;
 		discreteStringAnimationTrack.Property = property;
-		// num holds where the previous subtitle ended, starting at the first start time.
-		int num = list[0].StartTime;
-		if (num != 0)
+		// previousEnd holds where the previous subtitle ended, starting at the first start time.
+		int previousEnd = subtitles[0].StartTime;
+		if (previousEnd != 0)
 		{
 			// Text stays empty until the first subtitle begins.
 			discreteStringAnimationTrack.InsertKeyFrame(null, 0f);
 		}
-		for (int i = 0; i < list.Count; i++)
+		for (int i = 0; i < subtitles.Count; i++)
 		{
-			SubtitleItem subtitleItem = list[i];
+			SubtitleItem subtitleItem = subtitles[i];
 			// Clears the text at the previous end when a gap follows, e.g. end 4000 and next start
 			// 5000 give null at 4 s.
-			if (subtitleItem.StartTime > num)
+			if (subtitleItem.StartTime > previousEnd)
 			{
-				discreteStringAnimationTrack.InsertKeyFrame(null, (float)num * 0.001f);
+				discreteStringAnimationTrack.InsertKeyFrame(null, previousEnd * CONVERSION_RATIO);
 			}
 			string text = string.Join("\n", subtitleItem.Lines);
-			discreteStringAnimationTrack.InsertKeyFrame(text, (float)subtitleItem.StartTime * 0.001f);
-			num = subtitleItem.EndTime;
+			discreteStringAnimationTrack.InsertKeyFrame(text, subtitleItem.StartTime * CONVERSION_RATIO);
+			previousEnd = subtitleItem.EndTime;
 		}
 	}
 }
