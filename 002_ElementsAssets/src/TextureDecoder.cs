@@ -266,16 +266,16 @@ public partial class TextureDecoder
     {
         // The bytes are reinterpreted in place, and rows are taken as exactly width pixels with no
         // padding. A 4x2 level reads pixels 0–3, then 4–7.
-        Span<P> span = MemoryMarshal.Cast<byte, P>(data);
+        Span<P> pixels = MemoryMarshal.Cast<byte, P>(data);
         for (int i = 0; i < mipSize.y; i++)
         {
-            Span<P> span2 = span.Slice(mipSize.x * i, mipSize.x);
+            Span<P> row = pixels.Slice(mipSize.x * i, mipSize.x);
             for (int j = 0; j < mipSize.x; j++)
             {
                 // Each pixel goes through PixelHelper.ToColor, so packed formats such as 565 or
                 // 1555 are widened into the bitmap's format.
-                P row = span2[j];
-                bitmap.SetPixel(j, i, PixelHelper.ToColor(row), mip);
+                P pixel = row[j];
+                bitmap.SetPixel(j, i, PixelHelper.ToColor(pixel), mip);
             }
         }
     }
