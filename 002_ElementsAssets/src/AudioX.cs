@@ -310,7 +310,7 @@ public partial class AudioX : IDisposable
 		// Streamed decoding works in blocks of 2048 floats, for example 1024 frames for stereo.
 		// The offset is rounded down to a block boundary so pooled blocks are keyed by aligned
 		// positions.
-		var blockSampleCount = 2048 / ChannelCount;
+		var blockSampleCount = AudioBufferPool.BUFFER_LENGTH / ChannelCount;
 
 		var position = offset / blockSampleCount;
 
@@ -606,30 +606,30 @@ public partial class AudioX : IDisposable
 						break;
 					case ChannelConfiguration.Stereo:
 						{
-							using var monoBuffer = GetSource<StereoSample>(offset, DEFAULT_BUFFER_SIZE);
-							encoder.Write(MemoryMarshal.Cast<StereoSample, float>(monoBuffer.data));
-							offset += monoBuffer.data.Length;
+							using var buffer = GetSource<StereoSample>(offset, DEFAULT_BUFFER_SIZE);
+							encoder.Write(MemoryMarshal.Cast<StereoSample, float>(buffer.data));
+							offset += buffer.data.Length;
 						}
 						break;
 					case ChannelConfiguration.Quad:
 						{
-							using var monoBuffer = GetSource<QuadSample>(offset, DEFAULT_BUFFER_SIZE);
-							encoder.Write(MemoryMarshal.Cast<QuadSample, float>(monoBuffer.data));
-							offset += monoBuffer.data.Length;
+							using var buffer = GetSource<QuadSample>(offset, DEFAULT_BUFFER_SIZE);
+							encoder.Write(MemoryMarshal.Cast<QuadSample, float>(buffer.data));
+							offset += buffer.data.Length;
 						}
 						break;
 					case ChannelConfiguration.Surround51:
 						{
-							using var monoBuffer = GetSource<Surround51Sample>(offset, DEFAULT_BUFFER_SIZE);
-							encoder.Write(MemoryMarshal.Cast<Surround51Sample, float>(monoBuffer.data));
-							offset += monoBuffer.data.Length;
+							using var buffer = GetSource<Surround51Sample>(offset, DEFAULT_BUFFER_SIZE);
+							encoder.Write(MemoryMarshal.Cast<Surround51Sample, float>(buffer.data));
+							offset += buffer.data.Length;
 						}
 						break;
 					case ChannelConfiguration.Surround71:
 						{
-							using var monoBuffer = GetSource<Surround71Sample>(offset, DEFAULT_BUFFER_SIZE);
-							encoder.Write(MemoryMarshal.Cast<Surround71Sample, float>(monoBuffer.data));
-							offset += monoBuffer.data.Length;
+							using var buffer = GetSource<Surround71Sample>(offset, DEFAULT_BUFFER_SIZE);
+							encoder.Write(MemoryMarshal.Cast<Surround71Sample, float>(buffer.data));
+							offset += buffer.data.Length;
 						}
 						break;
 				}
