@@ -37,17 +37,15 @@ public static class TextureCompressionExtensions
     {
         // These lists decide which formats are block compressed and get a per-format recommended
         // quality. A new enum value has to be added here to be treated that way.
-        bool byte16Compression = compression is TextureCompression.BC1_LZMA or TextureCompression.BC3_LZMA or TextureCompression.BC3nm_LZMA or TextureCompression.BC4_LZMA or TextureCompression.BC6H_LZMA or TextureCompression.BC7_LZMA;
-        bool byte8Compression = compression is TextureCompression.ETC2_RGB_LZMA or TextureCompression.ETC2_RGBA8_LZMA or TextureCompression.ASTC_4x4_LZMA or TextureCompression.ASTC_5x5_LZMA or TextureCompression.ASTC_6x6_LZMA or TextureCompression.ASTC_8x8_LZMA or TextureCompression.ASTC_10x10_LZMA or TextureCompression.ASTC_12x12_LZMA;
+        bool bcCompression = compression is TextureCompression.BC1_LZMA or TextureCompression.BC3_LZMA or TextureCompression.BC3nm_LZMA or TextureCompression.BC4_LZMA or TextureCompression.BC6H_LZMA or TextureCompression.BC7_LZMA;
+        bool etcAstcCompression = compression is TextureCompression.ETC2_RGB_LZMA or TextureCompression.ETC2_RGBA8_LZMA or TextureCompression.ASTC_4x4_LZMA or TextureCompression.ASTC_5x5_LZMA or TextureCompression.ASTC_6x6_LZMA or TextureCompression.ASTC_8x8_LZMA or TextureCompression.ASTC_10x10_LZMA or TextureCompression.ASTC_12x12_LZMA;
 
-        return byte16Compression || byte8Compression;
+        return bcCompression || etcAstcCompression;
     }
 
     static public bool IsCrunchCompressed(this TextureCompression compression)
     {
-        var byte8Compression = (compression is TextureCompression.BC1_Crunched or TextureCompression.BC1_Crunched_Non_Perceptual or TextureCompression.BC3_Crunched or TextureCompression.BC3_Crunched_Non_Perceptual or TextureCompression.BC3nm_Crunched or TextureCompression.ETC2_RGB_Crunched or TextureCompression.ETC2_RGBA8_Crunched);
-
-        return byte8Compression;
+        return (compression is TextureCompression.BC1_Crunched or TextureCompression.BC1_Crunched_Non_Perceptual or TextureCompression.BC3_Crunched or TextureCompression.BC3_Crunched_Non_Perceptual or TextureCompression.BC3nm_Crunched or TextureCompression.ETC2_RGB_Crunched or TextureCompression.ETC2_RGBA8_Crunched);
     }
 
     static public bool IsNormalMap(this TextureCompression compression)
