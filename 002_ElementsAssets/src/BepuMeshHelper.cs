@@ -43,17 +43,17 @@ public static partial class BepuMeshHelper
             spread *= 2;
         } while (points.Count > 2048 && spread <= 0.128f);
 
-        var points2 = points.Elements.AsSpan().Slice(0, points.Count);
+        var pointSpan = points.Elements.AsSpan().Slice(0, points.Count);
 
-        bool safe = IsValid(points2);
+        bool safe = IsValid(pointSpan);
 
         //don't know why, but trying to created a ConvexHull after disposing an existing one in parallel crashes it.
         lock (bufferLock)
         {
             if (safe)
             {
-                BepuPhysics.Collidables.ConvexHullHelper.CreateShape(points2, bufferPool, out Vector3 centerv, out convexHull);
-                center = centerv;
+                BepuPhysics.Collidables.ConvexHullHelper.CreateShape(pointSpan, bufferPool, out Vector3 hullCenter, out convexHull);
+                center = hullCenter;
             }
             else
             {
