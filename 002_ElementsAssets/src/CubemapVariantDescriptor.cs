@@ -37,7 +37,7 @@ public class CubemapVariantDescriptor : TextureVariantDescriptor<CubemapVariantD
 			if (baseError != null) return baseError;
 
 			if (Size <= 0) return "Size cannot be smaller or equal to 0";
-			if (Size > 16384) return "Size cannot be larger than 16384";
+			if (Size > MAX_SIZE) return "Size cannot be larger than 16384";
 			if (!MathX.IsPowerOfTwo(Size)) return "Size must be power of two";
 
 			// Descriptors made by a newer version of this format are rejected rather than misread.
@@ -229,7 +229,7 @@ public class CubemapVariantDescriptor : TextureVariantDescriptor<CubemapVariantD
 				var sizeSqr = size * size;
 				// Also ends the loop at once when Size is small enough, so at least one segment is
 				// always emitted.
-				complete = sizeSqr * 6 <= 16384;
+				complete = sizeSqr * 6 <= CLOUD_MIPS_MAX_PIXELS;
 				bool mips = TextureCompression.IsRaw() ? false : complete; // Raw textures will fail down the chain if mips are not generated ahead of time
 
 				onGeneratedSegment(size, mips);

@@ -181,7 +181,7 @@ public class MeshVariantDescriptor : IAssetVariantDescriptor<MeshVariantDescript
             // example, 5,000,000 triangles plus 3,000,000 points gives 8,000,000, which doubles to
             // 16,000,000 and still passes. The message says triangles, but points count toward the
             // limit too.
-            if (size >= 16777216) return $"Cannot request collider metadata for meshes with more than {16777216} triangles";
+            if (size >= BepuMeshHelper.MAX_TRIANGLES) return $"Cannot request collider metadata for meshes with more than {BepuMeshHelper.MAX_TRIANGLES} triangles";
         }
 
         return null;

@@ -43,7 +43,7 @@ public partial class Texture2DVariantDescriptor : TextureVariantDescriptor<Textu
 
             if (Width <= 0 || Height <= 0) return "Width or Height cannot be less or equal to 0";
             // Each side may be from 1 to 16384 pixels, inclusive.
-            if (Width > 16384 || Height > 16384) return $"Width or Height cannot be larger than {16384}";
+            if (Width > MAX_SIZE || Height > MAX_SIZE) return $"Width or Height cannot be larger than {MAX_SIZE}";
 
             return null;
         }
@@ -267,7 +267,7 @@ public partial class Texture2DVariantDescriptor : TextureVariantDescriptor<Textu
     /// 256x128 is not. The product could overflow for very large sizes, but validation caps each
     /// side at 16384.
     /// </summary>
-    public static bool IsMergedMip(in int2 size) => size.x * size.y <= 16384;
+    public static bool IsMergedMip(in int2 size) => size.x * size.y <= CLOUD_MIPS_MAX_PIXELS;
 
     public override bool IsPotentialAlternative(Texture2DVariantDescriptor other, TextureCompression? requireCompression = null)
     {
