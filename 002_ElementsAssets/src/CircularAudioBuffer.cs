@@ -321,14 +321,14 @@ namespace Elements.Assets
             // Yields samples from oldest to newest. With Length 8, head 3 and a full buffer, the
             // indices are 3..7 and then 0..2.
             int head = CurrentHead;
-            int lenght = Length;
+            int length = Length;
             int count = (int)MathX.Min(GlobalIndex, Length);
             // in some weird edge cases, head can be -1, we need to account for that
-            if (head < 0) head += lenght;
+            if (head < 0) head += length;
 
             for(int i=0; i<count; i++)
             {
-                yield return data[(head + lenght - count + i) % lenght];
+                yield return data[(head + length - count + i) % length];
             }
         }
 
