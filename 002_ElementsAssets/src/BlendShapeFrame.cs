@@ -240,8 +240,6 @@ public partial class BlendShapeFrame
             this.tangents[vertIndex] = new float3(x, y, z) - baseTangents[vertIndex].xyz;
         });
 
-        var success = MikkGenerator.GenerateTangentSpace(faceCount, getVerticesPerFace, handlePosition, handleNormal, handleUV, handleTangentRaw, 180f);
-
-        return success;
+        return MikkGenerator.GenerateTangentSpace(faceCount, getVerticesPerFace, handlePosition, handleNormal, handleUV, handleTangentRaw, 180f);
     }
 }
