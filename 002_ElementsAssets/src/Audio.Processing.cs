@@ -95,8 +95,8 @@ public partial class AudioX
 
     public void TrimStartSilence(float threshold = 0.002f)
     {
-        FindStartAndEnd(threshold, out var start, out var count);
-        count = SampleCount - start;
+        FindStartAndEnd(threshold, out var start, out _);
+        var count = SampleCount - start;
         TrimAndProcess(start, count, null);
     }
 

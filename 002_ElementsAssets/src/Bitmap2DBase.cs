@@ -123,7 +123,6 @@ namespace Elements.Assets
             {
                 int byteOrigin = offset + MipmapByteOrigin(i);
                 int byteSize = MipmapTotalBytes(i);
-                int2 size = MipMapSize(i);
                 Memory<byte> m = Buffer.Memory.Slice(byteOrigin, byteSize);
                 mipBuffers.Add(m);
             }

@@ -147,7 +147,7 @@ public class CSCoreSampleDecoder : ISampleDecoder
             }
             this.EncodeSettings = settings;
         }
-        else if (waveSource is CSCore.Codecs.FLAC.FlacFile flac)
+        else if (waveSource is CSCore.Codecs.FLAC.FlacFile)
         {
             // FLAC gets default settings (16 bits, level 8). The source's compression level is not
             // read.

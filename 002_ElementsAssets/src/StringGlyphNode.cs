@@ -45,7 +45,7 @@ public class StringGlyphNode : StringRenderGlyphSegmentNode
 
         // Look up in font whether the glyph is tintable
         var fontSet = parent.GetFontSet(true);
-        if (fontSet != null && fontSet.GetGlyphByName(glyphName, out var glyphMetrics, out var fontId, out var font))
+        if (fontSet != null && fontSet.GetGlyphByName(glyphName, out _, out var fontId, out var font))
             Tint = font.GetGlyphTintable(fontId);
         else
             Tint = false;

@@ -28,7 +28,6 @@ public class StringLineBreakNode : StringRenderGlyphSegmentNode
     {
         // determine font size and baseline
         float nodeSize = this.GetFontSize();
-        var formatting = this.GetFontFormatting();
         var fontSet = this.GetFontSet(false);
         float size = nodeSize;
         GetParentNodes(sizeFilterCache);

@@ -34,7 +34,6 @@ public class StringSegmentNode : StringRenderGlyphSegmentNode
 
         // determine font size and baseline
         float nodeSize = this.GetFontSize();
-        var formatting = this.GetFontFormatting();
         var fontSet = this.GetFontSet(false);
 
         GetParentNodes(characterFilterCache);

@@ -312,7 +312,7 @@ public class Texture3DVariantDescriptor : TextureVariantDescriptor<Texture3DVari
             int width = Width;
             int height = Height;
             int depth = Depth;
-            bool last = false;
+            bool last;
             do
             {
                 // The loop stops at the first level whose voxel count is at most MAX_SIZE (16384).
