@@ -9,8 +9,6 @@ using System.Collections.Generic;
 using Compressonator.NET;
 using static Compressonator.NET.SDK_NativeMethods;
 using System.Collections.Concurrent;
-using Renderite.Shared;
-using Elements.Core;
 using static Compressonator.NET.CMP_FORMAT;
 using System.Runtime.InteropServices;
 using CommunityToolkit.HighPerformance;
