@@ -267,7 +267,7 @@ public partial class Bitmap2D : Bitmap2DBase, IBitmap<Bitmap2D>, IBitmap
             throw new InvalidDataException("Invalid texture format: " + format);
         }
 
-        byte flags = (byte)reader.ReadByte();
+        byte flags = reader.ReadByte();
         bool mipmaps = flags.GetBit(0);
         bool flipY = flags.GetBit(1);
 

@@ -218,7 +218,7 @@ namespace Elements.Assets
             bool changed = false;
             if (data.Submeshes.Count != mesh.SubmeshCount)
             {
-                data.Submeshes.EnsureExactCount((int)mesh.SubmeshCount);
+                data.Submeshes.EnsureExactCount(mesh.SubmeshCount);
                 changed = true;
             }
 

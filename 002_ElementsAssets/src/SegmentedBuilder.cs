@@ -83,7 +83,7 @@ public abstract partial class SegmentedBuilder<S> : SegmentedBuilder where S : S
 	private List<S> segments = new();
 	public override int SegmentCount => segments.Count;
 	public S this[int index] => segments[index];
-	public override Segment GetSegment(int index) => (Segment)this[index];
+	public override Segment GetSegment(int index) => this[index];
 
 	private List<S> dirtySegments = new();
 	private bool allDirty;

@@ -33,8 +33,8 @@ public class StringColorNode : StringContainerNode
     [Flags]
     public enum MixMode
     {
-        Color =         (int)1 << 0,
-        Alpha =         (int)1 << 1
+        Color =         1 << 0,
+        Alpha =         1 << 1
     }
     
     public colorX Color;
