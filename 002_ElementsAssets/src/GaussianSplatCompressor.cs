@@ -51,7 +51,7 @@ public static partial class GaussianSplatCompressor
     /// splats need 0.
     /// </summary>
     public static int ChunkCount(int splatCount)
-        => (splatCount + 256 - 1) / 256;
+        => (splatCount + GaussianCloudChunk.CHUNK_ELEMENT_COUNT - 1) / GaussianCloudChunk.CHUNK_ELEMENT_COUNT;
 
     public static GaussianCloudChunk[] ConvertToChunked(GaussianCloud cloud)
     {
@@ -63,8 +63,8 @@ public static partial class GaussianSplatCompressor
         {
             // Both bounds are clamped to the splat count, so the last chunk may be partial. With
             // 300 splats, chunk 1 covers 256..299.
-            int start = MathX.Min(chunkIndex * 256, cloud.SplatCount);
-            int end = MathX.Min(start + 256, cloud.SplatCount);
+            int start = MathX.Min(chunkIndex * GaussianCloudChunk.CHUNK_ELEMENT_COUNT, cloud.SplatCount);
+            int end = MathX.Min(start + GaussianCloudChunk.CHUNK_ELEMENT_COUNT, cloud.SplatCount);
             Span<float3> pos = cloud.Positions;
             Span<float3> scale = cloud.Scales;
             Span<float> alpha = cloud.Alphas;
@@ -135,8 +135,8 @@ public static partial class GaussianSplatCompressor
         if (chunkData.Length < count) throw new ArgumentException("Not enough chunk data for splats");
         System.Threading.Tasks.Parallel.For(0, count, (chunkIndex) =>
         {
-            int start = MathX.Min(chunkIndex * 256, cloud.SplatCount);
-            int end = MathX.Min(start + 256, cloud.SplatCount);
+            int start = MathX.Min(chunkIndex * GaussianCloudChunk.CHUNK_ELEMENT_COUNT, cloud.SplatCount);
+            int end = MathX.Min(start + GaussianCloudChunk.CHUNK_ELEMENT_COUNT, cloud.SplatCount);
             GaussianCloudChunk chunk = chunkData[chunkIndex];
             Span<float3> pos = cloud.Positions;
             Span<float3> scale = cloud.Scales;
