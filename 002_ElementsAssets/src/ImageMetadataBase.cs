@@ -195,9 +195,9 @@ namespace Elements.Assets
             // then compare r only.
             if (MathX.Distance(c.r, c.g) <= MAX_COLOR_DISTANCE && MathX.Distance(c.r, c.b) <= MAX_COLOR_DISTANCE)
             {
-                if (MathX.Approximately(c.r, 0f, 1e-6f))
+                if (MathX.Approximately(c.r, 0f, MathX.DEFAULT_EPSILON))
                     return ColorChannelData.Black;
-                else if (MathX.Approximately(c.r, 1f, 1e-6f))
+                else if (MathX.Approximately(c.r, 1f, MathX.DEFAULT_EPSILON))
                     return ColorChannelData.White;
                 else if (c.r > 1)
                     return ColorChannelData.GrayscaleHDR;
@@ -214,9 +214,9 @@ namespace Elements.Assets
         {
             // Opaque is tested first, so an alpha within 1e-6 of 1 counts as opaque and not as
             // HDR.
-            if (MathX.Approximately(c.a, 1f, 1e-6f))
+            if (MathX.Approximately(c.a, 1f, MathX.DEFAULT_EPSILON))
                 return AlphaChannelData.FullyOpaque;
-            else if (MathX.Approximately(c.a, 0f, 1e-6f))
+            else if (MathX.Approximately(c.a, 0f, MathX.DEFAULT_EPSILON))
                 return AlphaChannelData.FullyTransparent;
             else if (c.a > 1)
                 return AlphaChannelData.AlphaHDR;
