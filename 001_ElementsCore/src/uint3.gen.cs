@@ -10,12 +10,6 @@ using System.Runtime.InteropServices;
 using System.Collections.Concurrent;
 using System.Text.Json.Serialization;
 
-using N=System.UInt32;
-using T=int;
-
-using uint2 = Elements.Core.uint2;
-using uint4 = Elements.Core.uint4;
-using uint3 = Elements.Core.uint3;
 
 
 
@@ -27,7 +21,7 @@ namespace Elements.Core
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
-    public readonly partial struct uint3 : IVector<N>, IVector, IEquatable<uint3>, IFormattable, INumericVector
+    public readonly partial struct uint3 : IVector<uint>, IVector, IEquatable<uint3>, IFormattable, INumericVector
 	{
 		
 		/// <summary>
@@ -103,18 +97,18 @@ namespace Elements.Core
 		/// <summary>
 		/// Vector with minimum representable component values.
 		/// </summary>
-		public static uint3 MinValue => new uint3(N.MinValue, N.MinValue, N.MinValue);
+		public static uint3 MinValue => new uint3(uint.MinValue, uint.MinValue, uint.MinValue);
 
 		/// <summary>
 		/// Vector with maximum representable component values.
 		/// </summary>
-		public static uint3 MaxValue => new uint3(N.MaxValue, N.MaxValue, N.MaxValue);
+		public static uint3 MaxValue => new uint3(uint.MaxValue, uint.MaxValue, uint.MaxValue);
 
 		/// <summary>
 		/// Indexer to get vector elements by component index.
 		/// Valid index values are: 0 for .x, 1 for .y, 2 for .z.
 		/// </summary>
-		public N this[int n]
+		public uint this[int n]
 		{
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			get
@@ -139,13 +133,13 @@ namespace Elements.Core
 		/// Gets the vector element at the specified index.
 		/// </summary>
 		/// <param name="index">Index (valid range of (0-2)).</param>
-		public N GetElement(int index) { return this[index]; }
+		public uint GetElement(int index) { return this[index]; }
 		
 		/// <summary>
 		/// Gets the vector element at the specified index.
 		/// </summary>
 		/// <param name="axis">Index by axis name.</param>
-		public N GetElement(Axis3D axis) { return this[(byte)axis]; }
+		public uint GetElement(Axis3D axis) { return this[(byte)axis]; }
 		
 		/// <summary>
 		/// Convenience constructor to explicitly name all vector components.
@@ -158,7 +152,7 @@ namespace Elements.Core
 		/// <param name="z">Vector .z component (uint).</param>
 		[JsonConstructor]
         [Newtonsoft.Json.JsonConstructor]
-        public uint3(N x = 0, N y = 0, N z = 0) { this.x = x; this.y = y; this.z = z; }
+        public uint3(uint x = 0, uint y = 0, uint z = 0) { this.x = x; this.y = y; this.z = z; }
 
 		/// <summary>
 		/// Overload that accepts a 3-dimensional vector and ignores any additional components.
@@ -172,7 +166,7 @@ namespace Elements.Core
 		/// </summary>
 		/// <param name="xy">Lower dimensional vector to copy fromr.</param>
 		/// <param name="z">Component value for unspecified dimensions.</param>
-		public uint3(in uint2 xy, N z) : this(xy.x, xy.y, z) { }
+		public uint3(in uint2 xy, uint z) : this(xy.x, xy.y, z) { }
 		
 		/// <summary>
 		/// Swizzle constructor.
@@ -180,7 +174,7 @@ namespace Elements.Core
 		/// </summary>
 		/// <param name="x">Vector pass-through component.</param>
 		/// <param name="yz">Lower dimensional vector to copy the remaining components from.</param>
-		public uint3(N x, in uint2 yz) : this(x, yz.x, yz.y) { }
+		public uint3(uint x, in uint2 yz) : this(x, yz.x, yz.y) { }
 
 		/// <summary>
 		/// Returns a copy of this vector with the component at the given index replaced.
@@ -188,7 +182,7 @@ namespace Elements.Core
 		/// <param name="value">New component value.</param>
 		/// <param name="index">0 for x, 1 for y, 2 for z</param>
 		/// <returns>The modified copy.</returns>
-		public uint3 SetComponent(N value, int index)
+		public uint3 SetComponent(uint value, int index)
 		{
 			// The struct is readonly, so a change always produces a new vector; the receiver keeps
 			// its old value.
@@ -205,9 +199,9 @@ namespace Elements.Core
 		/// <summary>
 		/// These pass a fixed valid index, so they never reach the throwing branch.
 		/// </summary>
-		public uint3 SetX(N value) { return SetComponent(value, 0); }
-		public uint3 SetY(N value) { return SetComponent(value, 1); }
-		public uint3 SetZ(N value) { return SetComponent(value, 2); }
+		public uint3 SetX(uint value) { return SetComponent(value, 0); }
+		public uint3 SetY(uint value) { return SetComponent(value, 1); }
+		public uint3 SetZ(uint value) { return SetComponent(value, 2); }
 
 		/// <summary>
 		/// Explicit interface member: this value is only reachable through an INumericVector
@@ -232,7 +226,7 @@ namespace Elements.Core
 			var val = (float3)this;
 			// Casting back to uint truncates any fraction toward zero. For example, an average of
 			// 2.333 becomes 2.
-			var avg = (N)MathX.AvgComponent(val);
+			var avg = (uint)MathX.AvgComponent(val);
 			// All three components get the same truncated value; the result is returned boxed as
 			// object.
 			return new uint3(avg, avg, avg);
@@ -253,7 +247,7 @@ namespace Elements.Core
 		/// <summary>
 		/// Always typeof(uint); it is the same Type as BASE_TYPE.
 		/// </summary>
-		[JsonIgnore] public Type ElementType => typeof(N);
+		[JsonIgnore] public Type ElementType => typeof(uint);
 
 		
 /// <summary>
@@ -460,7 +454,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// to 0. For example (5, 6, 7) masked with (true, false, true) gives (5, 0, 7).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public uint3 Mask(bool3 mask, N masked = default(N)) 
+		public uint3 Mask(bool3 mask, uint masked = default(uint)) 
 		{ 
 			return new uint3(
 				mask.x ? x : masked, 
@@ -542,66 +536,66 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// + (byte)1 gives 0.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(in uint3 v, byte n) { return new uint3(unchecked(v.x + (N)(n)), unchecked(v.y + (N)(n)), unchecked(v.z + (N)(n))); }
+		public static uint3 operator +(in uint3 v, byte n) { return new uint3(unchecked(v.x + (uint)(n)), unchecked(v.y + (uint)(n)), unchecked(v.z + (uint)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(byte n, in uint3 v) { return new uint3(unchecked((N)(n) + v.x), unchecked((N)(n) + v.y), unchecked((N)(n) + v.z)); }
+		public static uint3 operator +(byte n, in uint3 v) { return new uint3(unchecked((uint)(n) + v.x), unchecked((uint)(n) + v.y), unchecked((uint)(n) + v.z)); }
 		
 		/// <summary>
-		/// T is int, so this adds a uint and an int. C# promotes both to long, so the sum is exact
+		/// n is cast to int, so this adds a uint and an int. C# promotes both to long, so the sum is exact
 		/// and can be negative. For example (0, 5, 10) + (sbyte)-3 gives (-3, 2, 7) as a long3. The
 		/// result always fits in long, so nothing wraps.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(in uint3 v, sbyte n) { return new long3(unchecked(v.x + (T)(n)), unchecked(v.y + (T)(n)), unchecked(v.z + (T)(n))); }
+		public static long3 operator +(in uint3 v, sbyte n) { return new long3(unchecked(v.x + (int)(n)), unchecked(v.y + (int)(n)), unchecked(v.z + (int)(n))); }
 		
 		/// <summary>
 		/// Same promotion to long as the sbyte-on-the-right form; the order of operands does not
 		/// change the result.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(sbyte n, in uint3 v) { return new long3(unchecked((T)(n) + v.x), unchecked((T)(n) + v.y), unchecked((T)(n) + v.z)); }
+		public static long3 operator +(sbyte n, in uint3 v) { return new long3(unchecked((int)(n) + v.x), unchecked((int)(n) + v.y), unchecked((int)(n) + v.z)); }
 		
 		/// <summary>
 		/// Stays uint and wraps modulo 2^32, as with the byte overload.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(in uint3 v, ushort n) { return new uint3(unchecked(v.x + (N)(n)), unchecked(v.y + (N)(n)), unchecked(v.z + (N)(n))); }
+		public static uint3 operator +(in uint3 v, ushort n) { return new uint3(unchecked(v.x + (uint)(n)), unchecked(v.y + (uint)(n)), unchecked(v.z + (uint)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(ushort n, in uint3 v) { return new uint3(unchecked((N)(n) + v.x), unchecked((N)(n) + v.y), unchecked((N)(n) + v.z)); }
+		public static uint3 operator +(ushort n, in uint3 v) { return new uint3(unchecked((uint)(n) + v.x), unchecked((uint)(n) + v.y), unchecked((uint)(n) + v.z)); }
 		
 		/// <summary>
 		/// Same uint-plus-int promotion to long: the result is exact and may be negative.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(in uint3 v, short n) { return new long3(unchecked(v.x + (T)(n)), unchecked(v.y + (T)(n)), unchecked(v.z + (T)(n))); }
+		public static long3 operator +(in uint3 v, short n) { return new long3(unchecked(v.x + (int)(n)), unchecked(v.y + (int)(n)), unchecked(v.z + (int)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(short n, in uint3 v) { return new long3(unchecked((T)(n) + v.x), unchecked((T)(n) + v.y), unchecked((T)(n) + v.z)); }
+		public static long3 operator +(short n, in uint3 v) { return new long3(unchecked((int)(n) + v.x), unchecked((int)(n) + v.y), unchecked((int)(n) + v.z)); }
 		
 		/// <summary>
 		/// Same promotion to long. For example 0 + int.MinValue gives -2147483648 exactly, and
 		/// 4294967295 + int.MaxValue gives 6442450942 without wrapping.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(in uint3 v, int n) { return new long3(unchecked(v.x + (T)(n)), unchecked(v.y + (T)(n)), unchecked(v.z + (T)(n))); }
+		public static long3 operator +(in uint3 v, int n) { return new long3(unchecked(v.x + (int)(n)), unchecked(v.y + (int)(n)), unchecked(v.z + (int)(n))); }
 		/// <summary>
 		/// Mirror of the overload above with the scalar first; the result is the same exact long
 		/// sum.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(int n, in uint3 v) { return new long3(unchecked((T)(n) + v.x), unchecked((T)(n) + v.y), unchecked((T)(n) + v.z)); }
+		public static long3 operator +(int n, in uint3 v) { return new long3(unchecked((int)(n) + v.x), unchecked((int)(n) + v.y), unchecked((int)(n) + v.z)); }
 		
 		
 		/// <summary>
 		/// Adds the same scalar to every component, wrapping modulo 2^32.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(in uint3 v, uint n) { return new uint3(unchecked(v.x + (N)(n)), unchecked(v.y + (N)(n)), unchecked(v.z + (N)(n))); }
+		public static uint3 operator +(in uint3 v, uint n) { return new uint3(unchecked(v.x + (uint)(n)), unchecked(v.y + (uint)(n)), unchecked(v.z + (uint)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(uint n, in uint3 v) { return new uint3(unchecked((N)(n) + v.x), unchecked((N)(n) + v.y), unchecked((N)(n) + v.z)); }
+		public static uint3 operator +(uint n, in uint3 v) { return new uint3(unchecked((uint)(n) + v.x), unchecked((uint)(n) + v.y), unchecked((uint)(n) + v.z)); }
 		
 		/// <summary>
 		/// A uint plus a long is evaluated in long. It can only wrap when n is within 4294967295 of
@@ -662,71 +656,71 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// 4294967295.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(in uint3 v, byte n) { return new uint3(unchecked(v.x - (N)(n)), unchecked(v.y - (N)(n)), unchecked(v.z - (N)(n))); }
+		public static uint3 operator -(in uint3 v, byte n) { return new uint3(unchecked(v.x - (uint)(n)), unchecked(v.y - (uint)(n)), unchecked(v.z - (uint)(n))); }
 		
 		/// <summary>
 		/// The byte minus each component stays uint. For example (byte)0 - 1 gives 4294967295.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(byte n, in uint3 v) { return new uint3(unchecked((N)(n) - v.x), unchecked((N)(n) - v.y), unchecked((N)(n) - v.z)); }
+		public static uint3 operator -(byte n, in uint3 v) { return new uint3(unchecked((uint)(n) - v.x), unchecked((uint)(n) - v.y), unchecked((uint)(n) - v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long, so the difference can go below zero instead of wrapping. For example
 		/// (3, 0, 9) - (sbyte)5 gives (-2, -5, 4).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(in uint3 v, sbyte n) { return new long3(unchecked(v.x - (T)(n)), unchecked(v.y - (T)(n)), unchecked(v.z - (T)(n))); }
+		public static long3 operator -(in uint3 v, sbyte n) { return new long3(unchecked(v.x - (int)(n)), unchecked(v.y - (int)(n)), unchecked(v.z - (int)(n))); }
 		
 		/// <summary>
 		/// The scalar minus each component, evaluated in long. For example (sbyte)-1 - 4294967295
 		/// gives -4294967296 exactly.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(sbyte n, in uint3 v) { return new long3(unchecked((T)(n) - v.x), unchecked((T)(n) - v.y), unchecked((T)(n) - v.z)); }
+		public static long3 operator -(sbyte n, in uint3 v) { return new long3(unchecked((int)(n) - v.x), unchecked((int)(n) - v.y), unchecked((int)(n) - v.z)); }
 		
 		/// <summary>
 		/// Stays uint and wraps below zero, as with the byte overload.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(in uint3 v, ushort n) { return new uint3(unchecked(v.x - (N)(n)), unchecked(v.y - (N)(n)), unchecked(v.z - (N)(n))); }
+		public static uint3 operator -(in uint3 v, ushort n) { return new uint3(unchecked(v.x - (uint)(n)), unchecked(v.y - (uint)(n)), unchecked(v.z - (uint)(n))); }
 		
 		/// <summary>
 		/// The ushort minus each component stays uint and wraps when the component is larger.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(ushort n, in uint3 v) { return new uint3(unchecked((N)(n) - v.x), unchecked((N)(n) - v.y), unchecked((N)(n) - v.z)); }
+		public static uint3 operator -(ushort n, in uint3 v) { return new uint3(unchecked((uint)(n) - v.x), unchecked((uint)(n) - v.y), unchecked((uint)(n) - v.z)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(in uint3 v, short n) { return new long3(unchecked(v.x - (T)(n)), unchecked(v.y - (T)(n)), unchecked(v.z - (T)(n))); }
+		public static long3 operator -(in uint3 v, short n) { return new long3(unchecked(v.x - (int)(n)), unchecked(v.y - (int)(n)), unchecked(v.z - (int)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(short n, in uint3 v) { return new long3(unchecked((T)(n) - v.x), unchecked((T)(n) - v.y), unchecked((T)(n) - v.z)); }
+		public static long3 operator -(short n, in uint3 v) { return new long3(unchecked((int)(n) - v.x), unchecked((int)(n) - v.y), unchecked((int)(n) - v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long. For example 0 - int.MinValue gives 2147483648 and 0 - int.MaxValue
 		/// gives -2147483647, both exact.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(in uint3 v, int n) { return new long3(unchecked(v.x - (T)(n)), unchecked(v.y - (T)(n)), unchecked(v.z - (T)(n))); }
+		public static long3 operator -(in uint3 v, int n) { return new long3(unchecked(v.x - (int)(n)), unchecked(v.y - (int)(n)), unchecked(v.z - (int)(n))); }
 		/// <summary>
 		/// Evaluated in long. For example -1 - 4294967295 gives -4294967296, which is below uint's
 		/// range and still exact.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(int n, in uint3 v) { return new long3(unchecked((T)(n) - v.x), unchecked((T)(n) - v.y), unchecked((T)(n) - v.z)); }
+		public static long3 operator -(int n, in uint3 v) { return new long3(unchecked((int)(n) - v.x), unchecked((int)(n) - v.y), unchecked((int)(n) - v.z)); }
 		
 		
 		/// <summary>
 		/// Stays uint and wraps below zero. For example 3 - 5u gives 4294967294.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(in uint3 v, uint n) { return new uint3(unchecked(v.x - (N)(n)), unchecked(v.y - (N)(n)), unchecked(v.z - (N)(n))); }
+		public static uint3 operator -(in uint3 v, uint n) { return new uint3(unchecked(v.x - (uint)(n)), unchecked(v.y - (uint)(n)), unchecked(v.z - (uint)(n))); }
 		
 		/// <summary>
 		/// The scalar minus each component, wrapping modulo 2^32.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(uint n, in uint3 v) { return new uint3(unchecked((N)(n) - v.x), unchecked((N)(n) - v.y), unchecked((N)(n) - v.z)); }
+		public static uint3 operator -(uint n, in uint3 v) { return new uint3(unchecked((uint)(n) - v.x), unchecked((uint)(n) - v.y), unchecked((uint)(n) - v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long. This can only wrap when n is within 4294967295 of long.MinValue, and
@@ -789,57 +783,57 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Stays uint and wraps. For example 16777216 * (byte)256 gives 0.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(in uint3 v, byte n) { return new uint3(unchecked(v.x * (N)(n)), unchecked(v.y * (N)(n)), unchecked(v.z * (N)(n))); }
+		public static uint3 operator *(in uint3 v, byte n) { return new uint3(unchecked(v.x * (uint)(n)), unchecked(v.y * (uint)(n)), unchecked(v.z * (uint)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(byte n, in uint3 v) { return new uint3(unchecked((N)(n) * v.x), unchecked((N)(n) * v.y), unchecked((N)(n) * v.z)); }
+		public static uint3 operator *(byte n, in uint3 v) { return new uint3(unchecked((uint)(n) * v.x), unchecked((uint)(n) * v.y), unchecked((uint)(n) * v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long, so a negative factor gives a negative result instead of wrapping. For
 		/// example 4294967295 * (sbyte)-128 gives -549755813760.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(in uint3 v, sbyte n) { return new long3(unchecked(v.x * (T)(n)), unchecked(v.y * (T)(n)), unchecked(v.z * (T)(n))); }
+		public static long3 operator *(in uint3 v, sbyte n) { return new long3(unchecked(v.x * (int)(n)), unchecked(v.y * (int)(n)), unchecked(v.z * (int)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(sbyte n, in uint3 v) { return new long3(unchecked((T)(n) * v.x), unchecked((T)(n) * v.y), unchecked((T)(n) * v.z)); }
+		public static long3 operator *(sbyte n, in uint3 v) { return new long3(unchecked((int)(n) * v.x), unchecked((int)(n) * v.y), unchecked((int)(n) * v.z)); }
 		
 		/// <summary>
 		/// Stays uint and wraps modulo 2^32, as with the byte overload.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(in uint3 v, ushort n) { return new uint3(unchecked(v.x * (N)(n)), unchecked(v.y * (N)(n)), unchecked(v.z * (N)(n))); }
+		public static uint3 operator *(in uint3 v, ushort n) { return new uint3(unchecked(v.x * (uint)(n)), unchecked(v.y * (uint)(n)), unchecked(v.z * (uint)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(ushort n, in uint3 v) { return new uint3(unchecked((N)(n) * v.x), unchecked((N)(n) * v.y), unchecked((N)(n) * v.z)); }
+		public static uint3 operator *(ushort n, in uint3 v) { return new uint3(unchecked((uint)(n) * v.x), unchecked((uint)(n) * v.y), unchecked((uint)(n) * v.z)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(in uint3 v, short n) { return new long3(unchecked(v.x * (T)(n)), unchecked(v.y * (T)(n)), unchecked(v.z * (T)(n))); }
+		public static long3 operator *(in uint3 v, short n) { return new long3(unchecked(v.x * (int)(n)), unchecked(v.y * (int)(n)), unchecked(v.z * (int)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(short n, in uint3 v) { return new long3(unchecked((T)(n) * v.x), unchecked((T)(n) * v.y), unchecked((T)(n) * v.z)); }
+		public static long3 operator *(short n, in uint3 v) { return new long3(unchecked((int)(n) * v.x), unchecked((int)(n) * v.y), unchecked((int)(n) * v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long. The largest possible magnitude is 4294967295 * 2147483648 =
 		/// 9223372034707292160, which is below long.MaxValue, so the product is always exact.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(in uint3 v, int n) { return new long3(unchecked(v.x * (T)(n)), unchecked(v.y * (T)(n)), unchecked(v.z * (T)(n))); }
+		public static long3 operator *(in uint3 v, int n) { return new long3(unchecked(v.x * (int)(n)), unchecked(v.y * (int)(n)), unchecked(v.z * (int)(n))); }
 		/// <summary>
 		/// Mirror of the overload above; the product is the same exact long.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(int n, in uint3 v) { return new long3(unchecked((T)(n) * v.x), unchecked((T)(n) * v.y), unchecked((T)(n) * v.z)); }
+		public static long3 operator *(int n, in uint3 v) { return new long3(unchecked((int)(n) * v.x), unchecked((int)(n) * v.y), unchecked((int)(n) * v.z)); }
 		
 		
 		/// <summary>
 		/// Stays uint and wraps modulo 2^32. For example 2147483648 * 2u gives 0.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(in uint3 v, uint n) { return new uint3(unchecked(v.x * (N)(n)), unchecked(v.y * (N)(n)), unchecked(v.z * (N)(n))); }
+		public static uint3 operator *(in uint3 v, uint n) { return new uint3(unchecked(v.x * (uint)(n)), unchecked(v.y * (uint)(n)), unchecked(v.z * (uint)(n))); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(uint n, in uint3 v) { return new uint3(unchecked((N)(n) * v.x), unchecked((N)(n) * v.y), unchecked((N)(n) * v.z)); }
+		public static uint3 operator *(uint n, in uint3 v) { return new uint3(unchecked((uint)(n) * v.x), unchecked((uint)(n) * v.y), unchecked((uint)(n) * v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long. The product wraps silently once it leaves long's range, for example
@@ -903,77 +897,77 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Integer division by a zero byte throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(in uint3 v, byte n) { return new uint3(v.x / (N)(n), v.y / (N)(n), v.z / (N)(n)); }
+		public static uint3 operator /(in uint3 v, byte n) { return new uint3(v.x / (uint)(n), v.y / (uint)(n), v.z / (uint)(n)); }
 		
 		/// <summary>
 		/// The byte is the dividend, so any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(byte n, in uint3 v) { return new uint3((N)(n) / v.x, (N)(n) / v.y, (N)(n) / v.z); }
+		public static uint3 operator /(byte n, in uint3 v) { return new uint3((uint)(n) / v.x, (uint)(n) / v.y, (uint)(n) / v.z); }
 		
 		/// <summary>
 		/// Integer division in long truncates toward zero. For example 7 / (sbyte)-2 gives -3, not
 		/// -4. An n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(in uint3 v, sbyte n) { return new long3(v.x / (T)(n), v.y / (T)(n), v.z / (T)(n)); }
+		public static long3 operator /(in uint3 v, sbyte n) { return new long3(v.x / (int)(n), v.y / (int)(n), v.z / (int)(n)); }
 		
 		/// <summary>
 		/// Integer division in long truncates toward zero. For example (sbyte)-7 / 2 gives -3. Any
 		/// zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(sbyte n, in uint3 v) { return new long3((T)(n) / v.x, (T)(n) / v.y, (T)(n) / v.z); }
+		public static long3 operator /(sbyte n, in uint3 v) { return new long3((int)(n) / v.x, (int)(n) / v.y, (int)(n) / v.z); }
 		
 		/// <summary>
 		/// Integer division; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(in uint3 v, ushort n) { return new uint3(v.x / (N)(n), v.y / (N)(n), v.z / (N)(n)); }
+		public static uint3 operator /(in uint3 v, ushort n) { return new uint3(v.x / (uint)(n), v.y / (uint)(n), v.z / (uint)(n)); }
 		
 		/// <summary>
 		/// Integer division; any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(ushort n, in uint3 v) { return new uint3((N)(n) / v.x, (N)(n) / v.y, (N)(n) / v.z); }
+		public static uint3 operator /(ushort n, in uint3 v) { return new uint3((uint)(n) / v.x, (uint)(n) / v.y, (uint)(n) / v.z); }
 		
 		/// <summary>
 		/// Same long division as the sbyte overload: truncation toward zero, and a zero n throws.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(in uint3 v, short n) { return new long3(v.x / (T)(n), v.y / (T)(n), v.z / (T)(n)); }
+		public static long3 operator /(in uint3 v, short n) { return new long3(v.x / (int)(n), v.y / (int)(n), v.z / (int)(n)); }
 		
 		/// <summary>
 		/// Same long division with the scalar as dividend; any zero component throws.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(short n, in uint3 v) { return new long3((T)(n) / v.x, (T)(n) / v.y, (T)(n) / v.z); }
+		public static long3 operator /(short n, in uint3 v) { return new long3((int)(n) / v.x, (int)(n) / v.y, (int)(n) / v.z); }
 		
 		/// <summary>
 		/// Division is done in long. The dividend is never negative, so the quotient is negative
 		/// only when n is. For example 7 / -2 gives -3. An n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(in uint3 v, int n) { return new long3(v.x / (T)(n), v.y / (T)(n), v.z / (T)(n)); }
+		public static long3 operator /(in uint3 v, int n) { return new long3(v.x / (int)(n), v.y / (int)(n), v.z / (int)(n)); }
 		/// <summary>
 		/// Division is done in long with truncation toward zero. For example -7 / 2 gives -3. Any
 		/// zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(int n, in uint3 v) { return new long3((T)(n) / v.x, (T)(n) / v.y, (T)(n) / v.z); }
+		public static long3 operator /(int n, in uint3 v) { return new long3((int)(n) / v.x, (int)(n) / v.y, (int)(n) / v.z); }
 		
 		
 		/// <summary>
 		/// Integer division truncating toward zero; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(in uint3 v, uint n) { return new uint3(v.x / (N)(n), v.y / (N)(n), v.z / (N)(n)); }
+		public static uint3 operator /(in uint3 v, uint n) { return new uint3(v.x / (uint)(n), v.y / (uint)(n), v.z / (uint)(n)); }
 		
 		/// <summary>
 		/// The scalar divided by each component; any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(uint n, in uint3 v) { return new uint3((N)(n) / v.x, (N)(n) / v.y, (N)(n) / v.z); }
+		public static uint3 operator /(uint n, in uint3 v) { return new uint3((uint)(n) / v.x, (uint)(n) / v.y, (uint)(n) / v.z); }
 		
 		/// <summary>
 		/// Division is done in long. The dividend is never negative, so no quotient can overflow.
@@ -1046,13 +1040,13 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Integer remainder; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(in uint3 v, byte n) { return new uint3(v.x % (N)(n), v.y % (N)(n), v.z % (N)(n)); }
+		public static uint3 operator %(in uint3 v, byte n) { return new uint3(v.x % (uint)(n), v.y % (uint)(n), v.z % (uint)(n)); }
 		
 		/// <summary>
 		/// Any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(byte n, in uint3 v) { return new uint3((N)(n) % v.x, (N)(n) % v.y, (N)(n) % v.z); }
+		public static uint3 operator %(byte n, in uint3 v) { return new uint3((uint)(n) % v.x, (uint)(n) % v.y, (uint)(n) % v.z); }
 		
 		/// <summary>
 		/// The remainder is computed in long and takes the sign of the dividend. The dividend is a
@@ -1060,52 +1054,52 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(in uint3 v, sbyte n) { return new long3(v.x % (T)(n), v.y % (T)(n), v.z % (T)(n)); }
+		public static long3 operator %(in uint3 v, sbyte n) { return new long3(v.x % (int)(n), v.y % (int)(n), v.z % (int)(n)); }
 		
 		/// <summary>
 		/// The remainder is computed in long and takes the sign of the scalar. For example
 		/// (sbyte)-7 % 3 gives -1. Any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(sbyte n, in uint3 v) { return new long3((T)(n) % v.x, (T)(n) % v.y, (T)(n) % v.z); }
+		public static long3 operator %(sbyte n, in uint3 v) { return new long3((int)(n) % v.x, (int)(n) % v.y, (int)(n) % v.z); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(in uint3 v, ushort n) { return new uint3(v.x % (N)(n), v.y % (N)(n), v.z % (N)(n)); }
+		public static uint3 operator %(in uint3 v, ushort n) { return new uint3(v.x % (uint)(n), v.y % (uint)(n), v.z % (uint)(n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(ushort n, in uint3 v) { return new uint3((N)(n) % v.x, (N)(n) % v.y, (N)(n) % v.z); }
+		public static uint3 operator %(ushort n, in uint3 v) { return new uint3((uint)(n) % v.x, (uint)(n) % v.y, (uint)(n) % v.z); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(in uint3 v, short n) { return new long3(v.x % (T)(n), v.y % (T)(n), v.z % (T)(n)); }
+		public static long3 operator %(in uint3 v, short n) { return new long3(v.x % (int)(n), v.y % (int)(n), v.z % (int)(n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(short n, in uint3 v) { return new long3((T)(n) % v.x, (T)(n) % v.y, (T)(n) % v.z); }
+		public static long3 operator %(short n, in uint3 v) { return new long3((int)(n) % v.x, (int)(n) % v.y, (int)(n) % v.z); }
 		
 		/// <summary>
 		/// The remainder is computed in long; it is never negative because the dividend is a uint.
 		/// An n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(in uint3 v, int n) { return new long3(v.x % (T)(n), v.y % (T)(n), v.z % (T)(n)); }
+		public static long3 operator %(in uint3 v, int n) { return new long3(v.x % (int)(n), v.y % (int)(n), v.z % (int)(n)); }
 		/// <summary>
 		/// The remainder is computed in long and follows the sign of n. For example -7 % 3 gives
 		/// -1. Any zero component throws.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(int n, in uint3 v) { return new long3((T)(n) % v.x, (T)(n) % v.y, (T)(n) % v.z); }
+		public static long3 operator %(int n, in uint3 v) { return new long3((int)(n) % v.x, (int)(n) % v.y, (int)(n) % v.z); }
 		
 		
 		/// <summary>
 		/// Integer remainder; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(in uint3 v, uint n) { return new uint3(v.x % (N)(n), v.y % (N)(n), v.z % (N)(n)); }
+		public static uint3 operator %(in uint3 v, uint n) { return new uint3(v.x % (uint)(n), v.y % (uint)(n), v.z % (uint)(n)); }
 		
 		/// <summary>
 		/// The scalar modulo each component; any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(uint n, in uint3 v) { return new uint3((N)(n) % v.x, (N)(n) % v.y, (N)(n) % v.z); }
+		public static uint3 operator %(uint n, in uint3 v) { return new uint3((uint)(n) % v.x, (uint)(n) % v.y, (uint)(n) % v.z); }
 		
 		/// <summary>
 		/// The remainder is computed in long and is never negative here. An n of 0 throws
@@ -1152,10 +1146,10 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// (0, 1, 255).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator &(in uint3 v, uint n) { return new uint3(v.x & (N)(n), v.y & (N)(n), v.z & (N)(n)); }
+		public static uint3 operator &(in uint3 v, uint n) { return new uint3(v.x & (uint)(n), v.y & (uint)(n), v.z & (uint)(n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator &(uint n, in uint3 v) { return new uint3((N)(n) & v.x, (N)(n) & v.y, (N)(n) & v.z); }
+		public static uint3 operator &(uint n, in uint3 v) { return new uint3((uint)(n) & v.x, (uint)(n) & v.y, (uint)(n) & v.z); }
 		
 		/// <summary>
 		/// Component-wise bitwise OR.
@@ -1174,10 +1168,10 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Sets the same bits in every component. For example (0, 1, 2) | 1 gives (1, 1, 3).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator |(in uint3 v, uint n) { return new uint3(v.x | (N)(n), v.y | (N)(n), v.z | (N)(n)); }
+		public static uint3 operator |(in uint3 v, uint n) { return new uint3(v.x | (uint)(n), v.y | (uint)(n), v.z | (uint)(n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator |(uint n, in uint3 v) { return new uint3((N)(n) | v.x, (N)(n) | v.y, (N)(n) | v.z); }
+		public static uint3 operator |(uint n, in uint3 v) { return new uint3((uint)(n) | v.x, (uint)(n) | v.y, (uint)(n) | v.z); }
 		
 		/// <summary>
 		/// XOR of a vector with itself gives the zero vector.
@@ -1196,10 +1190,10 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// XOR with uint.MaxValue flips every bit, which gives the same result as ~v.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator ^(in uint3 v, uint n) { return new uint3(v.x ^ (N)(n), v.y ^ (N)(n), v.z ^ (N)(n)); }
+		public static uint3 operator ^(in uint3 v, uint n) { return new uint3(v.x ^ (uint)(n), v.y ^ (uint)(n), v.z ^ (uint)(n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator ^(uint n, in uint3 v) { return new uint3((N)(n) ^ v.x, (N)(n) ^ v.y, (N)(n) ^ v.z); }
+		public static uint3 operator ^(uint n, in uint3 v) { return new uint3((uint)(n) ^ v.x, (uint)(n) ^ v.y, (uint)(n) ^ v.z); }
 		
 		/// <summary>
 		/// Logical shift: uint fills with zeros from the left. C# uses only the low 5 bits of the
@@ -1282,7 +1276,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// == returns a single bool, so v == 0u and v == uint3.Zero have different result types.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static bool3 operator ==(uint3 v, N n)
+		public static bool3 operator ==(uint3 v, uint n)
 		{
 			return new bool3(v.x == n, v.y == n, v.z == n);
 		}
@@ -1292,7 +1286,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// entry there.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static bool3 operator !=(uint3 v, N n)
+		public static bool3 operator !=(uint3 v, uint n)
 		{
 			return new bool3(v.x != n, v.y != n, v.z != n);
 		}
@@ -1302,7 +1296,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// true).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static bool3 operator >(uint3 v, N n) 
+		public static bool3 operator >(uint3 v, uint n) 
 		{ 
 			unchecked
 			{ 
@@ -1311,7 +1305,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static bool3 operator <(uint3 v, N n) 
+		public static bool3 operator <(uint3 v, uint n) 
 		{ 
 			unchecked
 			{ 
@@ -1345,7 +1339,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Inclusive per-component test. For example (1, 5, 9) &gt;= 5 gives (false, true, true).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static bool3 operator >=(uint3 v, N n) 
+		public static bool3 operator >=(uint3 v, uint n) 
 		{ 
 			unchecked
 			{ 
@@ -1354,7 +1348,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static bool3 operator <=(uint3 v, N n) 
+		public static bool3 operator <=(uint3 v, uint n) 
 		{ 
 			unchecked
 			{ 
@@ -1408,7 +1402,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// lost, which is why this conversion is implicit.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static implicit operator uint3(in byte3 v) { return new uint3((N)((byte)(v.x)), (N)((byte)(v.y)), (N)((byte)(v.z))); }
+		public static implicit operator uint3(in byte3 v) { return new uint3((uint)((byte)(v.x)), (uint)((byte)(v.y)), (uint)((byte)(v.z))); }
 
 		
 		/// <summary>
@@ -1425,7 +1419,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// to uint is lossless.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static implicit operator uint3(in ushort3 v) { return new uint3((N)((ushort)(v.x)), (N)((ushort)(v.y)), (N)((ushort)(v.z))); }
+		public static implicit operator uint3(in ushort3 v) { return new uint3((uint)((ushort)(v.x)), (uint)((ushort)(v.y)), (uint)((ushort)(v.z))); }
 		
 		
 		/// <summary>
@@ -1449,7 +1443,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// and -1 becomes 4294967295.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static explicit operator uint3(in long3 v) { return new uint3((N)((long)(v.x)), (N)((long)(v.y)), (N)((long)(v.z))); }
+		public static explicit operator uint3(in long3 v) { return new uint3((uint)((long)(v.x)), (uint)((long)(v.y)), (uint)((long)(v.z))); }
 
 		
 		/// <summary>
@@ -1457,7 +1451,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// becomes 5.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static explicit operator uint3(in ulong3 v) { return new uint3((N)((ulong)(v.x)), (N)((ulong)(v.y)), (N)((ulong)(v.z))); }
+		public static explicit operator uint3(in ulong3 v) { return new uint3((uint)((ulong)(v.x)), (uint)((ulong)(v.y)), (uint)((ulong)(v.z))); }
 		
 
 		/// <summary>
@@ -5167,7 +5161,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// <summary>
 		/// Always typeof(uint), the same value ElementType returns.
 		/// </summary>
-		public static readonly Type BASE_TYPE = typeof(N);
+		public static readonly Type BASE_TYPE = typeof(uint);
 		
 		#endregion
 	}
