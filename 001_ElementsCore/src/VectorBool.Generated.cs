@@ -3,7 +3,6 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 using Elements.Core;
-using IQtnVector = Elements.Core.IVector;
 
 
 namespace Elements.Core

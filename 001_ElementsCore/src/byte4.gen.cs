@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text.Json.Serialization;
 using static System.FormattableString;
-using IntVector = Elements.Core.int2;
 #pragma warning disable CS0675
 
 namespace Elements.Core

@@ -3,7 +3,6 @@ using System.Buffers.Binary;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
-using x64 = System.Runtime.Intrinsics.X86.X86Base;
 
 namespace Elements.Core
 {

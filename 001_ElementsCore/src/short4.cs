@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.Runtime.CompilerServices;
-using m32 = Elements.Core.MathX;
-using m64 = Elements.Core.MathX;
 using System.Numerics;
 using System.Linq;
 using System.Text.Json.Serialization;
