@@ -269,32 +269,32 @@ namespace Elements.Core
         /// </summary>
         public static bool4 Parse(string s)
         {
-            var values = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-            return new bool4(bool.Parse(values[0]),
-                bool.Parse(values[1]),
-                bool.Parse(values[2]),
-                bool.Parse(values[3])
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+            return new bool4(bool.Parse(elements[0]),
+                bool.Parse(elements[1]),
+                bool.Parse(elements[2]),
+                bool.Parse(elements[3])
                 );
         }
 
         public static bool TryParse(string s, out bool4 val)
         {
-            var values = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             // If the elements cannot be extracted, parsing fails and val is left all false.
-            if (values == null)
+            if (elements == null)
             {
                 val = new bool4();
                 return false;
             }
             // All four TryParse calls run before the check, so the out values are always assigned.
             // On any failure val is reset to all false, not to a partial result.
-            var b0 = bool.TryParse(values[0], out var v0);
-            var b1 = bool.TryParse(values[1], out var v1);
-            var b2 = bool.TryParse(values[2], out var v2);
-            var b3 = bool.TryParse(values[3], out var v3);
-            if (b0 && b1 && b2 && b3)
+            var parsedX = bool.TryParse(elements[0], out var x);
+            var parsedY = bool.TryParse(elements[1], out var y);
+            var parsedZ = bool.TryParse(elements[2], out var z);
+            var parsedW = bool.TryParse(elements[3], out var w);
+            if (parsedX && parsedY && parsedZ && parsedW)
             {
-                val = new bool4(v0, v1, v2, v3);
+                val = new bool4(x, y, z, w);
                 return true;
             }
             else

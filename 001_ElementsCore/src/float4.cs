@@ -298,11 +298,11 @@ namespace Elements.Core
             }
             // All four elements are parsed before the results are checked, and any single failure
             // makes the whole parse fail with a zero vector.
-            var r0 = float.TryParse(e[0], out var x);
-            var r1 = float.TryParse(e[1], out var y);
-            var r2 = float.TryParse(e[2], out var z);
-            var r3 = float.TryParse(e[3], out var w);
-            if (r0 && r1 && r2 && r3)
+            var parsedX = float.TryParse(e[0], out var x);
+            var parsedY = float.TryParse(e[1], out var y);
+            var parsedZ = float.TryParse(e[2], out var z);
+            var parsedW = float.TryParse(e[3], out var w);
+            if (parsedX && parsedY && parsedZ && parsedW)
             {
                 val = new float4(x, y, z, w);
                 return true;
@@ -320,11 +320,11 @@ namespace Elements.Core
             }
             // Same as the overload above, but every element is parsed with the given style and
             // provider.
-            var r0 = float.TryParse(e[0], numberStyles, formatProvider, out var x);
-            var r1 = float.TryParse(e[1], numberStyles, formatProvider, out var y);
-            var r2 = float.TryParse(e[2], numberStyles, formatProvider, out var z);
-            var r3 = float.TryParse(e[3], numberStyles, formatProvider, out var w);
-            if (r0 && r1 && r2 && r3)
+            var parsedX = float.TryParse(e[0], numberStyles, formatProvider, out var x);
+            var parsedY = float.TryParse(e[1], numberStyles, formatProvider, out var y);
+            var parsedZ = float.TryParse(e[2], numberStyles, formatProvider, out var z);
+            var parsedW = float.TryParse(e[3], numberStyles, formatProvider, out var w);
+            if (parsedX && parsedY && parsedZ && parsedW)
             {
                 val = new float4(x, y, z, w);
                 return true;

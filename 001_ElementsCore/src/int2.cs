@@ -234,11 +234,11 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 			val = default;
 			return false;
 		}
-		bool x = int.TryParse(elements[0], out var _x);
-		bool y = int.TryParse(elements[1], out var _y);
-		if (x && y)
+		bool parsedX = int.TryParse(elements[0], out var x);
+		bool parsedY = int.TryParse(elements[1], out var y);
+		if (parsedX && parsedY)
 		{
-			val = new int2(_x, _y);
+			val = new int2(x, y);
 			return true;
 		}
 		val = default;
@@ -257,11 +257,11 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 			val = default;
 			return false;
 		}
-		bool x = int.TryParse(elements[0], numberStyles, formatProvider, out var _x);
-		bool y = int.TryParse(elements[1], numberStyles, formatProvider, out var _y);
-		if (x && y)
+		bool parsedX = int.TryParse(elements[0], numberStyles, formatProvider, out var x);
+		bool parsedY = int.TryParse(elements[1], numberStyles, formatProvider, out var y);
+		if (parsedX && parsedY)
 		{
-			val = new int2(_x, _y);
+			val = new int2(x, y);
 			return true;
 		}
 		val = default;

@@ -238,13 +238,13 @@ public static bool TryParse(string s, out int4 val) {
 	// The null result from ExtractElements is the signal that the string did not split into four
 	// elements.
 	if (elements is null) { val = default; return false; }
-	bool x0, x1, x2, x3;
-	x0 = Int32.TryParse(elements[0], out int n0);
-	x1 = Int32.TryParse(elements[1], out int n1);
-	x2 = Int32.TryParse(elements[2], out int n2);
-	x3 = Int32.TryParse(elements[3], out int n3);
+	bool parsedX, parsedY, parsedZ, parsedW;
+	parsedX = Int32.TryParse(elements[0], out int x);
+	parsedY = Int32.TryParse(elements[1], out int y);
+	parsedZ = Int32.TryParse(elements[2], out int z);
+	parsedW = Int32.TryParse(elements[3], out int w);
     // The vector is built only when every component parsed, so no partially filled vector escapes.
-    if (x0 && x1 && x2 && x3) { val = new int4(n0, n1, n2, n3); return true; }
+    if (parsedX && parsedY && parsedZ && parsedW) { val = new int4(x, y, z, w); return true; }
     val = default; return false;
 }
 /// <summary>
@@ -253,12 +253,12 @@ public static bool TryParse(string s, out int4 val) {
 public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out int4 val) {
 	var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 	if (elements is null) { val = default; return false; }
-	bool x0, x1, x2, x3;
-	x0 = Int32.TryParse(elements[0], numberStyles, formatProvider, out int n0);
-	x1 = Int32.TryParse(elements[1], numberStyles, formatProvider, out int n1);
-	x2 = Int32.TryParse(elements[2], numberStyles, formatProvider, out int n2);
-	x3 = Int32.TryParse(elements[3], numberStyles, formatProvider, out int n3);
-    if (x0 && x1 && x2 && x3) { val = new int4(n0, n1, n2, n3); return true; }
+	bool parsedX, parsedY, parsedZ, parsedW;
+	parsedX = Int32.TryParse(elements[0], numberStyles, formatProvider, out int x);
+	parsedY = Int32.TryParse(elements[1], numberStyles, formatProvider, out int y);
+	parsedZ = Int32.TryParse(elements[2], numberStyles, formatProvider, out int z);
+	parsedW = Int32.TryParse(elements[3], numberStyles, formatProvider, out int w);
+    if (parsedX && parsedY && parsedZ && parsedW) { val = new int4(x, y, z, w); return true; }
     val = default; return false;
 }
 #endregion //Object conversion

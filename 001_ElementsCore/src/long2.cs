@@ -492,41 +492,41 @@ namespace Elements.Core
             // current culture and NumberStyles.Integer. That allows surrounding whitespace and a
             // leading sign, but a decimal point or group separator throws FormatException, and a
             // value outside the long range throws OverflowException.
-            var array = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, 2);
             // x is parsed before y. If x fails, its exception propagates and y is never read.
-            return new long2(System.Int64.Parse(array[0]), System.Int64.Parse(array[1]));   
+            return new long2(System.Int64.Parse(elements[0]), System.Int64.Parse(elements[1]));   
         }
         
         public static long2 Parse(string s, System.IFormatProvider provider) 
         {
-            var array = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, 2);
             // The provider applies to both elements; a null provider means the current culture.
-            return new long2(System.Int64.Parse(array[0], provider), System.Int64.Parse(array[1], provider));   
+            return new long2(System.Int64.Parse(elements[0], provider), System.Int64.Parse(elements[1], provider));   
         }
         
         public static long2 Parse(string s, System.Globalization.NumberStyles style) 
         {
-            var array = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, 2);
             // The style applies to both elements, so NumberStyles.HexNumber reads "ff" as 255.
             // That style allows no sign, so a hex element cannot be negative.
-            return new long2(System.Int64.Parse(array[0], style), System.Int64.Parse(array[1], style));   
+            return new long2(System.Int64.Parse(elements[0], style), System.Int64.Parse(elements[1], style));   
         }
         
         public static long2 Parse(string s, System.Globalization.NumberStyles style, System.IFormatProvider provider) 
         {
-            var array = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, 2);
             // Style and provider are applied identically to both components, so the two halves can
             // never be read under different rules.
-            return new long2(System.Int64.Parse(array[0], style, provider), System.Int64.Parse(array[1], style, provider));   
+            return new long2(System.Int64.Parse(elements[0], style, provider), System.Int64.Parse(elements[1], style, provider));   
         }
         
         public static bool TryParse(string s, out long2 val)
         {
-            var array = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, 2);
             // A null from ExtractElements is treated as failure. val is set to (0, 0) and false is
             // returned before any number is read, so no exception comes from the extraction result
             // itself.
-            if (array == null) 
+            if (elements == null) 
             {
                 val = default(long2);
                 return false;
@@ -536,13 +536,13 @@ namespace Elements.Core
             // NumberStyles.Integer, the same rules Parse(string) uses. Both elements are parsed
             // even when the first already failed. Neither call has side effects, so this only
             // costs time.
-            var res0 = System.Int64.TryParse(array[0], out var r0);
-            var res1 = System.Int64.TryParse(array[1], out var r1);
+            var parsedX = System.Int64.TryParse(elements[0], out var x);
+            var parsedY = System.Int64.TryParse(elements[1], out var y);
             // Both components must succeed; a partial success such as a valid x and an invalid y
             // is discarded whole.
-            if (res0 && res1)
+            if (parsedX && parsedY)
             {
-                val = new long2(r0, r1);
+                val = new long2(x, y);
                 return true;
             }
             // On any failure val is (0, 0), the same value a successful parse of two zeros
@@ -556,8 +556,8 @@ namespace Elements.Core
                                     System.IFormatProvider formatProvider, 
                                     out long2 val)
         {
-            var array = PrimitivesUtility.ExtractElements(s, 2);
-            if (array == null) 
+            var elements = PrimitivesUtility.ExtractElements(s, 2);
+            if (elements == null) 
             {
                 val = default(long2);
                 return false;
@@ -565,11 +565,11 @@ namespace Elements.Core
 
             // Same sequence as the shorter overload, except the caller's style and provider govern
             // both elements. A null provider falls back to the current culture.
-            var res0 = System.Int64.TryParse(array[0], numberStyles, formatProvider, out var r0);
-            var res1 = System.Int64.TryParse(array[1], numberStyles, formatProvider, out var r1);
-            if (res0 && res1)
+            var parsedX = System.Int64.TryParse(elements[0], numberStyles, formatProvider, out var x);
+            var parsedY = System.Int64.TryParse(elements[1], numberStyles, formatProvider, out var y);
+            if (parsedX && parsedY)
             {
-                val = new long2(r0, r1);
+                val = new long2(x, y);
                 return true;
             }
             // As in the shorter overload, a failed parse leaves val at (0, 0).

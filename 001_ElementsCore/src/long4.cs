@@ -266,29 +266,29 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
     {
         // Parse assumes ExtractElements yields four pieces; long.Parse then uses the current
         // culture for each one, unlike ToString, which always formats with the invariant culture.
-        var arr = PrimitivesUtility.ExtractElements(s, 4);
-        return new long4(long.Parse(arr[0]), long.Parse(arr[1]), long.Parse(arr[2]), long.Parse(arr[3]));
+        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        return new long4(long.Parse(elements[0]), long.Parse(elements[1]), long.Parse(elements[2]), long.Parse(elements[3]));
     }
 
     /// <inheritdoc />
     public static long4 Parse(string s, IFormatProvider provider)
     {
-        var arr = PrimitivesUtility.ExtractElements(s, 4);
-        return new long4(long.Parse(arr[0], provider), long.Parse(arr[1], provider), long.Parse(arr[2], provider), long.Parse(arr[3], provider));
+        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        return new long4(long.Parse(elements[0], provider), long.Parse(elements[1], provider), long.Parse(elements[2], provider), long.Parse(elements[3], provider));
     }
 
     /// <inheritdoc />
     public static long4 Parse(string s, NumberStyles style)
     {
-        var arr = PrimitivesUtility.ExtractElements(s, 4);
-        return new long4(long.Parse(arr[0], style), long.Parse(arr[1], style), long.Parse(arr[2], style), long.Parse(arr[3], style));
+        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        return new long4(long.Parse(elements[0], style), long.Parse(elements[1], style), long.Parse(elements[2], style), long.Parse(elements[3], style));
     }
 
     /// <inheritdoc />
     public static long4 Parse(string s, NumberStyles style, IFormatProvider provider)
     {
-        var arr = PrimitivesUtility.ExtractElements(s, 4);
-        return new long4(long.Parse(arr[0], style, provider), long.Parse(arr[1], style, provider), long.Parse(arr[2], style, provider), long.Parse(arr[3], style, provider));
+        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        return new long4(long.Parse(elements[0], style, provider), long.Parse(elements[1], style, provider), long.Parse(elements[2], style, provider), long.Parse(elements[3], style, provider));
     }
 
     /// <inheritdoc />
@@ -296,22 +296,22 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
     {
         // A null result from ExtractElements means the text was not split into four elements, and
         // that is reported as failure without touching long.TryParse.
-        var arr = PrimitivesUtility.ExtractElements(s, 4);
-        if (arr == null)
+        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        if (elements == null)
         {
             val = default;
             return false;
         }
 
-        var x = long.TryParse(arr[0], out var _x);
-        var y = long.TryParse(arr[1], out var _y);
-        var z = long.TryParse(arr[2], out var _z);
-        var w = long.TryParse(arr[3], out var _w);
+        var parsedX = long.TryParse(elements[0], out var x);
+        var parsedY = long.TryParse(elements[1], out var y);
+        var parsedZ = long.TryParse(elements[2], out var z);
+        var parsedW = long.TryParse(elements[3], out var w);
         // Non-short-circuit & is used, but all four TryParse calls have already run above; any
         // single failure rejects the whole vector and yields default.
-        if (x & y & z & w)
+        if (parsedX & parsedY & parsedZ & parsedW)
         {
-            val = new long4(_x, _y, _z, _w);
+            val = new long4(x, y, z, w);
             return true;
         }
 
@@ -322,8 +322,8 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
     /// <inheritdoc />
     public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out long4 val)
     {
-        var arr = PrimitivesUtility.ExtractElements(s, 4);
-        if (arr == null)
+        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        if (elements == null)
         {
             val = default;
             return false;
@@ -331,13 +331,13 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
 
         // Same as the two-argument form, but each element uses the caller's number style and
         // provider, so text written by ToString(provider) can be read back with the same provider.
-        var x = long.TryParse(arr[0], numberStyles, formatProvider, out var _x);
-        var y = long.TryParse(arr[1], numberStyles, formatProvider, out var _y);
-        var z = long.TryParse(arr[2], numberStyles, formatProvider, out var _z);
-        var w = long.TryParse(arr[3], numberStyles, formatProvider, out var _w);
-        if (x & y & z & w)
+        var parsedX = long.TryParse(elements[0], numberStyles, formatProvider, out var x);
+        var parsedY = long.TryParse(elements[1], numberStyles, formatProvider, out var y);
+        var parsedZ = long.TryParse(elements[2], numberStyles, formatProvider, out var z);
+        var parsedW = long.TryParse(elements[3], numberStyles, formatProvider, out var w);
+        if (parsedX & parsedY & parsedZ & parsedW)
         {
-            val = new long4(_x, _y, _z, _w);
+            val = new long4(x, y, z, w);
             return true;
         }
 

@@ -181,41 +181,41 @@ namespace Elements.Core
 			// text. To read back what ToString() produced, use an overload given
 			// CultureInfo.InvariantCulture. A component outside -128..127, such as "200", makes
 			// sbyte.Parse throw OverflowException.
-			var xyz = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new sbyte2(sbyte.Parse(xyz[0]), sbyte.Parse(xyz[1]));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new sbyte2(sbyte.Parse(elements[0]), sbyte.Parse(elements[1]));
 		}
 		/// <summary> Parses the string into a vector </summary>
 		public static sbyte2 Parse(string s, IFormatProvider provider)
 		{
-			var xyz = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new sbyte2(sbyte.Parse(xyz[0], provider), sbyte.Parse(xyz[1], provider));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new sbyte2(sbyte.Parse(elements[0], provider), sbyte.Parse(elements[1], provider));
 		}
 
 		/// <summary> Parses the string into a vector </summary>
 		public static sbyte2 Parse(string s, NumberStyles style)
 		{
-			var xyz = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new sbyte2(sbyte.Parse(xyz[0], style), sbyte.Parse(xyz[1], style));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new sbyte2(sbyte.Parse(elements[0], style), sbyte.Parse(elements[1], style));
 		}
 		/// <summary> Parses the string into a vector </summary>
 		public static sbyte2 Parse(string s, NumberStyles style, IFormatProvider provider)
 		{
-			var xyz = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new sbyte2(sbyte.Parse(xyz[0], style, provider), sbyte.Parse(xyz[1], style, provider));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new sbyte2(sbyte.Parse(elements[0], style, provider), sbyte.Parse(elements[1], style, provider));
 		}
 
 		/// <summary> Attempts to parse the string into a vector </summary>
 		public static bool TryParse(string s, out sbyte2 val)
 		{
 			// A null element list is reported as a failure here instead of being indexed.
-			var xyz = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			if(xyz == null) { val = default; return false; }
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			if(elements == null) { val = default; return false; }
 			// Both components are parsed before either result is checked. On any failure val is
 			// (0, 0), never a half-filled vector, and an overflowing component such as "200"
 			// counts as a failure rather than an exception.
-			var xRes = sbyte.TryParse(xyz[0], out sbyte x);
-			var yRes = sbyte.TryParse(xyz[1], out sbyte y);
-			if (xRes && yRes)
+			var parsedX = sbyte.TryParse(elements[0], out sbyte x);
+			var parsedY = sbyte.TryParse(elements[1], out sbyte y);
+			if (parsedX && parsedY)
 			{
 				val = new sbyte2(x, y);
 				return true;
@@ -229,11 +229,11 @@ namespace Elements.Core
 			// This follows the same rules as the overload above but uses the caller's style and
 			// provider. NumberStyles.Integer with CultureInfo.InvariantCulture reads back
 			// ToString() output.
-			var xyz = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			if(xyz == null) { val = default; return false; }
-			var xRes = sbyte.TryParse(xyz[0], numberStyles, formatProvider, out sbyte x);
-			var yRes = sbyte.TryParse(xyz[1], numberStyles, formatProvider, out sbyte y);
-			if (xRes && yRes)
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			if(elements == null) { val = default; return false; }
+			var parsedX = sbyte.TryParse(elements[0], numberStyles, formatProvider, out sbyte x);
+			var parsedY = sbyte.TryParse(elements[1], numberStyles, formatProvider, out sbyte y);
+			if (parsedX && parsedY)
 			{
 				val = new sbyte2(x, y);
 				return true;

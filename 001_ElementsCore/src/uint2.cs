@@ -209,23 +209,23 @@ namespace Elements.Core
 		/// </summary>
 		public static uint2 Parse(string s)
 		{
-			var vs = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new uint2(uint.Parse(vs[0]), uint.Parse(vs[1]));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new uint2(uint.Parse(elements[0]), uint.Parse(elements[1]));
 		}
 		public static uint2 Parse(string s, IFormatProvider provider)
 		{
-			var vs = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new uint2(uint.Parse(vs[0], provider), uint.Parse(vs[1], provider));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new uint2(uint.Parse(elements[0], provider), uint.Parse(elements[1], provider));
 		}
 		public static uint2 Parse(string s, NumberStyles style)
 		{
-			var vs = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new uint2(uint.Parse(vs[0], style), uint.Parse(vs[1], style));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new uint2(uint.Parse(elements[0], style), uint.Parse(elements[1], style));
 		}
 		public static uint2 Parse(string s, NumberStyles style, IFormatProvider provider)
 		{
-			var vs = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			return new uint2(uint.Parse(vs[0], style, provider), uint.Parse(vs[1], style, provider));
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			return new uint2(uint.Parse(elements[0], style, provider), uint.Parse(elements[1], style, provider));
 		}
 		/// <summary>
 		/// A null from ExtractElements counts as failure. On either failure path val is (0,0), even
@@ -234,17 +234,17 @@ namespace Elements.Core
 		/// </summary>
 		public static bool TryParse(string s, out uint2 val)
 		{
-			string[] vs = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			if (vs == null)
+			string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			if (elements == null)
 			{
 				val = default(uint2);
 				return false;
 			}
-			bool parsed0 = uint.TryParse(vs[0], out uint result0);
-			bool parsed1 = uint.TryParse(vs[1], out uint result1);
-			if (parsed0 & parsed1)
+			bool parsedX = uint.TryParse(elements[0], out uint x);
+			bool parsedY = uint.TryParse(elements[1], out uint y);
+			if (parsedX & parsedY)
 			{
-				val = new uint2(result0, result1);
+				val = new uint2(x, y);
 				return true;
 			}
 			val = default(uint2);
@@ -256,17 +256,17 @@ namespace Elements.Core
 		/// </summary>
 		public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out uint2 val)
 		{
-			string[] vs = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
-			if (vs == null)
+			string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
+			if (elements == null)
 			{
 				val = default(uint2);
 				return false;
 			}
-			bool parsed0 = uint.TryParse(vs[0], numberStyles, formatProvider, out uint result0);
-			bool parsed1 = uint.TryParse(vs[1], numberStyles, formatProvider, out uint result1);
-			if (parsed0 & parsed1)
+			bool parsedX = uint.TryParse(elements[0], numberStyles, formatProvider, out uint x);
+			bool parsedY = uint.TryParse(elements[1], numberStyles, formatProvider, out uint y);
+			if (parsedX & parsedY)
 			{
-				val = new uint2(result0, result1);
+				val = new uint2(x, y);
 				return true;
 			}
 			val = default(uint2);

@@ -416,12 +416,12 @@ public float3 Normalized => ((float3)this).Normalized;
 
 			// All three elements are tried, even after an earlier one fails. The results are used
 			// only if every attempt succeeded.
-			var parse0 = uint.TryParse(elements[0], out var val0);
-			var parse1 = uint.TryParse(elements[1], out var val1);
-			var parse2 = uint.TryParse(elements[2], out var val2);
+			var parsedX = uint.TryParse(elements[0], out var x);
+			var parsedY = uint.TryParse(elements[1], out var y);
+			var parsedZ = uint.TryParse(elements[2], out var z);
 			// A vector is produced only when all three parses succeed; there is no partially
 			// filled result.
-			if(parse0 && parse1 && parse2) { val = new uint3(val0, val1, val2); return true; }
+			if(parsedX && parsedY && parsedZ) { val = new uint3(x, y, z); return true; }
 			// On any failure the out value is the zero vector, so callers must check the return
 			// value instead of testing for zero.
 			val = default; 
@@ -438,10 +438,10 @@ public float3 Normalized => ((float3)this).Normalized;
 			// A null element list is a failure, with the zero vector as the out value.
 			if(elements == null) { val = default; return false; }
 
-			var parse0 = uint.TryParse(elements[0], numberStyles, formatProvider, out var val0);
-			var parse1 = uint.TryParse(elements[1], numberStyles, formatProvider, out var val1);
-			var parse2 = uint.TryParse(elements[2], numberStyles, formatProvider, out var val2);
-			if(parse0 && parse1 && parse2) { val = new uint3(val0, val1, val2); return true; }
+			var parsedX = uint.TryParse(elements[0], numberStyles, formatProvider, out var x);
+			var parsedY = uint.TryParse(elements[1], numberStyles, formatProvider, out var y);
+			var parsedZ = uint.TryParse(elements[2], numberStyles, formatProvider, out var z);
+			if(parsedX && parsedY && parsedZ) { val = new uint3(x, y, z); return true; }
 			val = default; 
 			return false;
 		}

@@ -360,15 +360,15 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// The same ExtractElements call in TryParse can return null, and this method does not
 		// check for that before indexing the array.
-		string[] array = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
 		// uint.Parse without a provider uses the current culture, while the parameterless ToString
 		// uses the invariant culture. Each component throws on bad format or on overflow, for
 		// example "-1" or "4294967296".
 		return new uint4(
-			uint.Parse(array[0]),
-			uint.Parse(array[1]),
-			uint.Parse(array[2]),
-			uint.Parse(array[3])
+			uint.Parse(elements[0]),
+			uint.Parse(elements[1]),
+			uint.Parse(elements[2]),
+			uint.Parse(elements[3])
 		);
 	}
 
@@ -379,14 +379,14 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// The component strings are split out once and then each one is parsed with the same
 		// provider.
-		string[] array = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
 		// If any component fails to parse, the resulting exception is raised before a vector is
 		// built, so a partial result is never returned.
 		return new uint4(
-			uint.Parse(array[0], provider),
-			uint.Parse(array[1], provider),
-			uint.Parse(array[2], provider),
-			uint.Parse(array[3], provider)
+			uint.Parse(elements[0], provider),
+			uint.Parse(elements[1], provider),
+			uint.Parse(elements[2], provider),
+			uint.Parse(elements[3], provider)
 		);
 	}
 
@@ -397,13 +397,13 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// The style controls what each component may contain, such as hex digits or surrounding
 		// whitespace, and it applies to all four components alike.
-		string[] array = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
 		// The style is applied with the current culture, because no provider is passed.
 		return new uint4(
-			uint.Parse(array[0], style),
-			uint.Parse(array[1], style),
-			uint.Parse(array[2], style),
-			uint.Parse(array[3], style)
+			uint.Parse(elements[0], style),
+			uint.Parse(elements[1], style),
+			uint.Parse(elements[2], style),
+			uint.Parse(elements[3], style)
 		);
 	}
 
@@ -414,13 +414,13 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// Both the style and the provider apply to every component. This overload is the one to
 		// use when the input must round-trip with ToString(elementFormat, provider).
-		string[] array = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
 		// Components are parsed in order from x to w, and the first one that fails throws.
 		return new uint4(
-			uint.Parse(array[0], style, provider),
-			uint.Parse(array[1], style, provider),
-			uint.Parse(array[2], style, provider),
-			uint.Parse(array[3], style, provider)
+			uint.Parse(elements[0], style, provider),
+			uint.Parse(elements[1], style, provider),
+			uint.Parse(elements[2], style, provider),
+			uint.Parse(elements[3], style, provider)
 		);
 	}
 
@@ -431,10 +431,10 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	public static bool TryParse(string s, out uint4 val)
 	{
 		// The same call with the expected count of 4 splits the input into components.
-		string[] array = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
 		// A null array marks input that could not be split into four elements, and that case is
 		// reported as failure before any index is read.
-		if (array == null)
+		if (elements == null)
 		{
 			// The out parameter must be assigned on every path, so it is set to the zero vector on
 			// failure.
@@ -443,16 +443,16 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 		}
 		// All four components are parsed before any result is checked, so this overload uses the
 		// current culture with default integer styles for each of them.
-		var parsedResults0 = uint.TryParse(array[0], out uint parsedVal0);
-		var parsedResults1 = uint.TryParse(array[1], out uint parsedVal1);
-		var parsedResults2 = uint.TryParse(array[2], out uint parsedVal2);
-		var parsedResults3 = uint.TryParse(array[3], out uint parsedVal3);
+		var parsedX = uint.TryParse(elements[0], out uint x);
+		var parsedY = uint.TryParse(elements[1], out uint y);
+		var parsedZ = uint.TryParse(elements[2], out uint z);
+		var parsedW = uint.TryParse(elements[3], out uint w);
 		// Success requires all four components to parse, so one bad or overflowing component fails
 		// the whole vector.
-		if (parsedResults0 && parsedResults1 && parsedResults2 && parsedResults3)
+		if (parsedX && parsedY && parsedZ && parsedW)
 		{
 			// A vector is built only after all four components have parsed successfully.
-			val = new uint4(parsedVal0, parsedVal1, parsedVal2, parsedVal3);
+			val = new uint4(x, y, z, w);
 			return true;
 		}
 		// On failure the result is always default, never a vector holding some of the values, so
@@ -469,22 +469,22 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// This overload follows the same steps as the one above, but lets the caller choose the
 		// number styles and the format provider.
-		string[] array = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
 		// A null array means the input could not be split into four elements.
-		if (array == null)
+		if (elements == null)
 		{
 			val = default;
 			return false;
 		}
 		// Each component is parsed with the same styles and provider.
-		var parsedResults0 = uint.TryParse(array[0], numberStyles, formatProvider, out uint parsedVal0);
-		var parsedResults1 = uint.TryParse(array[1], numberStyles, formatProvider, out uint parsedVal1);
-		var parsedResults2 = uint.TryParse(array[2], numberStyles, formatProvider, out uint parsedVal2);
-		var parsedResults3 = uint.TryParse(array[3], numberStyles, formatProvider, out uint parsedVal3);
+		var parsedX = uint.TryParse(elements[0], numberStyles, formatProvider, out uint x);
+		var parsedY = uint.TryParse(elements[1], numberStyles, formatProvider, out uint y);
+		var parsedZ = uint.TryParse(elements[2], numberStyles, formatProvider, out uint z);
+		var parsedW = uint.TryParse(elements[3], numberStyles, formatProvider, out uint w);
 		// All four must succeed for the conversion to succeed.
-		if (parsedResults0 && parsedResults1 && parsedResults2 && parsedResults3)
+		if (parsedX && parsedY && parsedZ && parsedW)
 		{
-			val = new uint4(parsedVal0, parsedVal1, parsedVal2, parsedVal3);
+			val = new uint4(x, y, z, w);
 			return true;
 		}
 		// Any failure leaves the out value at default, which is the zero vector.

@@ -320,8 +320,8 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 		// be a whole number from 0 to 65535: "-1" or "70000" makes ushort.Parse throw
 		// OverflowException, and non-digits throw FormatException, so no half-parsed vector is
 		// ever returned.
-		var arr = PrimitivesUtility.ExtractElements(s, 4);
-		return new ushort4(ushort.Parse(arr[0]), ushort.Parse(arr[1]), ushort.Parse(arr[2]), ushort.Parse(arr[3]));
+		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		return new ushort4(ushort.Parse(elements[0]), ushort.Parse(elements[1]), ushort.Parse(elements[2]), ushort.Parse(elements[3]));
 	}
 
 	/// <summary>
@@ -334,8 +334,8 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	{
 		// The provider sets the culture while the style stays NumberStyles.Integer, so signs are
 		// accepted but group separators and decimals are not.
-		var arr = PrimitivesUtility.ExtractElements(s, 4);
-		return new ushort4(ushort.Parse(arr[0], provider), ushort.Parse(arr[1], provider), ushort.Parse(arr[2], provider), ushort.Parse(arr[3], provider));
+		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		return new ushort4(ushort.Parse(elements[0], provider), ushort.Parse(elements[1], provider), ushort.Parse(elements[2], provider), ushort.Parse(elements[3], provider));
 	}
 
 	/// <summary>
@@ -348,8 +348,8 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	{
 		// The given style applies with the current culture. For example, NumberStyles.HexNumber
 		// accepts "FF" as 255, which the default style rejects.
-		var arr = PrimitivesUtility.ExtractElements(s, 4);
-		return new ushort4(ushort.Parse(arr[0], style), ushort.Parse(arr[1], style), ushort.Parse(arr[2], style), ushort.Parse(arr[3], style));
+		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		return new ushort4(ushort.Parse(elements[0], style), ushort.Parse(elements[1], style), ushort.Parse(elements[2], style), ushort.Parse(elements[3], style));
 	}
 
 	/// <summary>
@@ -362,8 +362,8 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	public static ushort4 Parse(string s, NumberStyles style, IFormatProvider provider)
 	{
 		// With both style and provider given, nothing here depends on the current culture.
-		var arr = PrimitivesUtility.ExtractElements(s, 4);
-		return new ushort4(ushort.Parse(arr[0], style, provider), ushort.Parse(arr[1], style, provider), ushort.Parse(arr[2], style, provider), ushort.Parse(arr[3], style, provider));
+		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		return new ushort4(ushort.Parse(elements[0], style, provider), ushort.Parse(elements[1], style, provider), ushort.Parse(elements[2], style, provider), ushort.Parse(elements[3], style, provider));
 	}
 
 	/// <summary>
@@ -376,8 +376,8 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	public static bool TryParse(string s, out ushort4 val)
 	{
 		// When ExtractElements returns null, this returns false before any element is read.
-		var arr = PrimitivesUtility.ExtractElements(s, 4);
-		if (arr == null)
+		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		if (elements == null)
 		{
 			// An out parameter must be assigned on every path, so each early return sets val to
 			// the zero vector.
@@ -389,16 +389,16 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 		// ushort.TryParse uses NumberStyles.Integer and the current culture, as Parse(string)
 		// does.
 		bool
-			a = ushort.TryParse(arr[0], out var xv),
-			b = ushort.TryParse(arr[1], out var yv),
-			c = ushort.TryParse(arr[2], out var zv),
-			d = ushort.TryParse(arr[3], out var wv);
+			parsedX = ushort.TryParse(elements[0], out var x),
+			parsedY = ushort.TryParse(elements[1], out var y),
+			parsedZ = ushort.TryParse(elements[2], out var z),
+			parsedW = ushort.TryParse(elements[3], out var w);
 
 		// The result is all-or-nothing: one bad element, such as "70000", discards the other three
 		// even if they parsed.
-		if (a && b && c && d)
+		if (parsedX && parsedY && parsedZ && parsedW)
 		{
-			val = new ushort4(xv, yv, zv, wv);
+			val = new ushort4(x, y, z, w);
 			return true;
 		}
 
@@ -420,8 +420,8 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out ushort4 val)
 	{
 		// As in the shorter overload, a null array returns false before any element is read.
-		var arr = PrimitivesUtility.ExtractElements(s, 4);
-		if (arr == null)
+		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		if (elements == null)
 		{
 			val = default;
 			return false;
@@ -430,15 +430,15 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 		// Every element uses the same styles and provider. A style that admits hex or separators
 		// widens what counts as a valid vector.
 		bool
-			a = ushort.TryParse(arr[0], numberStyles, formatProvider, out var xv),
-			b = ushort.TryParse(arr[1], numberStyles, formatProvider, out var yv),
-			c = ushort.TryParse(arr[2], numberStyles, formatProvider, out var zv),
-			d = ushort.TryParse(arr[3], numberStyles, formatProvider, out var wv);
+			parsedX = ushort.TryParse(elements[0], numberStyles, formatProvider, out var x),
+			parsedY = ushort.TryParse(elements[1], numberStyles, formatProvider, out var y),
+			parsedZ = ushort.TryParse(elements[2], numberStyles, formatProvider, out var z),
+			parsedW = ushort.TryParse(elements[3], numberStyles, formatProvider, out var w);
 
 		// As above, one failing element makes the whole parse fail.
-		if (a && b && c && d)
+		if (parsedX && parsedY && parsedZ && parsedW)
 		{
-			val = new ushort4(xv, yv, zv, wv);
+			val = new ushort4(x, y, z, w);
 			return true;
 		}
 
