@@ -222,7 +222,7 @@ public readonly struct bool2 : IVector<bool>, IVector, IEquatable<bool2>, IForma
   public static bool2 Parse(string s) {
     // No null check is made on the extracted elements here, unlike in TryParse. Malformed input
     // surfaces as an exception rather than a default vector.
-    var e = PrimitivesUtility.ExtractElements(s, 2);
+    var e = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     // bool.Parse accepts "true" or "false" in any letter case and ignores leading and trailing
     // white space. Any other text throws FormatException, and null throws ArgumentNullException.
     return new bool2(bool.Parse(e[0]), bool.Parse(e[1]));
@@ -235,7 +235,7 @@ public readonly struct bool2 : IVector<bool>, IVector, IEquatable<bool2>, IForma
   public static bool TryParse(string s, out bool2 val) {
     // The element count of 2 matches DIMENSIONS. A null result is treated as failure on the next
     // line.
-    var e = PrimitivesUtility.ExtractElements(s, 2);
+    var e = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     // On failure the output is always (false, false), the same value new bool2() produces. Callers
     // should branch on the return value, not on val.
     if (e == null) { val = new bool2(); return false; }

@@ -304,25 +304,25 @@ public readonly partial struct byte4 : IVector<byte>, IVector, IEquatable<byte4>
     /// </summary>
     public static byte4 Parse(string s)
     {
-        string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+        string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new byte4(byte.Parse(elements[0]), byte.Parse(elements[1]), byte.Parse(elements[2]), byte.Parse(elements[3]));
     }
 
     public static byte4 Parse(string s, IFormatProvider provider)
     {
-        string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+        string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new byte4(byte.Parse(elements[0], provider), byte.Parse(elements[1], provider), byte.Parse(elements[2], provider), byte.Parse(elements[3], provider));
     }
 
     public static byte4 Parse(string s, NumberStyles style)
     {
-        string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+        string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new byte4(byte.Parse(elements[0], style), byte.Parse(elements[1], style), byte.Parse(elements[2], style), byte.Parse(elements[3], style));
     }
 
     public static byte4 Parse(string s, NumberStyles style, IFormatProvider provider)
     {
-        string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+        string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new byte4(byte.Parse(elements[0], style, provider), byte.Parse(elements[1], style, provider), byte.Parse(elements[2], style, provider), byte.Parse(elements[3], style, provider));
     }
 
@@ -333,7 +333,7 @@ public readonly partial struct byte4 : IVector<byte>, IVector, IEquatable<byte4>
     /// </summary>
     public static bool TryParse(string s, out byte4 val)
     {
-        string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+        string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         if (elements == null)
         {
             val = default(byte4);
@@ -354,7 +354,7 @@ public readonly partial struct byte4 : IVector<byte>, IVector, IEquatable<byte4>
 
     public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out byte4 val)
     {
-        string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+        string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         if (elements == null)
         {
             val = default(byte4);

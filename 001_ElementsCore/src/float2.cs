@@ -306,25 +306,25 @@ namespace Elements.Core
         /// </summary>
         public static float2 Parse(string s)
         {
-            string[] elements = PrimitivesUtility.ExtractElements(s, 2);
+            string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new float2(float.Parse(elements[0]), float.Parse(elements[1]));
         }
 
         public static float2 Parse(string s, IFormatProvider provider)
         {
-            string[] elements = PrimitivesUtility.ExtractElements(s, 2);
+            string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new float2(float.Parse(elements[0], provider), float.Parse(elements[1], provider));
         }
 
         public static float2 Parse(string s, NumberStyles style)
         {
-            string[] elements = PrimitivesUtility.ExtractElements(s, 2);
+            string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new float2(float.Parse(elements[0], style), float.Parse(elements[1], style));
         }
 
         public static float2 Parse(string s, NumberStyles style, IFormatProvider provider)
         {
-            string[] elements = PrimitivesUtility.ExtractElements(s, 2);
+            string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new float2(float.Parse(elements[0], style, provider), float.Parse(elements[1], style, provider));
         }
 
@@ -335,7 +335,7 @@ namespace Elements.Core
         /// </summary>
         public static bool TryParse(string s, out float2 val)
         {
-            string[] elements = PrimitivesUtility.ExtractElements(s, 2);
+            string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             if (elements == null)
             {
                 val = default(float2);
@@ -358,7 +358,7 @@ namespace Elements.Core
         /// </summary>
         public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out float2 val)
         {
-            string[] elements = PrimitivesUtility.ExtractElements(s, 2);
+            string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             if (elements == null)
             {
                 val = default(float2);

@@ -199,25 +199,25 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	/// </summary>
 	public static int2 Parse(string s)
 	{
-		var elements = PrimitivesUtility.ExtractElements(s, 2);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new int2(int.Parse(elements[0]), int.Parse(elements[1]));
 	}
 
 	public static int2 Parse(string s, IFormatProvider provider)
 	{
-		var elements = PrimitivesUtility.ExtractElements(s, 2);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new int2(int.Parse(elements[0], provider), int.Parse(elements[1], provider));
 	}
 
 	public static int2 Parse(string s, NumberStyles style)
 	{
-		var elements = PrimitivesUtility.ExtractElements(s, 2);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new int2(int.Parse(elements[0], style), int.Parse(elements[1], style));
 	}
 
 	public static int2 Parse(string s, NumberStyles style, IFormatProvider provider)
 	{
-		var elements = PrimitivesUtility.ExtractElements(s, 2);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new int2(int.Parse(elements[0], style, provider), int.Parse(elements[1], style, provider));
 	}
 
@@ -228,7 +228,7 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	/// </summary>
 	public static bool TryParse(string s, out int2 val)
 	{
-		var elements = PrimitivesUtility.ExtractElements(s, 2);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		if (elements == null)
 		{
 			val = default;
@@ -251,7 +251,7 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	/// </summary>
 	public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out int2 val)
 	{
-		var elements = PrimitivesUtility.ExtractElements(s, 2);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		if (elements == null)
 		{
 			val = default;

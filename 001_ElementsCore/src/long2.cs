@@ -492,21 +492,21 @@ namespace Elements.Core
             // current culture and NumberStyles.Integer. That allows surrounding whitespace and a
             // leading sign, but a decimal point or group separator throws FormatException, and a
             // value outside the long range throws OverflowException.
-            var elements = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             // x is parsed before y. If x fails, its exception propagates and y is never read.
             return new long2(System.Int64.Parse(elements[0]), System.Int64.Parse(elements[1]));   
         }
         
         public static long2 Parse(string s, System.IFormatProvider provider) 
         {
-            var elements = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             // The provider applies to both elements; a null provider means the current culture.
             return new long2(System.Int64.Parse(elements[0], provider), System.Int64.Parse(elements[1], provider));   
         }
         
         public static long2 Parse(string s, System.Globalization.NumberStyles style) 
         {
-            var elements = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             // The style applies to both elements, so NumberStyles.HexNumber reads "ff" as 255.
             // That style allows no sign, so a hex element cannot be negative.
             return new long2(System.Int64.Parse(elements[0], style), System.Int64.Parse(elements[1], style));   
@@ -514,7 +514,7 @@ namespace Elements.Core
         
         public static long2 Parse(string s, System.Globalization.NumberStyles style, System.IFormatProvider provider) 
         {
-            var elements = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             // Style and provider are applied identically to both components, so the two halves can
             // never be read under different rules.
             return new long2(System.Int64.Parse(elements[0], style, provider), System.Int64.Parse(elements[1], style, provider));   
@@ -522,7 +522,7 @@ namespace Elements.Core
         
         public static bool TryParse(string s, out long2 val)
         {
-            var elements = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             // A null from ExtractElements is treated as failure. val is set to (0, 0) and false is
             // returned before any number is read, so no exception comes from the extraction result
             // itself.
@@ -556,7 +556,7 @@ namespace Elements.Core
                                     System.IFormatProvider formatProvider, 
                                     out long2 val)
         {
-            var elements = PrimitivesUtility.ExtractElements(s, 2);
+            var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             if (elements == null) 
             {
                 val = default(long2);

@@ -420,7 +420,7 @@ public readonly partial struct long3 : IVector<long>, IVector, System.IEquatable
   /// </summary>
   /// <returns>The vector parsed from the given string.</returns>
   public static long3 Parse(string s) {
-    var tokens = PrimitivesUtility.ExtractElements(s, 3);
+    var tokens = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     // long.Parse(string) uses the current culture and integer style. A bad token throws
     // FormatException, and a value beyond the long range throws OverflowException.
     long x = long.Parse(tokens[0]);
@@ -434,7 +434,7 @@ public readonly partial struct long3 : IVector<long>, IVector, System.IEquatable
   /// <param name="provider">The culture info provider.</param>
   /// <returns>The vector parsed from the given string.</returns>
   public static long3 Parse(string s, System.IFormatProvider provider) {
-    var tokens = PrimitivesUtility.ExtractElements(s, 3);
+    var tokens = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     // The provider decides culture-specific signs. The integer style still applies.
     long x = long.Parse(tokens[0], provider);
     long y = long.Parse(tokens[1], provider);
@@ -447,7 +447,7 @@ public readonly partial struct long3 : IVector<long>, IVector, System.IEquatable
   /// <param name="style">The numeric style.</param>
   /// <returns>The vector parsed from the given string.</returns>
   public static long3 Parse(string s, System.Globalization.NumberStyles style) {
-    var tokens = PrimitivesUtility.ExtractElements(s, 3);
+    var tokens = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     // The style decides what each token may contain, such as hex digits or surrounding white
     // space. The culture is the current one.
     long x = long.Parse(tokens[0], style);
@@ -462,7 +462,7 @@ public readonly partial struct long3 : IVector<long>, IVector, System.IEquatable
   /// <param name="provider">The culture info provider.</param>
   /// <returns>The vector parsed from the given string.</returns>
   public static long3 Parse(string s, System.Globalization.NumberStyles style, System.IFormatProvider provider) {
-    var tokens = PrimitivesUtility.ExtractElements(s, 3);
+    var tokens = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     // Both style and provider apply to each of the three tokens.
     long x = long.Parse(tokens[0], style, provider);
     long y = long.Parse(tokens[1], style, provider);
@@ -479,7 +479,7 @@ public readonly partial struct long3 : IVector<long>, IVector, System.IEquatable
     // A null token array means ExtractElements could not split the text into three elements, so
     // the call fails at once. Every failure path sets val to Zero, never to partly parsed
     // components.
-    var tokens = PrimitivesUtility.ExtractElements(s, 3);
+    var tokens = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     if (tokens == null) {
       val = Zero;
       return false;
@@ -512,7 +512,7 @@ public readonly partial struct long3 : IVector<long>, IVector, System.IEquatable
   /// <param name="val">The output result, if parsing is successful.</param>
   /// <returns>True if vector could be parsed, false otherwise.</returns>
   public static bool TryParse(string s, System.Globalization.NumberStyles numberStyles, System.IFormatProvider formatProvider, out long3 val) {
-    var tokens = PrimitivesUtility.ExtractElements(s, 3);
+    var tokens = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
     if (tokens == null) {
       val = Zero;
       return false;

@@ -266,28 +266,28 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
     {
         // Parse assumes ExtractElements yields four pieces; long.Parse then uses the current
         // culture for each one, unlike ToString, which always formats with the invariant culture.
-        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new long4(long.Parse(elements[0]), long.Parse(elements[1]), long.Parse(elements[2]), long.Parse(elements[3]));
     }
 
     /// <inheritdoc />
     public static long4 Parse(string s, IFormatProvider provider)
     {
-        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new long4(long.Parse(elements[0], provider), long.Parse(elements[1], provider), long.Parse(elements[2], provider), long.Parse(elements[3], provider));
     }
 
     /// <inheritdoc />
     public static long4 Parse(string s, NumberStyles style)
     {
-        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new long4(long.Parse(elements[0], style), long.Parse(elements[1], style), long.Parse(elements[2], style), long.Parse(elements[3], style));
     }
 
     /// <inheritdoc />
     public static long4 Parse(string s, NumberStyles style, IFormatProvider provider)
     {
-        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         return new long4(long.Parse(elements[0], style, provider), long.Parse(elements[1], style, provider), long.Parse(elements[2], style, provider), long.Parse(elements[3], style, provider));
     }
 
@@ -296,7 +296,7 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
     {
         // A null result from ExtractElements means the text was not split into four elements, and
         // that is reported as failure without touching long.TryParse.
-        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         if (elements == null)
         {
             val = default;
@@ -322,7 +322,7 @@ public readonly partial struct long4 : IVector<long>, IVector, IEquatable<long4>
     /// <inheritdoc />
     public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out long4 val)
     {
-        var elements = PrimitivesUtility.ExtractElements(s, 4);
+        var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
         if (elements == null)
         {
             val = default;

@@ -303,7 +303,7 @@ namespace Elements.Core
             // component outside -128..127, such as "200", throws rather than wrapping. Any failure
             // throws, including a null result from ExtractElements, which TryParse below treats as
             // possible.
-            string[] elems = PrimitivesUtility.ExtractElements(s, 4);
+            string[] elems = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new sbyte4(sbyte.Parse(elems[0]), sbyte.Parse(elems[1]), sbyte.Parse(elems[2]), sbyte.Parse(elems[3]));
         }
 
@@ -313,7 +313,7 @@ namespace Elements.Core
         /// </summary>
         public static sbyte4 Parse(string s, IFormatProvider provider)
         {
-            string[] elems = PrimitivesUtility.ExtractElements(s, 4);
+            string[] elems = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new sbyte4(sbyte.Parse(elems[0], provider), sbyte.Parse(elems[1], provider), sbyte.Parse(elems[2], provider), sbyte.Parse(elems[3], provider));
         }
 
@@ -323,7 +323,7 @@ namespace Elements.Core
         /// </summary>
         public static sbyte4 Parse(string s, NumberStyles style)
         {
-            string[] elems = PrimitivesUtility.ExtractElements(s, 4);
+            string[] elems = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new sbyte4(sbyte.Parse(elems[0], style), sbyte.Parse(elems[1], style), sbyte.Parse(elems[2], style), sbyte.Parse(elems[3], style));
         }
 
@@ -332,7 +332,7 @@ namespace Elements.Core
         /// </summary>
         public static sbyte4 Parse(string s, NumberStyles style, IFormatProvider provider)
         {
-            string[] elems = PrimitivesUtility.ExtractElements(s, 4);
+            string[] elems = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             return new sbyte4(sbyte.Parse(elems[0], style, provider), sbyte.Parse(elems[1], style, provider), sbyte.Parse(elems[2], style, provider), sbyte.Parse(elems[3], style, provider));
         }
 
@@ -342,7 +342,7 @@ namespace Elements.Core
         /// </summary>
         public static bool TryParse(string s, out sbyte4 val)
         {
-            string[] elems = PrimitivesUtility.ExtractElements(s, 4);
+            string[] elems = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             // ExtractElements may return null when the text cannot be split into four elements.
             // That case reports failure without attempting any number parsing.
             if (elems == null) { val = default(sbyte4); return false; }
@@ -368,7 +368,7 @@ namespace Elements.Core
         /// </summary>
         public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out sbyte4 val)
         {
-            string[] elems = PrimitivesUtility.ExtractElements(s, 4);
+            string[] elems = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
             if (elems == null) { val = default(sbyte4); return false; }
             bool success;
             success = sbyte.TryParse(elems[0], numberStyles, formatProvider, out var x);

@@ -369,7 +369,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		public static uint3 Parse(string s)
 		{
 			// Asks for exactly three elements, matching DIMENSIONS.
-			var elements = PrimitivesUtility.ExtractElements(s, 3);
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 			return new uint3(uint.Parse(elements[0]), uint.Parse(elements[1]), uint.Parse(elements[2]));
 		}
 
@@ -379,7 +379,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// </summary>
 		public static uint3 Parse(string s, IFormatProvider provider)
 		{
-			var elements = PrimitivesUtility.ExtractElements(s, 3);
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 			return new uint3(uint.Parse(elements[0], provider), uint.Parse(elements[1], provider), uint.Parse(elements[2], provider));
 		}
 
@@ -389,7 +389,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// </summary>
 		public static uint3 Parse(string s, NumberStyles style)
 		{
-			var elements = PrimitivesUtility.ExtractElements(s, 3);
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 			return new uint3(uint.Parse(elements[0], style), uint.Parse(elements[1], style), uint.Parse(elements[2], style));
 		}
 
@@ -399,7 +399,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// </summary>
 		public static uint3 Parse(string s, NumberStyles style, IFormatProvider provider)
 		{
-			var elements = PrimitivesUtility.ExtractElements(s, 3);
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 			return new uint3(uint.Parse(elements[0], style, provider), uint.Parse(elements[1], style, provider), uint.Parse(elements[2], style, provider));
 		}
 
@@ -409,7 +409,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// </summary>
 		public static bool TryParse(string s, out uint3 val)
 		{
-			var elements = PrimitivesUtility.ExtractElements(s, 3);
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 			// A null result from ExtractElements counts as a failure; the out value is then the
 			// zero vector.
 			if(elements == null) { val = default; return false; }
@@ -434,7 +434,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// </summary>
 		public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out uint3 val)
 		{
-			var elements = PrimitivesUtility.ExtractElements(s, 3);
+			var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 			// A null element list is a failure, with the zero vector as the out value.
 			if(elements == null) { val = default; return false; }
 

@@ -360,7 +360,7 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// The same ExtractElements call in TryParse can return null, and this method does not
 		// check for that before indexing the array.
-		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		// uint.Parse without a provider uses the current culture, while the parameterless ToString
 		// uses the invariant culture. Each component throws on bad format or on overflow, for
 		// example "-1" or "4294967296".
@@ -379,7 +379,7 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// The component strings are split out once and then each one is parsed with the same
 		// provider.
-		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		// If any component fails to parse, the resulting exception is raised before a vector is
 		// built, so a partial result is never returned.
 		return new uint4(
@@ -397,7 +397,7 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// The style controls what each component may contain, such as hex digits or surrounding
 		// whitespace, and it applies to all four components alike.
-		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		// The style is applied with the current culture, because no provider is passed.
 		return new uint4(
 			uint.Parse(elements[0], style),
@@ -414,7 +414,7 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// Both the style and the provider apply to every component. This overload is the one to
 		// use when the input must round-trip with ToString(elementFormat, provider).
-		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		// Components are parsed in order from x to w, and the first one that fails throws.
 		return new uint4(
 			uint.Parse(elements[0], style, provider),
@@ -431,7 +431,7 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	public static bool TryParse(string s, out uint4 val)
 	{
 		// The same call with the expected count of 4 splits the input into components.
-		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		// A null array marks input that could not be split into four elements, and that case is
 		// reported as failure before any index is read.
 		if (elements == null)
@@ -469,7 +469,7 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	{
 		// This overload follows the same steps as the one above, but lets the caller choose the
 		// number styles and the format provider.
-		string[] elements = PrimitivesUtility.ExtractElements(s, 4);
+		string[] elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		// A null array means the input could not be split into four elements.
 		if (elements == null)
 		{

@@ -266,18 +266,18 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
     /// <summary>
     /// Parses a string matching the result of <see cref="IVectorBase.ToString()"/> into a valid vector.
     /// </summary>
-    public static ulong4 Parse(string s) { var elements = PrimitivesUtility.ExtractElements(s, count: 4); return new ulong4(ulong.Parse(elements[0]), ulong.Parse(elements[1]), ulong.Parse(elements[2]), ulong.Parse(elements[3])); }
+    public static ulong4 Parse(string s) { var elements = PrimitivesUtility.ExtractElements(s, count: DIMENSIONS); return new ulong4(ulong.Parse(elements[0]), ulong.Parse(elements[1]), ulong.Parse(elements[2]), ulong.Parse(elements[3])); }
     /// <inheritdoc cref="Parse(string)"/>
-    public static ulong4 Parse(string s, IFormatProvider provider) { var elements = PrimitivesUtility.ExtractElements(s, count: 4); return new ulong4(ulong.Parse(elements[0], provider), ulong.Parse(elements[1], provider), ulong.Parse(elements[2], provider), ulong.Parse(elements[3], provider)); }
+    public static ulong4 Parse(string s, IFormatProvider provider) { var elements = PrimitivesUtility.ExtractElements(s, count: DIMENSIONS); return new ulong4(ulong.Parse(elements[0], provider), ulong.Parse(elements[1], provider), ulong.Parse(elements[2], provider), ulong.Parse(elements[3], provider)); }
     /// <inheritdoc cref="Parse(string)"/>
-    public static ulong4 Parse(string s, NumberStyles style) { var elements = PrimitivesUtility.ExtractElements(s, count: 4); return new ulong4(ulong.Parse(elements[0], style), ulong.Parse(elements[1], style), ulong.Parse(elements[2], style), ulong.Parse(elements[3], style)); }
+    public static ulong4 Parse(string s, NumberStyles style) { var elements = PrimitivesUtility.ExtractElements(s, count: DIMENSIONS); return new ulong4(ulong.Parse(elements[0], style), ulong.Parse(elements[1], style), ulong.Parse(elements[2], style), ulong.Parse(elements[3], style)); }
     /// <inheritdoc cref="Parse(string)"/>
-    public static ulong4 Parse(string s, NumberStyles style, IFormatProvider provider) { var elements = PrimitivesUtility.ExtractElements(s, count: 4); return new ulong4(ulong.Parse(elements[0], style, provider), ulong.Parse(elements[1], style, provider), ulong.Parse(elements[2], style, provider), ulong.Parse(elements[3], style, provider)); }
+    public static ulong4 Parse(string s, NumberStyles style, IFormatProvider provider) { var elements = PrimitivesUtility.ExtractElements(s, count: DIMENSIONS); return new ulong4(ulong.Parse(elements[0], style, provider), ulong.Parse(elements[1], style, provider), ulong.Parse(elements[2], style, provider), ulong.Parse(elements[3], style, provider)); }
 
     /// <inheritdoc cref="Parse(string)"/>
     public static bool TryParse(string s, out ulong4 val)
     {
-        var elements = PrimitivesUtility.ExtractElements(s, count: 4);
+        var elements = PrimitivesUtility.ExtractElements(s, count: DIMENSIONS);
         // A null element list means the string could not be split into four components. The out
         // parameter must still be assigned before returning, so it is set to the zero vector.
         if (elements == null) { val = default; return false; }
@@ -298,7 +298,7 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
     /// <inheritdoc cref="Parse(string)"/>
     public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out ulong4 val)
     {
-        var elements = PrimitivesUtility.ExtractElements(s, count: 4);
+        var elements = PrimitivesUtility.ExtractElements(s, count: DIMENSIONS);
         // As in the culture-free overload, a null element list fails at once and leaves the zero
         // vector in the out value.
         if (elements == null) { val = default; return false; }

@@ -320,7 +320,7 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 		// be a whole number from 0 to 65535: "-1" or "70000" makes ushort.Parse throw
 		// OverflowException, and non-digits throw FormatException, so no half-parsed vector is
 		// ever returned.
-		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new ushort4(ushort.Parse(elements[0]), ushort.Parse(elements[1]), ushort.Parse(elements[2]), ushort.Parse(elements[3]));
 	}
 
@@ -334,7 +334,7 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	{
 		// The provider sets the culture while the style stays NumberStyles.Integer, so signs are
 		// accepted but group separators and decimals are not.
-		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new ushort4(ushort.Parse(elements[0], provider), ushort.Parse(elements[1], provider), ushort.Parse(elements[2], provider), ushort.Parse(elements[3], provider));
 	}
 
@@ -348,7 +348,7 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	{
 		// The given style applies with the current culture. For example, NumberStyles.HexNumber
 		// accepts "FF" as 255, which the default style rejects.
-		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new ushort4(ushort.Parse(elements[0], style), ushort.Parse(elements[1], style), ushort.Parse(elements[2], style), ushort.Parse(elements[3], style));
 	}
 
@@ -362,7 +362,7 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	public static ushort4 Parse(string s, NumberStyles style, IFormatProvider provider)
 	{
 		// With both style and provider given, nothing here depends on the current culture.
-		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		return new ushort4(ushort.Parse(elements[0], style, provider), ushort.Parse(elements[1], style, provider), ushort.Parse(elements[2], style, provider), ushort.Parse(elements[3], style, provider));
 	}
 
@@ -376,7 +376,7 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	public static bool TryParse(string s, out ushort4 val)
 	{
 		// When ExtractElements returns null, this returns false before any element is read.
-		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		if (elements == null)
 		{
 			// An out parameter must be assigned on every path, so each early return sets val to
@@ -420,7 +420,7 @@ public readonly partial struct ushort4 : IVector<ushort>, IVector, System.IEquat
 	public static bool TryParse(string s, NumberStyles numberStyles, IFormatProvider formatProvider, out ushort4 val)
 	{
 		// As in the shorter overload, a null array returns false before any element is read.
-		var elements = PrimitivesUtility.ExtractElements(s, 4);
+		var elements = PrimitivesUtility.ExtractElements(s, DIMENSIONS);
 		if (elements == null)
 		{
 			val = default;
