@@ -334,7 +334,7 @@ namespace Elements.Core
 				return Identity;
 			var dot = from.x * to.x + from.y * to.y + from.z * to.z;
 			var real = lengths + dot;
-			if (real < 1E-06f * lengths)
+			if (real < MathX.DEFAULT_EPSILON * lengths)
 			{
 				// Opposite directions: any axis perpendicular to from gives a half turn.
 				var axis = MathF.Abs(from.x) > MathF.Abs(from.z) ? new float3(-from.y, from.x, 0) : new float3(0, -from.z, from.y);
