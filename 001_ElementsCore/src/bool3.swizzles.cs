@@ -8,7 +8,7 @@ public readonly partial struct bool3
 {
 	#region Auto-generated
 
-	#region XX
+	#region Vector 2 Swizzles
 	/// <summary>
 	/// Each letter names the source element for that slot, and an underscore slot is always false.
 	/// DebuggerBrowsable(Never) keeps the debugger from listing every swizzle. JsonIgnore stops
@@ -60,7 +60,7 @@ public readonly partial struct bool3
 	[JsonIgnore]
 	public bool2 z_ { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new bool2(z, false); }
 	#endregion
-	#region XXX
+	#region Vector 3 Swizzles
 	/// <summary>
 	/// These are three-slot swizzles with the same letter and underscore rules, ordered with the
 	/// first slot varying fastest. The all-underscore name ___ has no entry; False gives that
@@ -256,7 +256,7 @@ public readonly partial struct bool3
 	[JsonIgnore]
 	public bool3 z__ { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => new bool3(z, false, false); }
 	#endregion
-	#region XXXX
+	#region Vector 4 Swizzles
 	/// <summary>
 	/// These are four-slot swizzles into bool4, with the same letter and underscore rules and
 	/// ordering. The first slot varies fastest, the last varies slowest, and the all-underscore

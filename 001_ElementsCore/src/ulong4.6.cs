@@ -8,7 +8,7 @@ namespace Elements.Core
 {
 	public readonly partial struct ulong4 : IVector<ulong>, IVector, IEquatable<ulong4>, IFormattable, INumericVector
 	{
-    #region Propreties
+    #region Properties
 			/// <summary>
 			/// Read-only swizzle: each letter in the name picks the component at that position in
 			/// the result, left to right, and each underscore puts a zero there. zx_x yields (z, x,

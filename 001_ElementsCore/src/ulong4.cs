@@ -137,7 +137,7 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
     public object GetWithElementsAveraged() { ulong c = (ulong)MathX.AvgComponent((float4)this); return new ulong4(c, c, c, c); }
 	/// <inheritdoc/>
     public object GetWithAllElementsSetTo(int n) { ulong c = this[n]; return new ulong4(c, c, c, c); }
-	/// <inheritdoc cref="IVectorOps.Normalized" />
+	/// <inheritdoc cref="INumericVector.Normalized" />
     [System.Text.Json.Serialization.JsonIgnore] object INumericVector.Normalized => this.Normalized;
 
 	/// <inheritdoc/>
@@ -264,7 +264,7 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
     #region Parsing
 
     /// <summary>
-    /// Parses a string matching the result of <see cref="IVectorBase.ToString()"/> into a valid vector.
+    /// Parses a string matching the result of <see cref="ToString()"/> into a valid vector.
     /// </summary>
     public static ulong4 Parse(string s) { var elements = PrimitivesUtility.ExtractElements(s, count: DIMENSIONS); return new ulong4(ulong.Parse(elements[0]), ulong.Parse(elements[1]), ulong.Parse(elements[2]), ulong.Parse(elements[3])); }
     /// <inheritdoc cref="Parse(string)"/>
