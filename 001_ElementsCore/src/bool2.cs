@@ -282,7 +282,7 @@ public readonly struct bool2 : IVector<bool>, IVector, IEquatable<bool2>, IForma
 
   /// <summary>Returns a true if there is an odd number of true components in the vector.</summary>
   [MethodImpl(MethodImplOptions.AggressiveInlining)]
-  public bool XOR() { return (bool)(x ^ y); }
+  public bool XOR() { return x ^ y; }
 
   /// <summary>Returns the "logical not" of a <see cref="bool2"/>.</summary>
   /// <param name="v">The vector.</param>

@@ -125,7 +125,7 @@ namespace Elements.Core
         /// </summary>
         public object GetWithElementsAveraged()
         {
-            float average = (float)MathX.AvgComponent(in this);
+            float average = MathX.AvgComponent(in this);
             return new float2(average, average);
         }
 

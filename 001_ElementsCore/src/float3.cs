@@ -134,7 +134,7 @@ namespace Elements.Core
 		/// Every component becomes the value from MathX.AvgComponent, cast to float. The vector is
 		/// returned boxed.
 		/// </summary>
-		public object GetWithElementsAveraged() { var v = (float)MathX.AvgComponent(this); return new float3(v, v, v); }
+		public object GetWithElementsAveraged() { var v = MathX.AvgComponent(this); return new float3(v, v, v); }
 		/// <summary>
 		/// Copies one component into all three slots, e.g. (1, 2, 3) with n = 2 gives (3, 3, 3). An
 		/// out-of-range n gives (0, 0, 0). The result is boxed.

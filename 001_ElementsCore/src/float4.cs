@@ -132,7 +132,7 @@ namespace Elements.Core
         {
             // The average comes back from MathX.AvgComponent and is cast to float before being
             // copied into all four components.
-            var avg = (float) MathX.AvgComponent(in this);
+            var avg = MathX.AvgComponent(in this);
             return new float4(avg, avg, avg, avg);
         }
         public object GetWithAllElementsSetTo(int n)
@@ -181,7 +181,7 @@ namespace Elements.Core
         public float SqrMagnitude
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            get => (float) x * x + (float) y * y + (float) z * z + (float) w * w;
+            get => x * x + y * y + z * z + w * w;
         }
         [JsonIgnore]
         public float Magnitude
@@ -350,7 +350,7 @@ namespace Elements.Core
         {
 			// The cast applies only to the left operand, which is already a float, so every
 			// addition is done in float.
-			return new float4((float) a.x + b.x, (float) a.y + b.y, (float) a.z + b.z, (float) a.w + b.w);
+			return new float4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -358,19 +358,19 @@ namespace Elements.Core
         {
 			// Same result as the + operator; both arguments are passed by ref but neither is
 			// changed.
-			return new float4((float) a.x + b.x, (float) a.y + b.y, (float) a.z + b.z, (float) a.w + b.w);
+			return new float4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator +(in float4 v, float n)
         {
-			return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+			return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator +(float n, in float4 v) 
         {
-			return new float4((float) n + v.x, (float) n + v.y, (float) n + v.z, (float) n + v.w);
+			return new float4(n + v.x, n + v.y, n + v.z, n + v.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -390,7 +390,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator +(in float4 v, byte n)
         {
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -402,7 +402,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator +(in float4 v, sbyte n)
         {
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -414,7 +414,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator +(in float4 v, ushort n)
         {
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -426,7 +426,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator +(in float4 v, short n)
         {
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -440,7 +440,7 @@ namespace Elements.Core
         {
             // The integer scalar is converted to float before the add, so values above 2^24 lose
             // precision. Example: 16777217 becomes 16777216.
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -452,7 +452,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator +(in float4 v, uint n)
         {
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -466,7 +466,7 @@ namespace Elements.Core
         {
             // A long scalar rounds to the nearest float first, so for large values adding 1 more
             // may not change the result at all.
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -480,7 +480,7 @@ namespace Elements.Core
         {
             // A ulong scalar is also converted to float, so values above 2^24 are rounded before
             // the add.
-            return new float4((float) v.x + n, (float) v.y + n, (float) v.z + n, (float) v.w + n);
+            return new float4(v.x + n, v.y + n, v.z + n, v.w + n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -492,19 +492,19 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator -(in float4 a, in float4 b)
         {
-			return new float4((float) a.x - b.x, (float) a.y - b.y, (float) a.z - b.z, (float) a.w - b.w);
+			return new float4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 Subtract(ref float4 a, ref float4 b)
         {
-			return new float4((float) a.x - b.x, (float) a.y - b.y, (float) a.z - b.z, (float) a.w - b.w);
+			return new float4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator -(in float4 v, float n)
         {
-			return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+			return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -512,7 +512,7 @@ namespace Elements.Core
         {
 			// The scalar is on the left, so each component is n minus the component, not the other
 			// way round.
-			return new float4((float) n - v.x, (float) n - v.y, (float) n - v.z, (float) n - v.w);
+			return new float4(n - v.x, n - v.y, n - v.z, n - v.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -531,7 +531,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, byte n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -543,7 +543,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, sbyte n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -555,7 +555,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, ushort n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -567,7 +567,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, short n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -579,7 +579,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, int n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -591,7 +591,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, uint n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -603,7 +603,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, long n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -615,7 +615,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator -(in float4 v, ulong n)
         {
-            return new float4((float) v.x - n, (float) v.y - n, (float) v.z - n, (float) v.w - n);
+            return new float4(v.x - n, v.y - n, v.z - n, v.w - n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -629,25 +629,25 @@ namespace Elements.Core
         {
 			// Multiplies component by component (Hadamard product); this is neither a dot nor a
 			// cross product.
-			return new float4((float) a.x * b.x, (float) a.y * b.y, (float) a.z * b.z, (float) a.w * b.w);
+			return new float4(a.x * b.x, a.y * b.y, a.z * b.z, a.w * b.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 Multiply(ref float4 a, ref float4 b)
         {
-			return new float4((float) a.x * b.x, (float) a.y * b.y, (float) a.z * b.z, (float) a.w * b.w);
+			return new float4(a.x * b.x, a.y * b.y, a.z * b.z, a.w * b.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator *(in float4 v, float n)
         {
-			return new float4((float) v.x * n, (float) v.y * n, (float) v.z * n, (float) v.w * n);
+			return new float4(v.x * n, v.y * n, v.z * n, v.w * n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator *(float n, in float4 v) 
         {
-			return new float4((float) n * v.x, (float) n * v.y, (float) n * v.z, (float) n * v.w);
+			return new float4(n * v.x, n * v.y, n * v.z, n * v.w);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -666,7 +666,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator *(in float4 v, byte n)
         {
-            return new float4((float) v.x * n, (float) v.y * n, (float) v.z * n, (float) v.w * n);
+            return new float4(v.x * n, v.y * n, v.z * n, v.w * n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -678,7 +678,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator *(in float4 v, sbyte n)
         {
-            return new float4((float) v.x * n, (float) v.y * n, (float) v.z * n, (float) v.w * n);
+            return new float4(v.x * n, v.y * n, v.z * n, v.w * n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -690,7 +690,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator *(in float4 v, ushort n)
         {
-            return new float4((float) v.x * n, (float) v.y * n, (float) v.z * n, (float) v.w * n);
+            return new float4(v.x * n, v.y * n, v.z * n, v.w * n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -702,7 +702,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator *(in float4 v, short n)
         {
-            return new float4((float) v.x * n, (float) v.y * n, (float) v.z * n, (float) v.w * n);
+            return new float4(v.x * n, v.y * n, v.z * n, v.w * n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -714,7 +714,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator *(in float4 v, int n)
         {
-            return new float4((float) v.x * n, (float) v.y * n, (float) v.z * n, (float) v.w * n);
+            return new float4(v.x * n, v.y * n, v.z * n, v.w * n);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -726,7 +726,7 @@ namespace Elements.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static float4 operator *(in float4 v, uint n)
         {
-            return new float4((float) v.x * n, (float) v.y * n, (float) v.z * n, (float) v.w * n);
+            return new float4(v.x * n, v.y * n, v.z * n, v.w * n);
         }
     }
 }

@@ -307,10 +307,10 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	/// rounded. For example, 16777217 + 0f gives 16777216. The double overloads keep every int
 	/// exactly.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator +(in int2 v, float n) { return new float2(v.x + (float)n, v.y + n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator +(float n, in int2 v) { return new float2((float)n + v.x, n + (float)v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator +(in int2 v, double n) { return new double2(v.x + (double)n, v.y + n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator +(double n, in int2 v) { return new double2((double)n + v.x, n + (double)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator +(in int2 v, float n) { return new float2(v.x + n, v.y + n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator +(float n, in int2 v) { return new float2(n + v.x, n + (float)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator +(in int2 v, double n) { return new double2(v.x + n, v.y + n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator +(double n, in int2 v) { return new double2(n + v.x, n + (double)v.y); }
 	/// <summary>
 	/// Unsigned scalars widen both sides to long and return long2, so adding a byte, ushort or uint
 	/// cannot wrap at int range. For example, int.MaxValue + (byte)1 gives 2147483648.
@@ -327,12 +327,12 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(ushort n, in int2 v) { return new long2((long)n + (long)v.x, (long)n + (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator +(in int2 v, short n) { return new int2(v.x + n, v.y + n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator +(short n, in int2 v) { return new int2((int)n + v.x, (int)n + v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator +(in int2 v, int n) { return new int2((int)v.x + n, (int)v.y + n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator +(int n, in int2 v) { return new int2((int)n + v.x, (int)n + v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator +(in int2 v, int n) { return new int2(v.x + n, v.y + n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator +(int n, in int2 v) { return new int2(n + v.x, n + v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(in int2 v, uint n) { return new long2((long)v.x + (long)n, (long)v.y + (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(uint n, in int2 v) { return new long2((long)n + v.x, (long)n + v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(in int2 v, long n) { return new long2((long)v.x + n, (long)v.y + n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(long n, in int2 v) { return new long2((long)n + v.x, (long)n + v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(long n, in int2 v) { return new long2(n + v.x, n + v.y); }
 	/// <summary>
 	/// Casting to long wraps ulong values above long.MaxValue, so in an unchecked context v +
 	/// ulong.MaxValue gives v - 1.
@@ -342,10 +342,10 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator -(in int2 a, in int2 b) { return new int2(a.x - b.x, a.y - b.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 Subtract(ref int2 a, ref int2 b) { return new int2(a.x - b.x, a.y - b.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator -(in int2 v, float n) { return new float2(v.x - (float)n, v.y - n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator -(float n, in int2 v) { return new float2((float)n - v.x, n - (float)v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator -(in int2 v, double n) { return new double2(v.x - (double)n, v.y - n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator -(double n, in int2 v) { return new double2((double)n - v.x, n - (double)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator -(in int2 v, float n) { return new float2(v.x - n, v.y - n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator -(float n, in int2 v) { return new float2(n - v.x, n - (float)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator -(in int2 v, double n) { return new double2(v.x - n, v.y - n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator -(double n, in int2 v) { return new double2(n - v.x, n - (double)v.y); }
 	/// <summary>
 	/// Widening to long lets the difference pass int range without wrapping, e.g. (byte)0 -
 	/// int.MinValue gives 2147483648.
@@ -358,21 +358,21 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(ushort n, in int2 v) { return new long2((long)n - (long)v.x, (long)n - (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator -(in int2 v, short n) { return new int2(v.x - n, v.y - n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator -(short n, in int2 v) { return new int2((int)n - v.x, (int)n - v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator -(in int2 v, int n) { return new int2((int)v.x - n, (int)v.y - n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator -(int n, in int2 v) { return new int2((int)n - v.x, (int)n - v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator -(in int2 v, int n) { return new int2(v.x - n, v.y - n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator -(int n, in int2 v) { return new int2(n - v.x, n - v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(in int2 v, uint n) { return new long2((long)v.x - (long)n, (long)v.y - (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(uint n, in int2 v) { return new long2((long)n - (long)v.x, (long)n - (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(in int2 v, long n) { return new long2((long)v.x - n, (long)v.y - n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(long n, in int2 v) { return new long2((long)n - (long)v.x, (long)n - (long)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(long n, in int2 v) { return new long2(n - (long)v.x, n - (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(in int2 v, ulong n) { return new long2((long)v.x - (long)n, (long)v.y - (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(ulong n, in int2 v) { return new long2((long)n - (long)v.x, (long)n - (long)v.y); }
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator *(in int2 a, in int2 b) { return new int2(a.x * b.x, a.y * b.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 Multiply(ref int2 a, ref int2 b) { return new int2(a.x * b.x, a.y * b.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator *(in int2 v, float n) { return new float2(v.x * (float)n, v.y * n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator *(float n, in int2 v) { return new float2((float)n * v.x, n * (float)v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator *(in int2 v, double n) { return new double2(v.x * (double)n, v.y * n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator *(double n, in int2 v) { return new double2((double)n * v.x, n * (double)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator *(in int2 v, float n) { return new float2(v.x * n, v.y * n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator *(float n, in int2 v) { return new float2(n * v.x, n * (float)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator *(in int2 v, double n) { return new double2(v.x * n, v.y * n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator *(double n, in int2 v) { return new double2(n * v.x, n * (double)v.y); }
 	/// <summary>
 	/// Unsigned factors widen to long2, so int.MaxValue * (byte)255 is exact. int, short and sbyte
 	/// factors stay int2 and wrap.
@@ -385,12 +385,12 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(ushort n, in int2 v) { return new long2((long)n * (long)v.x, (long)n * (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator *(in int2 v, short n) { return new int2(v.x * n, v.y * n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator *(short n, in int2 v) { return new int2((int)n * v.x, (int)n * v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator *(in int2 v, int n) { return new int2((int)v.x * n, (int)v.y * n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator *(int n, in int2 v) { return new int2((int)n * v.x, (int)n * v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator *(in int2 v, int n) { return new int2(v.x * n, v.y * n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator *(int n, in int2 v) { return new int2(n * v.x, n * v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(in int2 v, uint n) { return new long2((long)v.x * (long)n, (long)v.y * (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(uint n, in int2 v) { return new long2((long)n * (long)v.x, (long)n * (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(in int2 v, long n) { return new long2((long)v.x * n, (long)v.y * n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(long n, in int2 v) { return new long2((long)n * (long)v.x, (long)n * (long)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(long n, in int2 v) { return new long2(n * (long)v.x, n * (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(in int2 v, ulong n) { return new long2((long)v.x * (long)n, (long)v.y * (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(ulong n, in int2 v) { return new long2((long)n * (long)v.x, (long)n * (long)v.y); }
 
@@ -403,13 +403,13 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	/// <summary>
 	/// Float division does not throw on zero: (1, 0) / 0f gives (+Infinity, NaN).
 	/// </summary>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator /(in int2 v, float n) { return new float2(v.x / (float)n, v.y / n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator /(in int2 v, float n) { return new float2(v.x / n, v.y / n); }
 	/// <summary>
 	/// A zero component of v gives an infinity or NaN in that slot rather than an exception.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator /(float n, in int2 v) { return new float2((float)n / v.x, n / (float)v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator /(in int2 v, double n) { return new double2(v.x / (double)n, v.y / n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator /(double n, in int2 v) { return new double2((double)n / v.x, n / (double)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator /(float n, in int2 v) { return new float2(n / v.x, n / (float)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator /(in int2 v, double n) { return new double2(v.x / n, v.y / n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator /(double n, in int2 v) { return new double2(n / v.x, n / (double)v.y); }
 	/// <summary>
 	/// The divisor is widened to long but integer division remains, so a zero byte still throws
 	/// DivideByZeroException.
@@ -425,12 +425,12 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(ushort n, in int2 v) { return new long2((long)n / (long)v.x, (long)n / (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator /(in int2 v, short n) { return new int2(v.x / n, v.y / n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator /(short n, in int2 v) { return new int2((int)n / v.x, (int)n / v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator /(in int2 v, int n) { return new int2((int)v.x / n, (int)v.y / n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator /(int n, in int2 v) { return new int2((int)n / v.x, (int)n / v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator /(in int2 v, int n) { return new int2(v.x / n, v.y / n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator /(int n, in int2 v) { return new int2(n / v.x, n / v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(in int2 v, uint n) { return new long2((long)v.x / (long)n, (long)v.y / (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(uint n, in int2 v) { return new long2((long)n / (long)v.x, (long)n / (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(in int2 v, long n) { return new long2((long)v.x / n, (long)v.y / n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(long n, in int2 v) { return new long2((long)n / (long)v.x, (long)n / (long)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(long n, in int2 v) { return new long2(n / (long)v.x, n / (long)v.y); }
 	/// <summary>
 	/// In an unchecked context, casting the ulong divisor to long turns values above long.MaxValue
 	/// negative. For example, ulong.MaxValue becomes -1, so v / ulong.MaxValue yields -v rather
@@ -448,10 +448,10 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	/// <summary>
 	/// A float remainder by zero gives NaN instead of throwing.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator %(in int2 v, float n) { return new float2(v.x % (float)n, v.y % n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator %(float n, in int2 v) { return new float2((float)n % v.x, n % (float)v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator %(in int2 v, double n) { return new double2(v.x % (double)n, v.y % n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator %(double n, in int2 v) { return new double2((double)n % v.x, n % (double)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator %(in int2 v, float n) { return new float2(v.x % n, v.y % n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float2 operator %(float n, in int2 v) { return new float2(n % v.x, n % (float)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator %(in int2 v, double n) { return new double2(v.x % n, v.y % n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double2 operator %(double n, in int2 v) { return new double2(n % v.x, n % (double)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(in int2 v, byte n) { return new long2((long)v.x % (long)n, (long)v.y % (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(byte n, in int2 v) { return new long2((long)n % (long)v.x, (long)n % (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator %(in int2 v, sbyte n) { return new int2(v.x % n, v.y % n); }
@@ -460,12 +460,12 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(ushort n, in int2 v) { return new long2((long)n % (long)v.x, (long)n % (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator %(in int2 v, short n) { return new int2(v.x % n, v.y % n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator %(short n, in int2 v) { return new int2((int)n % v.x, (int)n % v.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator %(in int2 v, int n) { return new int2((int)v.x % n, (int)v.y % n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator %(int n, in int2 v) { return new int2((int)n % v.x, (int)n % v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator %(in int2 v, int n) { return new int2(v.x % n, v.y % n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator %(int n, in int2 v) { return new int2(n % v.x, n % v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(in int2 v, uint n) { return new long2((long)v.x % (long)n, (long)v.y % (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(uint n, in int2 v) { return new long2((long)n % (long)v.x, (long)n % (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(in int2 v, long n) { return new long2((long)v.x % n, (long)v.y % n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(long n, in int2 v) { return new long2((long)n % (long)v.x, (long)n % (long)v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(long n, in int2 v) { return new long2(n % (long)v.x, n % (long)v.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(in int2 v, ulong n) { return new long2((long)v.x % (long)n, (long)v.y % (long)n); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(ulong n, in int2 v) { return new long2((long)n % (long)v.x, (long)n % (long)v.y); }
 
@@ -475,18 +475,18 @@ public readonly partial struct int2 : IVector<int>, IVector, IEquatable<int2>, I
 	/// The scalar bitwise forms take only int. byte, sbyte, short and ushort scalars convert to it
 	/// implicitly.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator &(in int2 v, int n) { return new int2((int)v.x & n, (int)v.y & n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator &(int n, in int2 v) { return new int2((int)n & v.x, (int)n & v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator &(in int2 v, int n) { return new int2(v.x & n, v.y & n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator &(int n, in int2 v) { return new int2(n & v.x, n & v.y); }
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator |(in int2 a, in int2 b) { return new int2(a.x | b.x, a.y | b.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 Or(ref int2 a, ref int2 b) { return new int2(a.x | b.x, a.y | b.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator |(in int2 v, int n) { return new int2((int)v.x | n, (int)v.y | n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator |(int n, in int2 v) { return new int2((int)n | v.x, (int)n | v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator |(in int2 v, int n) { return new int2(v.x | n, v.y | n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator |(int n, in int2 v) { return new int2(n | v.x, n | v.y); }
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator ^(in int2 a, in int2 b) { return new int2(a.x ^ b.x, a.y ^ b.y); }
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 Xor(ref int2 a, ref int2 b) { return new int2(a.x ^ b.x, a.y ^ b.y); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator ^(in int2 v, int n) { return new int2((int)v.x ^ n, (int)v.y ^ n); }
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator ^(int n, in int2 v) { return new int2((int)n ^ v.x, (int)n ^ v.y); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator ^(in int2 v, int n) { return new int2(v.x ^ n, v.y ^ n); }
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int2 operator ^(int n, in int2 v) { return new int2(n ^ v.x, n ^ v.y); }
 
 	/// <summary>
 	/// Arithmetic shift keeps the sign, e.g. -8 &gt;&gt; 1 gives -4. Only the low five bits of n

@@ -247,8 +247,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int3 operator +(short n, in int3 v) => new int3(n + v.x, n + v.y, n + v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(in int3 v, uint n) => new long3((long)v.x + (long)n, (long)v.y + (long)n, (long)v.z + (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(uint n, in int3 v) => new long3((long)n + (long)v.x, (long)n + (long)v.y, (long)n + (long)v.z);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(in int3 v, long n) => new long3((long)v.x + (long)n, (long)v.y + (long)n, (long)v.z + (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(long n, in int3 v) => new long3((long)n + (long)v.x, (long)n + (long)v.y, (long)n + (long)v.z);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(in int3 v, long n) => new long3((long)v.x + n, (long)v.y + n, (long)v.z + n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(long n, in int3 v) => new long3(n + (long)v.x, n + (long)v.y, n + (long)v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(in int3 v, ulong n) => new long3((long)v.x + (long)n, (long)v.y + (long)n, (long)v.z + (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator +(ulong n, in int3 v) => new long3((long)n + (long)v.x, (long)n + (long)v.y, (long)n + (long)v.z);
 
@@ -270,8 +270,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int3 operator -(short n, in int3 v) => new int3(n - v.x, n - v.y, n - v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(in int3 v, uint n) => new long3((long)v.x - (long)n, (long)v.y - (long)n, (long)v.z - (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(uint n, in int3 v) => new long3((long)n - (long)v.x, (long)n - (long)v.y, (long)n - (long)v.z);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(in int3 v, long n) => new long3((long)v.x - (long)n, (long)v.y - (long)n, (long)v.z - (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(long n, in int3 v) => new long3((long)n - (long)v.x, (long)n - (long)v.y, (long)n - (long)v.z);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(in int3 v, long n) => new long3((long)v.x - n, (long)v.y - n, (long)v.z - n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(long n, in int3 v) => new long3(n - (long)v.x, n - (long)v.y, n - (long)v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(in int3 v, ulong n) => new long3((long)v.x - (long)n, (long)v.y - (long)n, (long)v.z - (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator -(ulong n, in int3 v) => new long3((long)n - (long)v.x, (long)n - (long)v.y, (long)n - (long)v.z);
 
@@ -296,8 +296,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int3 operator *(short n, in int3 v) => new int3(n * v.x, n * v.y, n * v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(in int3 v, uint n) => new long3((long)v.x * (long)n, (long)v.y * (long)n, (long)v.z * (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(uint n, in int3 v) => new long3((long)n * (long)v.x, (long)n * (long)v.y, (long)n * (long)v.z);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(in int3 v, long n) => new long3((long)v.x * (long)n, (long)v.y * (long)n, (long)v.z * (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(long n, in int3 v) => new long3((long)n * (long)v.x, (long)n * (long)v.y, (long)n * (long)v.z);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(in int3 v, long n) => new long3((long)v.x * n, (long)v.y * n, (long)v.z * n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(long n, in int3 v) => new long3(n * (long)v.x, n * (long)v.y, n * (long)v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(in int3 v, ulong n) => new long3((long)v.x * (long)n, (long)v.y * (long)n, (long)v.z * (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator *(ulong n, in int3 v) => new long3((long)n * (long)v.x, (long)n * (long)v.y, (long)n * (long)v.z);
 
@@ -322,8 +322,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int3 operator /(short n, in int3 v) => new int3(n / v.x, n / v.y, n / v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(in int3 v, uint n) => new long3((long)v.x / (long)n, (long)v.y / (long)n, (long)v.z / (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(uint n, in int3 v) => new long3((long)n / (long)v.x, (long)n / (long)v.y, (long)n / (long)v.z);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(in int3 v, long n) => new long3((long)v.x / (long)n, (long)v.y / (long)n, (long)v.z / (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(long n, in int3 v) => new long3((long)n / (long)v.x, (long)n / (long)v.y, (long)n / (long)v.z);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(in int3 v, long n) => new long3((long)v.x / n, (long)v.y / n, (long)v.z / n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(long n, in int3 v) => new long3(n / (long)v.x, n / (long)v.y, n / (long)v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(in int3 v, ulong n) => new long3((long)v.x / (long)n, (long)v.y / (long)n, (long)v.z / (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator /(ulong n, in int3 v) => new long3((long)n / (long)v.x, (long)n / (long)v.y, (long)n / (long)v.z);
 
@@ -348,8 +348,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int3 operator %(short n, in int3 v) => new int3(n % v.x, n % v.y, n % v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(in int3 v, uint n) => new long3((long)v.x % (long)n, (long)v.y % (long)n, (long)v.z % (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(uint n, in int3 v) => new long3((long)n % (long)v.x, (long)n % (long)v.y, (long)n % (long)v.z);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(in int3 v, long n) => new long3((long)v.x % (long)n, (long)v.y % (long)n, (long)v.z % (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(long n, in int3 v) => new long3((long)n % (long)v.x, (long)n % (long)v.y, (long)n % (long)v.z);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(in int3 v, long n) => new long3((long)v.x % n, (long)v.y % n, (long)v.z % n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(long n, in int3 v) => new long3(n % (long)v.x, n % (long)v.y, n % (long)v.z);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(in int3 v, ulong n) => new long3((long)v.x % (long)n, (long)v.y % (long)n, (long)v.z % (long)n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long3 operator %(ulong n, in int3 v) => new long3((long)n % (long)v.x, (long)n % (long)v.y, (long)n % (long)v.z);
 

@@ -37,8 +37,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int4 operator /(int n, in int4 v) { return new int4(n / v.x, n / v.y, n / v.z, n / v.w); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(in int4 v, uint n) { return new long4((long)v.x / (long)n, (long)v.y / (long)n, (long)v.z / (long)n, (long)v.w / (long)n); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(uint n, in int4 v) { return new long4((long)n / (long)v.x, (long)n / (long)v.y, (long)n / (long)v.z, (long)n / (long)v.w); }
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(in int4 v, long n) { return new long4((long)v.x / (long)n, (long)v.y / (long)n, (long)v.z / (long)n, (long)v.w / (long)n); }
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(long n, in int4 v) { return new long4((long)n / (long)v.x, (long)n / (long)v.y, (long)n / (long)v.z, (long)n / (long)v.w); }
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(in int4 v, long n) { return new long4((long)v.x / n, (long)v.y / n, (long)v.z / n, (long)v.w / n); }
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(long n, in int4 v) { return new long4(n / (long)v.x, n / (long)v.y, n / (long)v.z, n / (long)v.w); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(in int4 v, ulong n) { return new long4((long)v.x / (long)n, (long)v.y / (long)n, (long)v.z / (long)n, (long)v.w / (long)n); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator /(ulong n, in int4 v) { return new long4((long)n / (long)v.x, (long)n / (long)v.y, (long)n / (long)v.z, (long)n / (long)v.w); }
 
@@ -71,8 +71,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static int4 operator %(int n, in int4 v) { return new int4(n % v.x, n % v.y, n % v.z, n % v.w); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(in int4 v, uint n) { return new long4((long)v.x % (long)n, (long)v.y % (long)n, (long)v.z % (long)n, (long)v.w % (long)n); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(uint n, in int4 v) { return new long4((long)n % (long)v.x, (long)n % (long)v.y, (long)n % (long)v.z, (long)n % (long)v.w); }
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(in int4 v, long n) { return new long4((long)v.x % (long)n, (long)v.y % (long)n, (long)v.z % (long)n, (long)v.w % (long)n); }
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(long n, in int4 v) { return new long4((long)n % (long)v.x, (long)n % (long)v.y, (long)n % (long)v.z, (long)n % (long)v.w); }
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(in int4 v, long n) { return new long4((long)v.x % n, (long)v.y % n, (long)v.z % n, (long)v.w % n); }
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(long n, in int4 v) { return new long4(n % (long)v.x, n % (long)v.y, n % (long)v.z, n % (long)v.w); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(in int4 v, ulong n) { return new long4((long)v.x % (long)n, (long)v.y % (long)n, (long)v.z % (long)n, (long)v.w % (long)n); }
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long4 operator %(ulong n, in int4 v) { return new long4((long)n % (long)v.x, (long)n % (long)v.y, (long)n % (long)v.z, (long)n % (long)v.w); }
 

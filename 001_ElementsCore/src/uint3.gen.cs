@@ -512,24 +512,24 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// to 16,777,216, so 16,777,217 + 0f gives 16,777,216.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator +(in uint3 v, float n) { return new float3((float)v.x + (float)n, (float)v.y + (float)n, (float)v.z + (float)n); }
+		public static float3 operator +(in uint3 v, float n) { return new float3((float)v.x + n, (float)v.y + n, (float)v.z + n); }
 		
 		/// <summary>
 		/// Same float rounding as the overload above; component values above 16,777,216 may already
 		/// be rounded before the addition.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator +(float n, in uint3 v) { return new float3((float)n + (float)v.x, (float)n + (float)v.y, (float)n + (float)v.z); }
+		public static float3 operator +(float n, in uint3 v) { return new float3(n + (float)v.x, n + (float)v.y, n + (float)v.z); }
 		
 		/// <summary>
 		/// Every uint converts to double exactly, so the only rounding comes from the addition
 		/// itself.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator +(in uint3 v, double n) { return new double3(unchecked(v.x + (double)(n)), unchecked(v.y + (double)(n)), unchecked(v.z + (double)(n))); }
+		public static double3 operator +(in uint3 v, double n) { return new double3(unchecked(v.x + n), unchecked(v.y + n), unchecked(v.z + n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator +(double n, in uint3 v) { return new double3(unchecked((double)(n) + v.x), unchecked((double)(n) + v.y), unchecked((double)(n) + v.z)); }
+		public static double3 operator +(double n, in uint3 v) { return new double3(unchecked(n + v.x), unchecked(n + v.y), unchecked(n + v.z)); }
 		
 		/// <summary>
 		/// The byte is widened to uint and the sum stays uint, so it wraps. For example 4294967295
@@ -592,30 +592,30 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Adds the same scalar to every component, wrapping modulo 2^32.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(in uint3 v, uint n) { return new uint3(unchecked(v.x + (uint)(n)), unchecked(v.y + (uint)(n)), unchecked(v.z + (uint)(n))); }
+		public static uint3 operator +(in uint3 v, uint n) { return new uint3(unchecked(v.x + n), unchecked(v.y + n), unchecked(v.z + n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator +(uint n, in uint3 v) { return new uint3(unchecked((uint)(n) + v.x), unchecked((uint)(n) + v.y), unchecked((uint)(n) + v.z)); }
+		public static uint3 operator +(uint n, in uint3 v) { return new uint3(unchecked(n + v.x), unchecked(n + v.y), unchecked(n + v.z)); }
 		
 		/// <summary>
 		/// A uint plus a long is evaluated in long. It can only wrap when n is within 4294967295 of
 		/// long.MaxValue, and unchecked makes that wrap silent.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(in uint3 v, long n) { return new long3(unchecked(v.x + (long)(n)), unchecked(v.y + (long)(n)), unchecked(v.z + (long)(n))); }
+		public static long3 operator +(in uint3 v, long n) { return new long3(unchecked(v.x + n), unchecked(v.y + n), unchecked(v.z + n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator +(long n, in uint3 v) { return new long3(unchecked((long)(n) + v.x), unchecked((long)(n) + v.y), unchecked((long)(n) + v.z)); }
+		public static long3 operator +(long n, in uint3 v) { return new long3(unchecked(n + v.x), unchecked(n + v.y), unchecked(n + v.z)); }
 		
 		/// <summary>
 		/// A uint plus a ulong is evaluated in ulong and wraps modulo 2^64. For example
 		/// ulong.MaxValue + 1 gives 0.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator +(in uint3 v, ulong n) { return new ulong3(unchecked(v.x + (ulong)(n)), unchecked(v.y + (ulong)(n)), unchecked(v.z + (ulong)(n))); }
+		public static ulong3 operator +(in uint3 v, ulong n) { return new ulong3(unchecked(v.x + n), unchecked(v.y + n), unchecked(v.z + n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator +(ulong n, in uint3 v) { return new ulong3(unchecked((ulong)(n) + v.x), unchecked((ulong)(n) + v.y), unchecked((ulong)(n) + v.z)); }
+		public static ulong3 operator +(ulong n, in uint3 v) { return new ulong3(unchecked(n + v.x), unchecked(n + v.y), unchecked(n + v.z)); }
 		
 		
 		/// <summary>
@@ -637,19 +637,19 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// rounded before subtracting.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator -(in uint3 v, float n) { return new float3((float)v.x - (float)n, (float)v.y - (float)n, (float)v.z - (float)n); }
+		public static float3 operator -(in uint3 v, float n) { return new float3((float)v.x - n, (float)v.y - n, (float)v.z - n); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator -(float n, in uint3 v) { return new float3((float)n - (float)v.x, (float)n - (float)v.y, (float)n - (float)v.z); }
+		public static float3 operator -(float n, in uint3 v) { return new float3(n - (float)v.x, n - (float)v.y, n - (float)v.z); }
 		
 		/// <summary>
 		/// Evaluated in double, so negative results are possible, and every uint converts exactly.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator -(in uint3 v, double n) { return new double3(unchecked(v.x - (double)(n)), unchecked(v.y - (double)(n)), unchecked(v.z - (double)(n))); }
+		public static double3 operator -(in uint3 v, double n) { return new double3(unchecked(v.x - n), unchecked(v.y - n), unchecked(v.z - n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator -(double n, in uint3 v) { return new double3(unchecked((double)(n) - v.x), unchecked((double)(n) - v.y), unchecked((double)(n) - v.z)); }
+		public static double3 operator -(double n, in uint3 v) { return new double3(unchecked(n - v.x), unchecked(n - v.y), unchecked(n - v.z)); }
 		
 		/// <summary>
 		/// Stays uint, so a small component minus a larger n wraps. For example 1 - (byte)2 gives
@@ -714,36 +714,36 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Stays uint and wraps below zero. For example 3 - 5u gives 4294967294.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(in uint3 v, uint n) { return new uint3(unchecked(v.x - (uint)(n)), unchecked(v.y - (uint)(n)), unchecked(v.z - (uint)(n))); }
+		public static uint3 operator -(in uint3 v, uint n) { return new uint3(unchecked(v.x - n), unchecked(v.y - n), unchecked(v.z - n)); }
 		
 		/// <summary>
 		/// The scalar minus each component, wrapping modulo 2^32.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator -(uint n, in uint3 v) { return new uint3(unchecked((uint)(n) - v.x), unchecked((uint)(n) - v.y), unchecked((uint)(n) - v.z)); }
+		public static uint3 operator -(uint n, in uint3 v) { return new uint3(unchecked(n - v.x), unchecked(n - v.y), unchecked(n - v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long. This can only wrap when n is within 4294967295 of long.MinValue, and
 		/// unchecked makes that wrap silent.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(in uint3 v, long n) { return new long3(unchecked(v.x - (long)(n)), unchecked(v.y - (long)(n)), unchecked(v.z - (long)(n))); }
+		public static long3 operator -(in uint3 v, long n) { return new long3(unchecked(v.x - n), unchecked(v.y - n), unchecked(v.z - n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator -(long n, in uint3 v) { return new long3(unchecked((long)(n) - v.x), unchecked((long)(n) - v.y), unchecked((long)(n) - v.z)); }
+		public static long3 operator -(long n, in uint3 v) { return new long3(unchecked(n - v.x), unchecked(n - v.y), unchecked(n - v.z)); }
 		
 		/// <summary>
 		/// Evaluated in ulong, so a larger n wraps around. For example 0 - 1UL gives
 		/// 18446744073709551615.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator -(in uint3 v, ulong n) { return new ulong3(unchecked(v.x - (ulong)(n)), unchecked(v.y - (ulong)(n)), unchecked(v.z - (ulong)(n))); }
+		public static ulong3 operator -(in uint3 v, ulong n) { return new ulong3(unchecked(v.x - n), unchecked(v.y - n), unchecked(v.z - n)); }
 		
 		/// <summary>
 		/// Evaluated in ulong; any component larger than n wraps modulo 2^64.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator -(ulong n, in uint3 v) { return new ulong3(unchecked((ulong)(n) - v.x), unchecked((ulong)(n) - v.y), unchecked((ulong)(n) - v.z)); }
+		public static ulong3 operator -(ulong n, in uint3 v) { return new ulong3(unchecked(n - v.x), unchecked(n - v.y), unchecked(n - v.z)); }
 		
 		
 		/// <summary>
@@ -765,19 +765,19 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// product is formed.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator *(in uint3 v, float n) { return new float3((float)v.x * (float)n, (float)v.y * (float)n, (float)v.z * (float)n); }
+		public static float3 operator *(in uint3 v, float n) { return new float3((float)v.x * n, (float)v.y * n, (float)v.z * n); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator *(float n, in uint3 v) { return new float3((float)n * (float)v.x, (float)n * (float)v.y, (float)n * (float)v.z); }
+		public static float3 operator *(float n, in uint3 v) { return new float3(n * (float)v.x, n * (float)v.y, n * (float)v.z); }
 		
 		/// <summary>
 		/// Evaluated in double. Every uint converts exactly, but products above 2^53 are rounded.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator *(in uint3 v, double n) { return new double3(unchecked(v.x * (double)(n)), unchecked(v.y * (double)(n)), unchecked(v.z * (double)(n))); }
+		public static double3 operator *(in uint3 v, double n) { return new double3(unchecked(v.x * n), unchecked(v.y * n), unchecked(v.z * n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator *(double n, in uint3 v) { return new double3(unchecked((double)(n) * v.x), unchecked((double)(n) * v.y), unchecked((double)(n) * v.z)); }
+		public static double3 operator *(double n, in uint3 v) { return new double3(unchecked(n * v.x), unchecked(n * v.y), unchecked(n * v.z)); }
 		
 		/// <summary>
 		/// Stays uint and wraps. For example 16777216 * (byte)256 gives 0.
@@ -830,29 +830,29 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Stays uint and wraps modulo 2^32. For example 2147483648 * 2u gives 0.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(in uint3 v, uint n) { return new uint3(unchecked(v.x * (uint)(n)), unchecked(v.y * (uint)(n)), unchecked(v.z * (uint)(n))); }
+		public static uint3 operator *(in uint3 v, uint n) { return new uint3(unchecked(v.x * n), unchecked(v.y * n), unchecked(v.z * n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator *(uint n, in uint3 v) { return new uint3(unchecked((uint)(n) * v.x), unchecked((uint)(n) * v.y), unchecked((uint)(n) * v.z)); }
+		public static uint3 operator *(uint n, in uint3 v) { return new uint3(unchecked(n * v.x), unchecked(n * v.y), unchecked(n * v.z)); }
 		
 		/// <summary>
 		/// Evaluated in long. The product wraps silently once it leaves long's range, for example
 		/// 4294967295 * 4294967296 * 4294967296.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(in uint3 v, long n) { return new long3(unchecked(v.x * (long)(n)), unchecked(v.y * (long)(n)), unchecked(v.z * (long)(n))); }
+		public static long3 operator *(in uint3 v, long n) { return new long3(unchecked(v.x * n), unchecked(v.y * n), unchecked(v.z * n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator *(long n, in uint3 v) { return new long3(unchecked((long)(n) * v.x), unchecked((long)(n) * v.y), unchecked((long)(n) * v.z)); }
+		public static long3 operator *(long n, in uint3 v) { return new long3(unchecked(n * v.x), unchecked(n * v.y), unchecked(n * v.z)); }
 		
 		/// <summary>
 		/// Evaluated in ulong and wraps modulo 2^64. For example 4294967296UL * 4294967296 gives 0.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator *(in uint3 v, ulong n) { return new ulong3(unchecked(v.x * (ulong)(n)), unchecked(v.y * (ulong)(n)), unchecked(v.z * (ulong)(n))); }
+		public static ulong3 operator *(in uint3 v, ulong n) { return new ulong3(unchecked(v.x * n), unchecked(v.y * n), unchecked(v.z * n)); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator *(ulong n, in uint3 v) { return new ulong3(unchecked((ulong)(n) * v.x), unchecked((ulong)(n) * v.y), unchecked((ulong)(n) * v.z)); }
+		public static ulong3 operator *(ulong n, in uint3 v) { return new ulong3(unchecked(n * v.x), unchecked(n * v.y), unchecked(n * v.z)); }
 		
 		
 		/// <summary>
@@ -873,25 +873,25 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Float division never throws. 5 / 0f gives positive infinity, and 0 / 0f gives NaN.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator /(in uint3 v, float n) { return new float3((float)v.x / (float)n, (float)v.y / (float)n, (float)v.z / (float)n); }
+		public static float3 operator /(in uint3 v, float n) { return new float3((float)v.x / n, (float)v.y / n, (float)v.z / n); }
 		
 		/// <summary>
 		/// A zero component gives infinity, or NaN when n is also 0; no exception is raised.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator /(float n, in uint3 v) { return new float3((float)n / (float)v.x, (float)n / (float)v.y, (float)n / (float)v.z); }
+		public static float3 operator /(float n, in uint3 v) { return new float3(n / (float)v.x, n / (float)v.y, n / (float)v.z); }
 		
 		/// <summary>
 		/// Double division by zero gives infinity or NaN instead of throwing.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator /(in uint3 v, double n) { return new double3(v.x / (double)(n), v.y / (double)(n), v.z / (double)(n)); }
+		public static double3 operator /(in uint3 v, double n) { return new double3(v.x / n, v.y / n, v.z / n); }
 		
 		/// <summary>
 		/// A zero component yields infinity or NaN, never an exception.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator /(double n, in uint3 v) { return new double3((double)(n) / v.x, (double)(n) / v.y, (double)(n) / v.z); }
+		public static double3 operator /(double n, in uint3 v) { return new double3(n / v.x, n / v.y, n / v.z); }
 		
 		/// <summary>
 		/// Integer division by a zero byte throws DivideByZeroException.
@@ -961,39 +961,39 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Integer division truncating toward zero; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(in uint3 v, uint n) { return new uint3(v.x / (uint)(n), v.y / (uint)(n), v.z / (uint)(n)); }
+		public static uint3 operator /(in uint3 v, uint n) { return new uint3(v.x / n, v.y / n, v.z / n); }
 		
 		/// <summary>
 		/// The scalar divided by each component; any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator /(uint n, in uint3 v) { return new uint3((uint)(n) / v.x, (uint)(n) / v.y, (uint)(n) / v.z); }
+		public static uint3 operator /(uint n, in uint3 v) { return new uint3(n / v.x, n / v.y, n / v.z); }
 		
 		/// <summary>
 		/// Division is done in long. The dividend is never negative, so no quotient can overflow.
 		/// An n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(in uint3 v, long n) { return new long3(v.x / (long)(n), v.y / (long)(n), v.z / (long)(n)); }
+		public static long3 operator /(in uint3 v, long n) { return new long3(v.x / n, v.y / n, v.z / n); }
 		
 		/// <summary>
 		/// Division is done in long. Each divisor is a uint and so is never -1, which means even
 		/// long.MinValue divides without overflow. Any zero component throws.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator /(long n, in uint3 v) { return new long3((long)(n) / v.x, (long)(n) / v.y, (long)(n) / v.z); }
+		public static long3 operator /(long n, in uint3 v) { return new long3(n / v.x, n / v.y, n / v.z); }
 		
 		/// <summary>
 		/// Division is done in ulong; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator /(in uint3 v, ulong n) { return new ulong3(v.x / (ulong)(n), v.y / (ulong)(n), v.z / (ulong)(n)); }
+		public static ulong3 operator /(in uint3 v, ulong n) { return new ulong3(v.x / n, v.y / n, v.z / n); }
 		
 		/// <summary>
 		/// Division is done in ulong; any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator /(ulong n, in uint3 v) { return new ulong3((ulong)(n) / v.x, (ulong)(n) / v.y, (ulong)(n) / v.z); }
+		public static ulong3 operator /(ulong n, in uint3 v) { return new ulong3(n / v.x, n / v.y, n / v.z); }
 		
 		
 		/// <summary>
@@ -1015,26 +1015,26 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// dividend.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator %(in uint3 v, float n) { return new float3((float)v.x % (float)n, (float)v.y % (float)n, (float)v.z % (float)n); }
+		public static float3 operator %(in uint3 v, float n) { return new float3((float)v.x % n, (float)v.y % n, (float)v.z % n); }
 		
 		/// <summary>
 		/// The result takes the sign of n. For example -7.5f % 2 gives -1.5. A zero component gives
 		/// NaN.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static float3 operator %(float n, in uint3 v) { return new float3((float)n % (float)v.x, (float)n % (float)v.y, (float)n % (float)v.z); }
+		public static float3 operator %(float n, in uint3 v) { return new float3(n % (float)v.x, n % (float)v.y, n % (float)v.z); }
 		
 		/// <summary>
 		/// Double remainder; a zero n gives NaN instead of throwing.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator %(in uint3 v, double n) { return new double3(v.x % (double)(n), v.y % (double)(n), v.z % (double)(n)); }
+		public static double3 operator %(in uint3 v, double n) { return new double3(v.x % n, v.y % n, v.z % n); }
 		
 		/// <summary>
 		/// The result follows the sign of n; a zero component gives NaN.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static double3 operator %(double n, in uint3 v) { return new double3((double)(n) % v.x, (double)(n) % v.y, (double)(n) % v.z); }
+		public static double3 operator %(double n, in uint3 v) { return new double3(n % v.x, n % v.y, n % v.z); }
 		
 		/// <summary>
 		/// Integer remainder; an n of 0 throws DivideByZeroException.
@@ -1093,39 +1093,39 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Integer remainder; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(in uint3 v, uint n) { return new uint3(v.x % (uint)(n), v.y % (uint)(n), v.z % (uint)(n)); }
+		public static uint3 operator %(in uint3 v, uint n) { return new uint3(v.x % n, v.y % n, v.z % n); }
 		
 		/// <summary>
 		/// The scalar modulo each component; any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator %(uint n, in uint3 v) { return new uint3((uint)(n) % v.x, (uint)(n) % v.y, (uint)(n) % v.z); }
+		public static uint3 operator %(uint n, in uint3 v) { return new uint3(n % v.x, n % v.y, n % v.z); }
 		
 		/// <summary>
 		/// The remainder is computed in long and is never negative here. An n of 0 throws
 		/// DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(in uint3 v, long n) { return new long3(v.x % (long)(n), v.y % (long)(n), v.z % (long)(n)); }
+		public static long3 operator %(in uint3 v, long n) { return new long3(v.x % n, v.y % n, v.z % n); }
 		
 		/// <summary>
 		/// The remainder is computed in long and follows the sign of n. Any zero component throws
 		/// DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static long3 operator %(long n, in uint3 v) { return new long3((long)(n) % v.x, (long)(n) % v.y, (long)(n) % v.z); }
+		public static long3 operator %(long n, in uint3 v) { return new long3(n % v.x, n % v.y, n % v.z); }
 		
 		/// <summary>
 		/// The remainder is computed in ulong; an n of 0 throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator %(in uint3 v, ulong n) { return new ulong3(v.x % (ulong)(n), v.y % (ulong)(n), v.z % (ulong)(n)); }
+		public static ulong3 operator %(in uint3 v, ulong n) { return new ulong3(v.x % n, v.y % n, v.z % n); }
 		
 		/// <summary>
 		/// The remainder is computed in ulong; any zero component throws DivideByZeroException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static ulong3 operator %(ulong n, in uint3 v) { return new ulong3((ulong)(n) % v.x, (ulong)(n) % v.y, (ulong)(n) % v.z); }
+		public static ulong3 operator %(ulong n, in uint3 v) { return new ulong3(n % v.x, n % v.y, n % v.z); }
 		
 		
 		/// <summary>
@@ -1146,10 +1146,10 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// (0, 1, 255).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator &(in uint3 v, uint n) { return new uint3(v.x & (uint)(n), v.y & (uint)(n), v.z & (uint)(n)); }
+		public static uint3 operator &(in uint3 v, uint n) { return new uint3(v.x & n, v.y & n, v.z & n); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator &(uint n, in uint3 v) { return new uint3((uint)(n) & v.x, (uint)(n) & v.y, (uint)(n) & v.z); }
+		public static uint3 operator &(uint n, in uint3 v) { return new uint3(n & v.x, n & v.y, n & v.z); }
 		
 		/// <summary>
 		/// Component-wise bitwise OR.
@@ -1168,10 +1168,10 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// Sets the same bits in every component. For example (0, 1, 2) | 1 gives (1, 1, 3).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator |(in uint3 v, uint n) { return new uint3(v.x | (uint)(n), v.y | (uint)(n), v.z | (uint)(n)); }
+		public static uint3 operator |(in uint3 v, uint n) { return new uint3(v.x | n, v.y | n, v.z | n); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator |(uint n, in uint3 v) { return new uint3((uint)(n) | v.x, (uint)(n) | v.y, (uint)(n) | v.z); }
+		public static uint3 operator |(uint n, in uint3 v) { return new uint3(n | v.x, n | v.y, n | v.z); }
 		
 		/// <summary>
 		/// XOR of a vector with itself gives the zero vector.
@@ -1190,10 +1190,10 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// XOR with uint.MaxValue flips every bit, which gives the same result as ~v.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator ^(in uint3 v, uint n) { return new uint3(v.x ^ (uint)(n), v.y ^ (uint)(n), v.z ^ (uint)(n)); }
+		public static uint3 operator ^(in uint3 v, uint n) { return new uint3(v.x ^ n, v.y ^ n, v.z ^ n); }
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static uint3 operator ^(uint n, in uint3 v) { return new uint3((uint)(n) ^ v.x, (uint)(n) ^ v.y, (uint)(n) ^ v.z); }
+		public static uint3 operator ^(uint n, in uint3 v) { return new uint3(n ^ v.x, n ^ v.y, n ^ v.z); }
 		
 		/// <summary>
 		/// Logical shift: uint fills with zeros from the left. C# uses only the low 5 bits of the
@@ -1402,7 +1402,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// lost, which is why this conversion is implicit.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static implicit operator uint3(in byte3 v) { return new uint3((uint)((byte)(v.x)), (uint)((byte)(v.y)), (uint)((byte)(v.z))); }
+		public static implicit operator uint3(in byte3 v) { return new uint3((uint)v.x, (uint)v.y, (uint)v.z); }
 
 		
 		/// <summary>
@@ -1411,7 +1411,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// negative component throws OverflowException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static explicit operator uint3(in sbyte3 v) { return new uint3((uint)((sbyte)(v.x)), (uint)((sbyte)(v.y)), (uint)((sbyte)(v.z))); }
+		public static explicit operator uint3(in sbyte3 v) { return new uint3((uint)v.x, (uint)v.y, (uint)v.z); }
 		
 		
 		/// <summary>
@@ -1419,7 +1419,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// to uint is lossless.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static implicit operator uint3(in ushort3 v) { return new uint3((uint)((ushort)(v.x)), (uint)((ushort)(v.y)), (uint)((ushort)(v.z))); }
+		public static implicit operator uint3(in ushort3 v) { return new uint3((uint)v.x, (uint)v.y, (uint)v.z); }
 		
 		
 		/// <summary>
@@ -1427,7 +1427,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// 4294934528.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static explicit operator uint3(in short3 v) { return new uint3((uint)((short)(v.x)), (uint)((short)(v.y)), (uint)((short)(v.z))); }
+		public static explicit operator uint3(in short3 v) { return new uint3((uint)v.x, (uint)v.y, (uint)v.z); }
 		
 		
 		/// <summary>
@@ -1435,7 +1435,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// 2147483648. Non-negative values are unchanged.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static explicit operator uint3(in int3 v) { return new uint3((uint)((int)(v.x)), (uint)((int)(v.y)), (uint)((int)(v.z))); }
+		public static explicit operator uint3(in int3 v) { return new uint3((uint)v.x, (uint)v.y, (uint)v.z); }
 
 		
 		/// <summary>
@@ -1443,7 +1443,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// and -1 becomes 4294967295.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static explicit operator uint3(in long3 v) { return new uint3((uint)((long)(v.x)), (uint)((long)(v.y)), (uint)((long)(v.z))); }
+		public static explicit operator uint3(in long3 v) { return new uint3((uint)v.x, (uint)v.y, (uint)v.z); }
 
 		
 		/// <summary>
@@ -1451,7 +1451,7 @@ public float3 Normalized => ((float3)this).Normalized;
 		/// becomes 5.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static explicit operator uint3(in ulong3 v) { return new uint3((uint)((ulong)(v.x)), (uint)((ulong)(v.y)), (uint)((ulong)(v.z))); }
+		public static explicit operator uint3(in ulong3 v) { return new uint3((uint)v.x, (uint)v.y, (uint)v.z); }
 		
 
 		/// <summary>

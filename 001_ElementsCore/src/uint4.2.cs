@@ -17,7 +17,7 @@ namespace Elements.Core
 		[MethodImpl( MethodImplOptions.AggressiveInlining )]
 		public static double4 operator /( double n, in uint4 v )
 		{
-			return new double4( ( double )n / v.x, ( double )n / v.y, ( double )n / v.z, ( double )n / v.w );
+			return new double4( n / v.x, n / v.y, n / v.z, n / v.w );
 		}
 
 		/// <summary>
@@ -160,13 +160,13 @@ namespace Elements.Core
 		[MethodImpl( MethodImplOptions.AggressiveInlining )]
 		public static float4 operator %( in uint4 v, float n )
 		{
-			return new float4( ( float )v.x % ( float )n, ( float )v.y % ( float )n, ( float )v.z % ( float )n, ( float )v.w % ( float )n );
+			return new float4( ( float )v.x % n, ( float )v.y % n, ( float )v.z % n, ( float )v.w % n );
 		}
 
 		[MethodImpl( MethodImplOptions.AggressiveInlining )]
 		public static float4 operator %( float n, in uint4 v )
 		{
-			return new float4( ( float )n % ( float )v.x, ( float )n % ( float )v.y, ( float )n % ( float )v.z, ( float )n % ( float )v.w );
+			return new float4( n % ( float )v.x, n % ( float )v.y, n % ( float )v.z, n % ( float )v.w );
 		}
 
 		/// <summary>
@@ -176,13 +176,13 @@ namespace Elements.Core
 		[MethodImpl( MethodImplOptions.AggressiveInlining )]
 		public static double4 operator %( in uint4 v, double n )
 		{
-			return new double4( v.x % ( double )n, v.y % ( double )n, v.z % ( double )n, v.w % ( double )n );
+			return new double4( v.x % n, v.y % n, v.z % n, v.w % n );
 		}
 
 		[MethodImpl( MethodImplOptions.AggressiveInlining )]
 		public static double4 operator %( double n, in uint4 v )
 		{
-			return new double4( ( double )n % v.x, ( double )n % v.y, ( double )n % v.z, ( double )n % v.w );
+			return new double4( n % v.x, n % v.y, n % v.z, n % v.w );
 		}
 
 		[MethodImpl( MethodImplOptions.AggressiveInlining )]

@@ -544,25 +544,25 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	/// Returns a new float4 with the sum of each component added to the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator +(in uint4 v, float n) => new float4((float)v.x + (float)n, (float)v.y + (float)n, (float)v.z + (float)n, (float)v.w + (float)n);
+	public static float4 operator +(in uint4 v, float n) => new float4((float)v.x + n, (float)v.y + n, (float)v.z + n, (float)v.w + n);
 
 	/// <summary>
 	/// Returns a new float4 with the sum of each component added to the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator +(float n, in uint4 v) => new float4((float)n + (float)v.x, (float)n + (float)v.y, (float)n + (float)v.z, (float)n + (float)v.w);
+	public static float4 operator +(float n, in uint4 v) => new float4(n + (float)v.x, n + (float)v.y, n + (float)v.z, n + (float)v.w);
 
 	/// <summary>
 	/// Returns a new double4 with the sum of each component added to the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator +(in uint4 v, double n) => new double4(v.x + (double)n, v.y + (double)n, v.z + (double)n, v.w + (double)n);
+	public static double4 operator +(in uint4 v, double n) => new double4(v.x + n, v.y + n, v.z + n, v.w + n);
 
 	/// <summary>
 	/// Returns a new double4 with the sum of each component added to the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator +(double n, in uint4 v) => new double4((double)n + v.x, (double)n + v.y, (double)n + v.z, (double)n + v.w);
+	public static double4 operator +(double n, in uint4 v) => new double4(n + v.x, n + v.y, n + v.z, n + v.w);
 
 	/// <summary>
 	/// Returns a new uint4 with the sum of each component added to the given scalar, <paramref name="n" />.
@@ -676,25 +676,25 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	/// Returns a new float4 with the sum of each component subtracted from the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator -(in uint4 v, float n) => new float4((float)v.x - (float)n, (float)v.y - (float)n, (float)v.z - (float)n, (float)v.w - (float)n);
+	public static float4 operator -(in uint4 v, float n) => new float4((float)v.x - n, (float)v.y - n, (float)v.z - n, (float)v.w - n);
 
 	/// <summary>
 	/// Returns a new float4 with the sum of each component subtracted from the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator -(float n, in uint4 v) => new float4((float)n - (float)v.x, (float)n - (float)v.y, (float)n - (float)v.z, (float)n - (float)v.w);
+	public static float4 operator -(float n, in uint4 v) => new float4(n - (float)v.x, n - (float)v.y, n - (float)v.z, n - (float)v.w);
 
 	/// <summary>
 	/// Returns a new double4 with the sum of each component subtracted from the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator -(in uint4 v, double n) => new double4(v.x - (double)n, v.y - (double)n, v.z - (double)n, v.w - (double)n);
+	public static double4 operator -(in uint4 v, double n) => new double4(v.x - n, v.y - n, v.z - n, v.w - n);
 
 	/// <summary>
 	/// Returns a new double4 with the sum of each component subtracted from the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator -(double n, in uint4 v) => new double4((double)n - v.x, (double)n - v.y, (double)n - v.z, (double)n - v.w);
+	public static double4 operator -(double n, in uint4 v) => new double4(n - v.x, n - v.y, n - v.z, n - v.w);
 
 	/// <summary>
 	/// Returns a new uint4 with the sum of each component subtracted from the given scalar, <paramref name="n" />.
@@ -808,25 +808,25 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	/// Returns a new float4 with each component multiplied by the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator *(in uint4 v, float n) => new float4((float)v.x * (float)n, (float)v.y * (float)n, (float)v.z * (float)n, (float)v.w * (float)n);
+	public static float4 operator *(in uint4 v, float n) => new float4((float)v.x * n, (float)v.y * n, (float)v.z * n, (float)v.w * n);
 
 	/// <summary>
 	/// Returns a new float4 with each component multiplied by the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator *(float n, in uint4 v) => new float4((float)n * (float)v.x, (float)n * (float)v.y, (float)n * (float)v.z, (float)n * (float)v.w);
+	public static float4 operator *(float n, in uint4 v) => new float4(n * (float)v.x, n * (float)v.y, n * (float)v.z, n * (float)v.w);
 
 	/// <summary>
 	/// Returns a new double4 with each component multiplied by the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator *(in uint4 v, double n) => new double4(v.x * (double)n, v.y * (double)n, v.z * (double)n, v.w * (double)n);
+	public static double4 operator *(in uint4 v, double n) => new double4(v.x * n, v.y * n, v.z * n, v.w * n);
 
 	/// <summary>
 	/// Returns a new double4 with each component multiplied by the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator *(double n, in uint4 v) => new double4((double)n * v.x, (double)n * v.y, (double)n * v.z, (double)n * v.w);
+	public static double4 operator *(double n, in uint4 v) => new double4(n * v.x, n * v.y, n * v.z, n * v.w);
 
 	/// <summary>
 	/// Returns a new uint4 with each component multiplied by the given scalar, <paramref name="n" />.
@@ -940,17 +940,17 @@ public readonly partial struct uint4 : IVector<uint>, IVector, IEquatable<uint4>
 	/// Returns a new float4 with each component divided by the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator /(in uint4 v, float n) => new float4((float)v.x / (float)n, (float)v.y / (float)n, (float)v.z / (float)n, (float)v.w / (float)n);
+	public static float4 operator /(in uint4 v, float n) => new float4((float)v.x / n, (float)v.y / n, (float)v.z / n, (float)v.w / n);
 
 	/// <summary>
 	/// Returns a new float4 with each component divided by the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static float4 operator /(float n, in uint4 v) => new float4((float)n / (float)v.x, (float)n / (float)v.y, (float)n / (float)v.z, (float)n / (float)v.w);
+	public static float4 operator /(float n, in uint4 v) => new float4(n / (float)v.x, n / (float)v.y, n / (float)v.z, n / (float)v.w);
 
 	/// <summary>
 	/// Returns a new double4 with each component divided by the given scalar, <paramref name="n" />.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
-	public static double4 operator /(in uint4 v, double n) => new double4(v.x / (double)n, v.y / (double)n, v.z / (double)n, v.w / (double)n);
+	public static double4 operator /(in uint4 v, double n) => new double4(v.x / n, v.y / n, v.z / n, v.w / n);
 }

@@ -238,8 +238,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(int n, in ulong2 v) => new long2((long)n + (long)v.x, (long)n + (long)v.y);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator +(in ulong2 v, uint n) => new ulong2(v.x + n, v.y + n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator +(uint n, in ulong2 v) => new ulong2(n + v.x, n + v.y);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(in ulong2 v, long n) => new long2((long)v.x + (long)n, (long)v.y + (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(long n, in ulong2 v) => new long2((long)n + (long)v.x, (long)n + (long)v.y);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(in ulong2 v, long n) => new long2((long)v.x + n, (long)v.y + n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator +(long n, in ulong2 v) => new long2(n + (long)v.x, n + (long)v.y);
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator -(in ulong2 a, in ulong2 b) => new ulong2(a.x - b.x, a.y - b.y);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 Subtract(ref ulong2 a, ref ulong2 b) => new ulong2(a.x - b.x, a.y - b.y);
@@ -261,8 +261,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(int n, in ulong2 v) => new long2((long)n - (long)v.x, (long)n - (long)v.y);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator -(in ulong2 v, uint n) => new ulong2(v.x - n, v.y - n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator -(uint n, in ulong2 v) => new ulong2(n - v.x, n - v.y);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(in ulong2 v, long n) => new long2((long)v.x - (long)n, (long)v.y - (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(long n, in ulong2 v) => new long2((long)n - (long)v.x, (long)n - (long)v.y);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(in ulong2 v, long n) => new long2((long)v.x - n, (long)v.y - n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator -(long n, in ulong2 v) => new long2(n - (long)v.x, n - (long)v.y);
 
 		/// <summary>
 		/// This is a component-wise product, not a dot or cross product.
@@ -287,8 +287,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(int n, in ulong2 v) => new long2((long)n * (long)v.x, (long)n * (long)v.y);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator *(in ulong2 v, uint n) => new ulong2(v.x * n, v.y * n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator *(uint n, in ulong2 v) => new ulong2(n * v.x, n * v.y);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(in ulong2 v, long n) => new long2((long)v.x * (long)n, (long)v.y * (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(long n, in ulong2 v) => new long2((long)n * (long)v.x, (long)n * (long)v.y);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(in ulong2 v, long n) => new long2((long)v.x * n, (long)v.y * n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator *(long n, in ulong2 v) => new long2(n * (long)v.x, n * (long)v.y);
 
 		/// <summary>
 		/// Integer division truncates toward zero; a zero component in the divisor throws DivideByZeroException.
@@ -313,8 +313,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(int n, in ulong2 v) => new long2((long)n / (long)v.x, (long)n / (long)v.y);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator /(in ulong2 v, uint n) => new ulong2(v.x / n, v.y / n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator /(uint n, in ulong2 v) => new ulong2(n / v.x, n / v.y);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(in ulong2 v, long n) => new long2((long)v.x / (long)n, (long)v.y / (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(long n, in ulong2 v) => new long2((long)n / (long)v.x, (long)n / (long)v.y);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(in ulong2 v, long n) => new long2((long)v.x / n, (long)v.y / n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator /(long n, in ulong2 v) => new long2(n / (long)v.x, n / (long)v.y);
 
 		/// <summary>
 		/// The remainder; a zero divisor throws DivideByZeroException.
@@ -339,8 +339,8 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(int n, in ulong2 v) => new long2((long)n % (long)v.x, (long)n % (long)v.y);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator %(in ulong2 v, uint n) => new ulong2(v.x % n, v.y % n);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator %(uint n, in ulong2 v) => new ulong2(n % v.x, n % v.y);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(in ulong2 v, long n) => new long2((long)v.x % (long)n, (long)v.y % (long)n);
-		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(long n, in ulong2 v) => new long2((long)n % (long)v.x, (long)n % (long)v.y);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(in ulong2 v, long n) => new long2((long)v.x % n, (long)v.y % n);
+		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static long2 operator %(long n, in ulong2 v) => new long2(n % (long)v.x, n % (long)v.y);
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 operator &(in ulong2 a, in ulong2 b) => new ulong2(a.x & b.x, a.y & b.y);
 		[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong2 And(ref ulong2 a, ref ulong2 b) => new ulong2(a.x & b.x, a.y & b.y);

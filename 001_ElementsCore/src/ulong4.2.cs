@@ -25,7 +25,7 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator /(in ulong4 v, float n)
 		{
-			return new float4((float)v.x / (float)n, (float)v.y / (float)n, (float)v.z / (float)n, (float)v.w / (float)n);
+			return new float4((float)v.x / n, (float)v.y / n, (float)v.z / n, (float)v.w / n);
 		}
 		
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator /(float n, in ulong4 v)
 		{
-			return new float4((float)n / (float)v.x, (float)n / (float)v.y, (float)n / (float)v.z, (float)n / (float)v.w);
+			return new float4(n / (float)v.x, n / (float)v.y, n / (float)v.z, n / (float)v.w);
 		}
 
 		
@@ -46,13 +46,13 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static double4 operator /(in ulong4 v, double n)
 		{
-			return new double4((double)v.x / (double)n, (double)v.y / (double)n, (double)v.z / (double)n, (double)v.w / (double)n);
+			return new double4((double)v.x / n, (double)v.y / n, (double)v.z / n, (double)v.w / n);
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static double4 operator /(double n, in ulong4 v)
 		{
-			return new double4((double)n / (double)v.x, (double)n / (double)v.y, (double)n / (double)v.z, (double)n / (double)v.w);
+			return new double4(n / (double)v.x, n / (double)v.y, n / (double)v.z, n / (double)v.w);
 		}
 
 		
@@ -72,7 +72,7 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator /(byte n, in ulong4 v)
 		{
-			return new ulong4((ulong)n / (ulong)v.x, (ulong)n / (ulong)v.y, (ulong)n / (ulong)v.z, (ulong)n / (ulong)v.w);
+			return new ulong4((ulong)n / v.x, (ulong)n / v.y, (ulong)n / v.z, (ulong)n / v.w);
 		}
 
 		
@@ -107,7 +107,7 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator /(ushort n, in ulong4 v)
 		{
-			return new ulong4((ulong)n / (ulong)v.x, (ulong)n / (ulong)v.y, (ulong)n / (ulong)v.z, (ulong)n / (ulong)v.w);
+			return new ulong4((ulong)n / v.x, (ulong)n / v.y, (ulong)n / v.z, (ulong)n / v.w);
 		}
 
 		
@@ -146,33 +146,33 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator /(uint n, in ulong4 v)
 		{
-			return new ulong4((ulong)n / (ulong)v.x, (ulong)n / (ulong)v.y, (ulong)n / (ulong)v.z, (ulong)n / (ulong)v.w);
+			return new ulong4((ulong)n / v.x, (ulong)n / v.y, (ulong)n / v.z, (ulong)n / v.w);
 		}
 
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static long4 operator /(in ulong4 v, long n)
 		{
-			return new long4((long)v.x / (long)n, (long)v.y / (long)n, (long)v.z / (long)n, (long)v.w / (long)n);
+			return new long4((long)v.x / n, (long)v.y / n, (long)v.z / n, (long)v.w / n);
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static long4 operator /(long n, in ulong4 v)
 		{
-			return new long4((long)n / (long)v.x, (long)n / (long)v.y, (long)n / (long)v.z, (long)n / (long)v.w);
+			return new long4(n / (long)v.x, n / (long)v.y, n / (long)v.z, n / (long)v.w);
 		}
 
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator /(in ulong4 v, ulong n)
 		{
-			return new ulong4(v.x / (ulong)n, v.y / (ulong)n, v.z / (ulong)n, v.w / (ulong)n);
+			return new ulong4(v.x / n, v.y / n, v.z / n, v.w / n);
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator /(ulong n, in ulong4 v)
 		{
-			return new ulong4((ulong)n / (ulong)v.x, (ulong)n / (ulong)v.y, (ulong)n / (ulong)v.z, (ulong)n / (ulong)v.w);
+			return new ulong4(n / v.x, n / v.y, n / v.z, n / v.w);
 		}
 
 		/// <summary>
@@ -200,26 +200,26 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator %(in ulong4 v, float n)
 		{
-			return new float4((float)v.x % (float)n, (float)v.y % (float)n, (float)v.z % (float)n, (float)v.w % (float)n);
+			return new float4((float)v.x % n, (float)v.y % n, (float)v.z % n, (float)v.w % n);
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float4 operator %(float n, in ulong4 v)
 		{
-			return new float4((float)n % (float)v.x, (float)n % (float)v.y, (float)n % (float)v.z, (float)n % (float)v.w);
+			return new float4(n % (float)v.x, n % (float)v.y, n % (float)v.z, n % (float)v.w);
 		}
 
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static double4 operator %(in ulong4 v, double n)
 		{
-			return new double4((double)v.x % (double)n, (double)v.y % (double)n, (double)v.z % (double)n, (double)v.w % (double)n);
+			return new double4((double)v.x % n, (double)v.y % n, (double)v.z % n, (double)v.w % n);
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static double4 operator %(double n, in ulong4 v)
 		{
-			return new double4((double)n % (double)v.x, (double)n % (double)v.y, (double)n % (double)v.z, (double)n % (double)v.w);
+			return new double4(n % (double)v.x, n % (double)v.y, n % (double)v.z, n % (double)v.w);
 		}
 
 		
@@ -232,7 +232,7 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator %(byte n, in ulong4 v)
 		{
-			return new ulong4((ulong)n % (ulong)v.x, (ulong)n % (ulong)v.y, (ulong)n % (ulong)v.z, (ulong)n % (ulong)v.w);
+			return new ulong4((ulong)n % v.x, (ulong)n % v.y, (ulong)n % v.z, (ulong)n % v.w);
 		}
 
 		
@@ -264,7 +264,7 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator %(ushort n, in ulong4 v)
 		{
-			return new ulong4((ulong)n % (ulong)v.x, (ulong)n % (ulong)v.y, (ulong)n % (ulong)v.z, (ulong)n % (ulong)v.w);
+			return new ulong4((ulong)n % v.x, (ulong)n % v.y, (ulong)n % v.z, (ulong)n % v.w);
 		}
 
 		
@@ -303,33 +303,33 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator %(uint n, in ulong4 v)
 		{
-			return new ulong4((ulong)n % (ulong)v.x, (ulong)n % (ulong)v.y, (ulong)n % (ulong)v.z, (ulong)n % (ulong)v.w);
+			return new ulong4((ulong)n % v.x, (ulong)n % v.y, (ulong)n % v.z, (ulong)n % v.w);
 		}
 
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static long4 operator %(in ulong4 v, long n)
 		{
-			return new long4((long)v.x % (long)n, (long)v.y % (long)n, (long)v.z % (long)n, (long)v.w % (long)n);
+			return new long4((long)v.x % n, (long)v.y % n, (long)v.z % n, (long)v.w % n);
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static long4 operator %(long n, in ulong4 v)
 		{
-			return new long4((long)n % (long)v.x, (long)n % (long)v.y, (long)n % (long)v.z, (long)n % (long)v.w);
+			return new long4(n % (long)v.x, n % (long)v.y, n % (long)v.z, n % (long)v.w);
 		}
 
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator %(in ulong4 v, ulong n)
 		{
-			return new ulong4(v.x % (ulong)n, v.y % (ulong)n, v.z % (ulong)n, v.w % (ulong)n);
+			return new ulong4(v.x % n, v.y % n, v.z % n, v.w % n);
 		}
 		
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator %(ulong n, in ulong4 v)
 		{
-			return new ulong4((ulong)n % (ulong)v.x, (ulong)n % (ulong)v.y, (ulong)n % (ulong)v.z, (ulong)n % (ulong)v.w);
+			return new ulong4(n % v.x, n % v.y, n % v.z, n % v.w);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -351,13 +351,13 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator &(in ulong4 v, ulong n)
 		{
-			return new ulong4(v.x & (ulong)n, v.y & (ulong)n, v.z & (ulong)n, v.w & (ulong)n);
+			return new ulong4(v.x & n, v.y & n, v.z & n, v.w & n);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator &(ulong n, in ulong4 v)
 		{
-			return new ulong4((ulong)n & (ulong)v.x, (ulong)n & (ulong)v.y, (ulong)n & (ulong)v.z, (ulong)n & (ulong)v.w);
+			return new ulong4(n & v.x, n & v.y, n & v.z, n & v.w);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -375,13 +375,13 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator |(in ulong4 v, ulong n)
 		{
-			return new ulong4(v.x | (ulong)n, v.y | (ulong)n, v.z | (ulong)n, v.w | (ulong)n);
+			return new ulong4(v.x | n, v.y | n, v.z | n, v.w | n);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator |(ulong n, in ulong4 v)
 		{
-			return new ulong4((ulong)n | (ulong)v.x, (ulong)n | (ulong)v.y, (ulong)n | (ulong)v.z, (ulong)n | (ulong)v.w);
+			return new ulong4(n | v.x, n | v.y, n | v.z, n | v.w);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -399,13 +399,13 @@ namespace Elements.Core
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator ^(in ulong4 v, ulong n)
 		{
-			return new ulong4(v.x ^ (ulong)n, v.y ^ (ulong)n, v.z ^ (ulong)n, v.w ^ (ulong)n);
+			return new ulong4(v.x ^ n, v.y ^ n, v.z ^ n, v.w ^ n);
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static ulong4 operator ^(ulong n, in ulong4 v)
 		{
-			return new ulong4((ulong)n ^ (ulong)v.x, (ulong)n ^ (ulong)v.y, (ulong)n ^ (ulong)v.z, (ulong)n ^ (ulong)v.w);
+			return new ulong4(n ^ v.x, n ^ v.y, n ^ v.z, n ^ v.w);
 		}
 
 		/// <summary>

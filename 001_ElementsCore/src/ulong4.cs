@@ -346,16 +346,16 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
     [MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong4 Add(ref ulong4 a, ref ulong4 b) => new(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
 
 	/// <inheritdoc cref="ulong4.Add(ulong4, float)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator +(in ulong4 v, float n) => new((float)v.x + (float)n, (float)v.y + (float)n, (float)v.z + (float)n, (float)v.w + (float)n);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator +(in ulong4 v, float n) => new((float)v.x + n, (float)v.y + n, (float)v.z + n, (float)v.w + n);
 
 	/// <inheritdoc cref="ulong4.Add(float, ulong4)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator +(float n, in ulong4 v) => new((float)n + (float)v.x, (float)n + (float)v.y, (float)n + (float)v.z, (float)n + (float)v.w);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator +(float n, in ulong4 v) => new(n + (float)v.x, n + (float)v.y, n + (float)v.z, n + (float)v.w);
 
 	/// <inheritdoc cref="ulong4.Add(ulong4, double)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator +(in ulong4 v, double n) => new((double)v.x + (double)n, (double)v.y + (double)n, (double)v.z + (double)n, (double)v.w + (double)n);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator +(in ulong4 v, double n) => new((double)v.x + n, (double)v.y + n, (double)v.z + n, (double)v.w + n);
 
 	/// <inheritdoc cref="ulong4.Add(double, ulong4)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator +(double n, in ulong4 v) => new((double)n + (double)v.x, (double)n + (double)v.y, (double)n + (double)v.z, (double)n + (double)v.w);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator +(double n, in ulong4 v) => new(n + (double)v.x, n + (double)v.y, n + (double)v.z, n + (double)v.w);
 
 	/// <inheritdoc cref="ulong4.Add(ulong4, byte)"/>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong4 operator +(in ulong4 v, byte n) => new(v.x + n, v.y + n, v.z + n, v.w + n);
@@ -416,16 +416,16 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
     [MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong4 Subtract(ref ulong4 a, ref ulong4 b) => new(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
 
 	/// <inheritdoc cref="ulong4.Subtract(ulong4, float)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator -(in ulong4 v, float n) => new((float)v.x - (float)n, (float)v.y - (float)n, (float)v.z - (float)n, (float)v.w - (float)n);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator -(in ulong4 v, float n) => new((float)v.x - n, (float)v.y - n, (float)v.z - n, (float)v.w - n);
 
 	/// <inheritdoc cref="ulong4.Subtract(float, ulong4)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator -(float n, in ulong4 v) => new((float)n - (float)v.x, (float)n - (float)v.y, (float)n - (float)v.z, (float)n - (float)v.w);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator -(float n, in ulong4 v) => new(n - (float)v.x, n - (float)v.y, n - (float)v.z, n - (float)v.w);
 
 	/// <inheritdoc cref="ulong4.Subtract(ulong4, double)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator -(in ulong4 v, double n) => new((double)v.x - (double)n, (double)v.y - (double)n, (double)v.z - (double)n, (double)v.w - (double)n);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator -(in ulong4 v, double n) => new((double)v.x - n, (double)v.y - n, (double)v.z - n, (double)v.w - n);
 
 	/// <inheritdoc cref="ulong4.Subtract(double, ulong4)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator -(double n, in ulong4 v) => new((double)n - (double)v.x, (double)n - (double)v.y, (double)n - (double)v.z, (double)n - (double)v.w);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator -(double n, in ulong4 v) => new(n - (double)v.x, n - (double)v.y, n - (double)v.z, n - (double)v.w);
 
 	/// <inheritdoc cref="ulong4.Subtract(ulong4, byte)"/>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong4 operator -(in ulong4 v, byte n) => new(v.x - n, v.y - n, v.z - n, v.w - n);
@@ -486,16 +486,16 @@ public readonly partial struct ulong4 : IVector<ulong>, IVector, System.IEquatab
     [MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong4 Multiply(ref ulong4 a, ref ulong4 b) => new(a.x * b.x, a.y * b.y, a.z * b.z, a.w * b.w);
 
 	/// <inheritdoc cref="ulong4.Multiply(ulong4, float)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator *(in ulong4 v, float n) => new((float)v.x * (float)n, (float)v.y * (float)n, (float)v.z * (float)n, (float)v.w * (float)n);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator *(in ulong4 v, float n) => new((float)v.x * n, (float)v.y * n, (float)v.z * n, (float)v.w * n);
 
 	/// <inheritdoc cref="ulong4.Multiply(float, ulong4)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator *(float n, in ulong4 v) => new((float)n * (float)v.x, (float)n * (float)v.y, (float)n * (float)v.z, (float)n * (float)v.w);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static float4 operator *(float n, in ulong4 v) => new(n * (float)v.x, n * (float)v.y, n * (float)v.z, n * (float)v.w);
 
 	/// <inheritdoc cref="ulong4.Multiply(ulong4, double)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator *(in ulong4 v, double n) => new((double)v.x * (double)n, (double)v.y * (double)n, (double)v.z * (double)n, (double)v.w * (double)n);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator *(in ulong4 v, double n) => new((double)v.x * n, (double)v.y * n, (double)v.z * n, (double)v.w * n);
 
 	/// <inheritdoc cref="ulong4.Multiply(double, ulong4)"/>
-	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator *(double n, in ulong4 v) => new((double)n * (double)v.x, (double)n * (double)v.y, (double)n * (double)v.z, (double)n * (double)v.w);
+	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static double4 operator *(double n, in ulong4 v) => new(n * (double)v.x, n * (double)v.y, n * (double)v.z, n * (double)v.w);
 
 	/// <inheritdoc cref="ulong4.Multiply(ulong4, byte)"/>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)] public static ulong4 operator *(in ulong4 v, byte n) => new(v.x * n, v.y * n, v.z * n, v.w * n);
