@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using JsonConverter = System.Text.Json.Serialization.JsonConverter;
 
 namespace Elements.Core;
 #pragma warning disable CS0659
