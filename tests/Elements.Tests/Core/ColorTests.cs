@@ -23,7 +23,7 @@ public class ColorTests
 		Near(new color(0.1f, 0.3f, 0.5f, 0.5f), a - b);
 		Near(new color(0.02f, 0.04f, 0.06f, 0.5f), a * b);
 		Near(new color(0.1f, 0.2f, 0.3f, 0.5f), a / 2f);
-		// A swizzle from the first commit feeds the (float3, alpha) constructor.
+		// A swizzle feeds the (float3, alpha) constructor.
 		Assert.Equal(new color(0.6f, 0.4f, 0.2f, 1f), new color(a.bgr, a.a));
 		Assert.Equal(0.2f, a.GetElement(0));
 		Assert.Throws<IndexOutOfRangeException>(() => a[4]);
