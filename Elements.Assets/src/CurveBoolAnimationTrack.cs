@@ -36,15 +36,15 @@ public class CurveBoolAnimationTrack : CurveAnimationTrack<bool>, IAnimationTrac
 			{
 				return keyframes[keyframeIndex].value;
 			}
-			CurveAnimationTrack<bool>.InternKeyframe internKeyframe3 = keyframes[keyframeIndex];
-			CurveAnimationTrack<bool>.InternKeyframe internKeyframe4 = keyframes[keyframeIndex + 1];
+			CurveAnimationTrack<bool>.InternKeyframe iKeyframe = keyframes[keyframeIndex];
+			CurveAnimationTrack<bool>.InternKeyframe iNextKeyframe = keyframes[keyframeIndex + 1];
 			// A bool cannot be blended, so it switches at the midpoint. With times 2 and 4,
 			// position 3 gives 0.5 and returns the second value.
-			if (!(Core.MathX.InverseLerp(internKeyframe3.time, internKeyframe4.time, position) >= 0.5f))
+			if (!(Core.MathX.InverseLerp(iKeyframe.time, iNextKeyframe.time, position) >= 0.5f))
 			{
-				return internKeyframe3.value;
+				return iKeyframe.value;
 			}
-			return internKeyframe4.value;
+			return iNextKeyframe.value;
 		}
 		default:
 			throw new Exception("Invalid interpolation type:" + keyframeInterpolation);
