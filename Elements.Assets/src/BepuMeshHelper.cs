@@ -71,7 +71,7 @@ public static partial class BepuMeshHelper
         ExtractTriangles(meshx, dualSided, bufferPool, bufferLock, meshDataExtracted, out var triangles);
 
         lock (bufferLock)
-            mesh = new Mesh(triangles, Vector3.Zero, bufferPool);
+            mesh = new Mesh(triangles, Vector3.One, bufferPool);
     }
 
     public static void SerializeMeshCollider(ref Mesh mesh, Stream stream)
@@ -124,8 +124,8 @@ public static partial class BepuMeshHelper
     public static void DeserializeMeshCollider(MeshX meshx, bool dualSided, Stream stream, BufferPool bufferPool, object bufferLock,
         Action meshDataExtracted, out Mesh mesh)
     {
-        //an empty mesh contains only the triangles buffer
-        mesh = new Mesh();
+        //an empty mesh at unit scale contains only the triangles buffer
+        mesh = new Mesh { Scale = Vector3.One };
 
         ExtractTriangles(meshx, dualSided, bufferPool, bufferLock, meshDataExtracted, out mesh.Triangles);
 

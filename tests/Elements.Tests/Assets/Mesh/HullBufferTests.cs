@@ -108,6 +108,7 @@ public class HullBufferTests
 		BepuMeshHelper.ComputeMeshCollider(meshx, dualSided: true, pool, null, null, out var collider);
 
 		Assert.Equal(6, collider.Triangles.Length);
+		Assert.Equal(Vector3.One, collider.Scale);
 		Assert.Equal(collider.Triangles[0].A, collider.Triangles[1].A);
 		Assert.Equal(collider.Triangles[0].B, collider.Triangles[1].C);
 		Assert.Equal(6, collider.Tree.LeafCount);
@@ -130,6 +131,7 @@ public class HullBufferTests
 		BepuMeshHelper.DeserializeMeshCollider(meshx, true, MeshCompression.None, stream, pool, null, null, out var read);
 
 		Assert.Equal(collider.Triangles.AsSpan().ToArray(), read.Triangles.AsSpan().ToArray());
+		Assert.Equal(Vector3.One, read.Scale);
 		Assert.Equal(collider.Tree.Leaves.AsSpan().ToArray(), read.Tree.Leaves.AsSpan().ToArray());
 		Assert.Equal(collider.Tree.Nodes.AsSpan().ToArray(), read.Tree.Nodes.AsSpan().ToArray());
 		collider.Dispose(pool);
