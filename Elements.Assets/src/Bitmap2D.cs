@@ -151,13 +151,15 @@ public partial class Bitmap2D : Bitmap2DBase, IBitmap<Bitmap2D>, IBitmap
     }
 
     /// <summary>
-    /// With mipmaps this returns MipmapLevels(size), not a pixel count.
+    /// The pixel count of the size, summed over all its mip levels when mipmaps is set.
     /// </summary>
     public static int ComputeTotalPixels(in int2 size, bool mipmaps)
     {
         if (mipmaps)
         {
-            return MipmapLevels(size);
+            List<int2> sizes = new List<int2>();
+            MipmapLevels(size, sizes);
+            return sizes.Sum(s => s.x * s.y);
         }
 
         return size.x * size.y;

@@ -190,6 +190,7 @@ public class BitmapCoreTests : IDisposable
 		Assert.Equal(new int2(2, 1), bmp.MipMapSize(1));
 		Assert.Equal(new int2(1, 1), bmp.MipMapSize(2));
 		Assert.Equal(4, Bitmap2D.MipmapLevels(new int2(8, 3)));
+		Assert.Equal(bmp.TotalPixels, Bitmap2D.ComputeTotalPixels(bmp.Size, true));
 
 		for (int x = 0; x < 4; x++)
 			for (int y = 0; y < 2; y++)
