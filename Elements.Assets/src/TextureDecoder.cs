@@ -198,11 +198,10 @@ public partial class TextureDecoder
                 Span<byte> data = dds.Data.AsSpan(offset, length);
                 ConvertDDSData(dds, data, i, bitmap2D);
             }
-            // The bitmap has mip levels but the file stored none, so they are filled by box
-            // filtering level 0.
-            if (bitmap2D.MipMapLevels > 1 && dds.MipMaps.Length == 0)
+            // The levels the file didn't store are filled by box filtering the level above.
+            for (int mip = dds.MipMaps.Length + 1; mip < bitmap2D.MipMapLevels; mip++)
             {
-                bitmap2D.GenerateMipmapsBox();
+                bitmap2D.GenerateMipmapLevelBox(mip);
             }
             return bitmap2D;
         }

@@ -146,6 +146,11 @@ public class CodecTests : IDisposable
 		Assert.Equal(180, bgra.GetPixel32(1, 0, 1).r);
 		Assert.Equal(200, bgra.GetPixel32(0, 0, 2).r);
 
+		// A file that stores fewer levels than the bitmap has: the missing 1x1 level is box filtered from the 2x1 one.
+		var partial = TextureDecoder.FromDDS(new MemoryStream(Dds(4, 2, 2, 0x41, 32, 0xFF0000, 0xFF00, 0xFF, 0xFF000000, data.AsSpan(0, 40).ToArray())), null);
+		Assert.Equal(3, partial.MipMapLevels);
+		Assert.Equal(170, partial.GetPixel32(0, 0, 2).r);
+
 		// A 2x2 R5G6B5 file without mips, asked for mips: the 565 pixels are widened and the levels generated.
 		ushort[] px = { 0xF800, 0x07E0, 0x001F, 0xFFFF };
 		var rgb = TextureDecoder.FromDDS(new MemoryStream(Dds(2, 2, 1, 0x40, 16, 0xF800, 0x7E0, 0x1F, 0, MemoryMarshal.AsBytes(px.AsSpan()).ToArray())), true);
