@@ -333,7 +333,7 @@ public partial class TextureDecoder
             {
                 try
                 {
-                    return FromDDS(fStream, generateMipMaps, null);
+                    return FromDDS(fStream, generateMipMaps, allocator);
                 }
                 catch (Exception ex)
                 {
